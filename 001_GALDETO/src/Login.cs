@@ -316,6 +316,7 @@ namespace GALDETO
                 {
                     MessageBox.Show("此软件为" + branch.Abbr_Name + "授权使用", "版权保护", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     System.Windows.Forms.Application.Exit();
+                    return;
                 }
 
                 // Returns null when the name or password does not match.

@@ -2,7 +2,9 @@ using System;
 using System.Diagnostics;
 using System.Net.Sockets;
 using System.Windows.Forms;
+using Components.Business;
 using Components.Dictionary;
+using GALDETO.JT_Components;
 using GALDETO.BaseDate.CstMaster;
 using GALDETO.Purchase;
 using GALDETO.Systems;
@@ -341,7 +343,7 @@ namespace GALDETO
             // Update_unLogin must come before Environment.Exit, because Exit does not return. Exit
             // ends the process at once, so every window opened from these menus closes with it,
             // and none of their own closing handlers can stop the exit or save pending input.
-            Users.Update_unLogin(this.userno);
+            Users.Update_unLogin(userno);
             // Exit code 0 reports a normal shutdown to whatever started the program.
             Environment.Exit(0);
         }
@@ -371,10 +373,10 @@ namespace GALDETO
         private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
         {
 
-            // Closing the main window by any route also marks this.userno as logged out.
+            // Closing the main window by any route also marks userno as logged out.
             // Environment.Exit then ends the process, which takes down the modeless windows still
             // open from the menus, even if this form was not the one passed to Application.Run.
-            Users.Update_unLogin(this.userno);
+            Users.Update_unLogin(userno);
             Environment.Exit(0);
         }
 
@@ -673,9 +675,10 @@ namespace GALDETO
 
         private void toolStripMenuItem18_Click(object sender, EventArgs e)
         {
-            // This menu item is identified only by its generated name, and it opens Dispatch_Form.
-            GALDETO.Purchase.StkPurchase.Purchase.Dispatch_Form form =
-             new GALDETO.Purchase.StkPurchase.Purchase.Dispatch_Form();
+            // This menu item is identified only by its generated name, and it opens the 收货派工
+            // screen, StkJob_Form.
+            GALDETO.Stock.IN.StkJob_Form form =
+             new GALDETO.Stock.IN.StkJob_Form();
             form.Show();
         }
 
@@ -777,6 +780,273 @@ namespace GALDETO
             CstPart_Form form = new CstPart_Form();
             form.Show();
         }
+
+        /// <summary>
+        /// Loads the lists that the other forms look names up in, behind the loading notice, and
+        /// fills the status strip.
+        /// </summary>
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            label_Display.Show();
+            label_Display.Refresh();
+            this.Text = branch.Copabbr + "ERP管理系统";
+            Users_List = Fast_Users.SelectByAllUser();
+            CstMast_List = Cst_Mast.SelectByAll_Normal();
+            toolStripStatusLabel_name.Text = usernm;
+            toolStripStatusLabel3.Text = branch.Copabbr;
+            toolStripStatusLabel4.Text = "用户：" + userno;
+            toolStripStatusLabel5.Text = "登录：" + DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+            timer2_Tick(sender, e);
+            label_Display.Hide();
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        { }
+
+        /// <summary>
+        /// Every minute: how many of the messages that other forms send to this user are unread.
+        /// </summary>
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+            toolStripStatusLabel6.Text = "未读信息：" + Fast_Infotable.SelectByReceiveStatus(usernm, "0").Count + " 条";
+        }
+
+        private void timer3_Tick(object sender, EventArgs e)
+        { }
+
+        private void toolStripMenuItem_版本更新_Click(object sender, EventArgs e)
+        {
+            GALDETO.AutoUpdate.Update_Form form =
+                new GALDETO.AutoUpdate.Update_Form();
+            form.Show();
+        }
+
+        private void toolStripMenuItem系统用户_Click(object sender, EventArgs e)
+        {
+            SHG_FORMS.USERS form =
+                new SHG_FORMS.USERS();
+            form.Show();
+        }
+
+        private void 公司资料ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            GALDETO.SYSTEM form =
+                new GALDETO.SYSTEM();
+            form.Show();
+        }
+
+        private void 员工资料ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            GALDETO.EMPOLYEE form =
+                new GALDETO.EMPOLYEE();
+            form.Show();
+        }
+
+        private void 内销客户资料ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            GALDETO.BaseDate.CstMaster.CUSTOMER form =
+                new GALDETO.BaseDate.CstMaster.CUSTOMER();
+            form.Show();
+        }
+
+        private void 运输资料ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            GALDETO.BaseDate.Deli_MethodForm form =
+                new GALDETO.BaseDate.Deli_MethodForm();
+            form.Show();
+        }
+
+        private void 产品大类ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            GALDETO.BaseDate.PrdManager.Kind.Kind1Form form =
+                new GALDETO.BaseDate.PrdManager.Kind.Kind1Form();
+            form.Show();
+        }
+
+        private void 产品中类ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            GALDETO.BaseDate.PrdManager.Kind.Kind2Form form =
+                new GALDETO.BaseDate.PrdManager.Kind.Kind2Form();
+            form.Show();
+        }
+
+        private void 客诉申请_Click(object sender, EventArgs e)
+        {
+            GALDETO.Sale.Complain.Complain_Apply_Form form =
+                new GALDETO.Sale.Complain.Complain_Apply_Form();
+            form.Show();
+        }
+
+        private void 客诉处理_Click(object sender, EventArgs e)
+        {
+            GALDETO.Sale.Complain.Purchase_Check_Form form =
+                new GALDETO.Sale.Complain.Purchase_Check_Form();
+            form.Show();
+        }
+
+        private void 发票单号输入ToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            GALDETO.Finance.VenMast.Verify_Account.Ven_Invoice_Input_Form form =
+                new GALDETO.Finance.VenMast.Verify_Account.Ven_Invoice_Input_Form();
+            form.Show();
+        }
+
+        private void 发票清单打印ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            GALDETO.Finance.CstMast.Data_Input.Invoice_Print form =
+                new GALDETO.Finance.CstMast.Data_Input.Invoice_Print();
+            form.Show();
+        }
+
+        /// <summary>
+        /// The screens of these menu items are not part of this source.
+        /// </summary>
+        private void toolStripMenuItem信息事件_Click(object sender, EventArgs e)
+        { }
+
+        private void toolStripMenuItem_用户权限_Click(object sender, EventArgs e)
+        { }
+
+        private void toolStripMenuItem_job_Click(object sender, EventArgs e)
+        { }
+
+        private void 行政部别资料ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 行政课别资料ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 行政组别资料ToolStripMenuItem1_Click(object sender, EventArgs e)
+        { }
+
+        private void 销售目标管理_Click(object sender, EventArgs e)
+        { }
+
+        private void 职务资料ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 厂商资料ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 内销客户产品ToolStripMenuItem1_Click(object sender, EventArgs e)
+        { }
+
+        private void 内销客户形态ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 内销客户区域ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 产品小类ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 加工产品资料_Click(object sender, EventArgs e)
+        { }
+
+        private void 产品ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 组装资料ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 采购合同ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 采购未交查询ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 加工合同ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 加工备货_Click(object sender, EventArgs e)
+        { }
+
+        private void 加工测算_Click(object sender, EventArgs e)
+        { }
+
+        private void 销售合同ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 销售备货ToolStripMenuItem1_Click(object sender, EventArgs e)
+        { }
+
+        private void 销售价格申请ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 销售价格审核ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 上架入库_Click(object sender, EventArgs e)
+        { }
+
+        private void toolStripMenuItem17_Click(object sender, EventArgs e)
+        { }
+
+        private void 备货下架_Click(object sender, EventArgs e)
+        { }
+
+        private void 期初金额输入ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void toolStripMenuItem14_Click(object sender, EventArgs e)
+        { }
+
+        private void 出帐金额输入ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 预付金额输入ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 进退货对账ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 帐款明细ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 帐款汇总ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 进退货发票查询ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 期初金额输入_Click(object sender, EventArgs e)
+        { }
+
+        private void 入帐金额输入ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 结帐日期更改ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 付款日期更改_Click(object sender, EventArgs e)
+        { }
+
+        private void 客户销退货toolStrip_Click(object sender, EventArgs e)
+        { }
+
+        private void 结帐开票_Click(object sender, EventArgs e)
+        { }
+
+        private void 发票单号ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 帐款明细_Click(object sender, EventArgs e)
+        { }
+
+        private void 帐款汇总_Click(object sender, EventArgs e)
+        { }
+
+        private void 帐款历史_Click(object sender, EventArgs e)
+        { }
+
+        private void 退货清单ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 运输费用输入ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
+
+        private void 关于系统ToolStripMenuItem_Click(object sender, EventArgs e)
+        { }
 
         protected override void Dispose(bool disposing)
         {

@@ -155,6 +155,7 @@ namespace GALDETO
             this.客诉审ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator138 = new System.Windows.Forms.ToolStripSeparator();
             this.客诉查询 = new System.Windows.Forms.ToolStripMenuItem();
+            this.客诉处理 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem15 = new System.Windows.Forms.ToolStripMenuItem();
             this.采购收货toolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1473,6 +1474,7 @@ namespace GALDETO
             this.toolStripSeparator137,
             this.客诉审ToolStripMenuItem,
             this.toolStripSeparator138,
+            this.客诉处理,
             this.客诉查询});
             this.销售客诉ToolStripMenuItem1.Name = "销售客诉ToolStripMenuItem1";
             this.销售客诉ToolStripMenuItem1.Size = new System.Drawing.Size(218, 30);
@@ -1508,6 +1510,13 @@ namespace GALDETO
             this.客诉查询.Size = new System.Drawing.Size(178, 30);
             this.客诉查询.Text = "客诉查询";
             this.客诉查询.Click += new System.EventHandler(this.客诉查询_Click);
+            // 
+            // 客诉处理
+            // 
+            this.客诉处理.Name = "客诉处理";
+            this.客诉处理.Size = new System.Drawing.Size(178, 30);
+            this.客诉处理.Text = "客诉处理";
+            this.客诉处理.Click += new System.EventHandler(this.客诉处理_Click);
             // 
             // toolStripMenuItem1
             // 

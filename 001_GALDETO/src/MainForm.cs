@@ -1,5 +1,9 @@
+using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
+using Components.Business;
+using Components.Dictionary;
+using GALDETO.JT_Components;
 
 namespace GALDETO
 {
@@ -15,7 +19,36 @@ namespace GALDETO
         /// </summary>
         private Thread tConnectionDB, UpdateConnectionDB;
 
+        /// <summary>
+        /// The signed-in user and company, set by the constructor, read by the other forms.
+        /// </summary>
+        public static string userno;
+        public static string usernm;
+        public static Branch branch;
+        public static Branch_DlvAddr branch_dlv;
+        public static string urlAddress;
+        /// <summary>
+        /// Loaded by MainForm_Load for the forms that look names up.
+        /// </summary>
+        public static List<Fast_Users> Users_List;
+        public static List<Cst_Mast> CstMast_List;
+
+        /// <summary>
+        /// Called by Login after the sign-in, with the user and the company of App.config's
+        /// branchno.
+        /// </summary>
+        public MainForm(Users user, Branch branch)
+        {
+            InitializeComponent();
+            userno = user.EMPNO;
+            usernm = user.EMPNM;
+            MainForm.branch = branch;
+            branch_dlv = Branch_DlvAddr.SelectByBranchNo(branch.Branch_No).Find(x => true);
+            urlAddress = Login.urlAddress;
+        }
+
         #region UI
+        private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.MenuStrip menuStrip1;
         /// <summary>
         /// Declaring an item as a field does not make it visible. A ToolStripMenuItem shows only
@@ -304,6 +337,7 @@ namespace GALDETO
         private System.Windows.Forms.ToolStripMenuItem 客诉审ToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator138;
         private System.Windows.Forms.ToolStripMenuItem 客诉查询;
+        private System.Windows.Forms.ToolStripMenuItem 客诉处理;
         private System.Windows.Forms.ToolStripMenuItem 库位调整处理;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator19;
         private System.Windows.Forms.ToolStripMenuItem 库位调整记录;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Components;
-using Components.classtype;
 using Components.Business;
 using DataProvider;
 using DataProvider.Entity;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Components;
-using Components.classtype;
 using Components.Business;
 using DataProvider;
 using DataProvider.Entity;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Components;
-using Components.classtype;
 using Components.Business;
 using DataProvider;
 using DataProvider.Entity;

@@ -295,6 +295,15 @@ namespace DataProvider.OracleProvider
             // A Guid is bound with the RowId type.
             cmd.Parameters.Add(parname, OracleType.RowId).Value = value;
         }
+
+        public void AddParameters(string parname, object value)
+        {
+            // Binds through the overload of the value's own type; anything else, null included,
+            // is bound as its text.
+            if (value is Decimal) AddParameters(parname, (Decimal)value);
+            else if (value is DateTime) AddParameters(parname, (DateTime)value);
+            else AddParameters(parname, Convert.ToString(value));
+        }
         #endregion
     }
 }

@@ -1,7 +1,6 @@
 using Components.Business;
 using Components.Dictionary;
 using Components.Function;
-using Components.Interface;
 using Components.Public;
 using System;
 using System.Collections.Generic;

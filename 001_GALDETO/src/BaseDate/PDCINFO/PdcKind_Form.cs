@@ -1,0 +1,16 @@
+/*
+ * 种类头标资料: this screen is not part of this source. The class is the plainest form that its caller
+ * opens, titled with the menu text, so that the menu runs.
+ */
+using System.Windows.Forms;
+
+namespace GALDETO.BaseDate.PDCINFO
+{
+    public class PdcKind_Form : Form
+    {
+        public PdcKind_Form()
+        {
+            this.Text = "种类头标资料";
+        }
+    }
+}

@@ -1,0 +1,16 @@
+/*
+ * 材质等级资料: this screen is not part of this source. The class is the plainest form that its caller
+ * opens, titled with the menu text, so that the menu runs.
+ */
+using System.Windows.Forms;
+
+namespace GALDETO.BaseDate.PDCINFO
+{
+    public class WirKind_Form : Form
+    {
+        public WirKind_Form()
+        {
+            this.Text = "材质等级资料";
+        }
+    }
+}

@@ -1,0 +1,16 @@
+/*
+ * 样品审核: this screen is not part of this source. The class is the plainest form that its caller
+ * opens, titled with the menu text, so that the menu runs.
+ */
+using System.Windows.Forms;
+
+namespace GALDETO.QC.GiftManager
+{
+    public class Gift_Review_Form : Form
+    {
+        public Gift_Review_Form()
+        {
+            this.Text = "样品审核";
+        }
+    }
+}

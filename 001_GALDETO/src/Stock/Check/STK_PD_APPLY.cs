@@ -1,0 +1,16 @@
+/*
+ * 盘点申请: this screen is not part of this source. The class is the plainest form that its caller
+ * opens, titled with the menu text, so that the menu runs.
+ */
+using System.Windows.Forms;
+
+namespace GALDETO.Stock.Check
+{
+    public class STK_PD_APPLY : Form
+    {
+        public STK_PD_APPLY()
+        {
+            this.Text = "盘点申请";
+        }
+    }
+}

@@ -1,0 +1,16 @@
+/*
+ * 采购入库查询: this screen is not part of this source. The class is the plainest form that its caller
+ * opens, titled with the menu text, so that the menu runs.
+ */
+using System.Windows.Forms;
+
+namespace GALDETO.Stock.IN.View
+{
+    public class Pur_In_View_Form : Form
+    {
+        public Pur_In_View_Form()
+        {
+            this.Text = "采购入库查询";
+        }
+    }
+}
