@@ -21,6 +21,10 @@ create function sf_water_no(p_code varchar) returns varchar language sql as $$
   returning code || lpad(seq::text, 5, '0')
 $$;
 
+-- ==================================================================================
+-- Base data: company, users, employees, products (Components.Dictionary, FASTVIEW, View)
+-- ==================================================================================
+
 -- 公司资料
 create table branch (
   branch_no   varchar primary key,
@@ -81,6 +85,10 @@ create table users (
   sp_function   varchar
 );
 
+-- ==================================================================================
+-- Customers and sales (Components.Business, Components.Finance)
+-- ==================================================================================
+
 -- 客户资料. stop = 'Y' for a customer no longer served; allow = 'Y' while shipping is allowed.
 create table cst_mast (
   cst_no          varchar primary key,
@@ -123,6 +131,15 @@ create table cst_mast (
   edit_emp        varchar,
   edit_date       timestamp(0)
 );
+
+-- ==================================================================================
+-- Purchasing, receiving and stock (Components.Business)
+-- ==================================================================================
+
+
+-- ==================================================================================
+-- Tables and views that only the first commit's own SQL (JT_*) uses
+-- ==================================================================================
 
 -- 信息: messages that one user's form sends another; confirm_mark '0' unread, '1' read.
 create table infotable (

@@ -17,6 +17,7 @@ namespace Components.Dictionary
         public string Coptel { get; set; }
         public string CopFax { get; set; }
         public string CopZip { get; set; }
+        public Branch branch { get; set; }
 
         /// <summary>
         /// Ordered by Kind_No.

@@ -21,6 +21,9 @@ namespace Components.Dictionary
         public string Allow { get; set; }
         public string Login_Ip { get; set; }
         public string Computer_Name { get; set; }
+        public Branch branch { get; set; }
+        public string Buyer { get; set; }
+        public string Sales { get; set; }
 
         /// <summary>
         /// Null when no user has the number.
