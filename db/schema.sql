@@ -85,6 +85,13 @@ create table users (
   sp_function   varchar
 );
 
+-- 用户职务 (HQ): the jobs a user holds.
+create table user_job (
+  jobno  varchar not null,
+  empno  varchar not null,
+  primary key (jobno, empno)
+);
+
 -- ==================================================================================
 -- Customers and sales (Components.Business, Components.Finance)
 -- ==================================================================================

@@ -88,12 +88,19 @@ namespace GALDETO.Tests
     {
         public static readonly List<string> Messages = new List<string>();
         public static readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+        /// <summary>
+        /// What to do with the next modal forms (other than message boxes) that open, in turn.
+        /// </summary>
+        public static readonly Queue<Action<Form>> Dialogs = new Queue<Action<Form>>();
+        static readonly List<Form> handled = new List<Form>();
         static Timer timer;
 
         public static void Reset()
         {
             Messages.Clear();
             Answers.Clear();
+            Dialogs.Clear();
+            handled.Clear();
             if (timer != null) return;
             timer = new Timer();
             timer.Interval = 30;
@@ -101,7 +108,16 @@ namespace GALDETO.Tests
             {
                 foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
                 {
-                    if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
+                    if (!f.Visible) continue;
+                    if (f.GetType().Name != "MessageBoxForm")
+                    {
+                        if (f.Modal && !handled.Contains(f) && Dialogs.Count > 0)
+                        {
+                            handled.Add(f);
+                            Dialogs.Dequeue()(f);
+                        }
+                        continue;
+                    }
                     Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                     f.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
                 }
