@@ -144,6 +144,30 @@ create table cst_mast (
 -- ==================================================================================
 
 
+-- 库存: stock by product and location.
+create table stk_d (
+  pdc_0     varchar,
+  pdc_1     varchar,
+  pdc_2     varchar,
+  pdc_3     varchar,
+  pdc_4     varchar,
+  fin_no    varchar,
+  store_no  varchar,
+  qty       numeric default 0
+);
+
+-- 库存总表: stock by product, with its stock price.
+create table stk_m (
+  pdc_0   varchar,
+  pdc_1   varchar,
+  pdc_2   varchar,
+  pdc_3   varchar,
+  pdc_4   varchar,
+  fin_no  varchar,
+  qty     numeric default 0,
+  price   numeric default 0
+);
+
 -- ==================================================================================
 -- Tables and views that only the first commit's own SQL (JT_*) uses
 -- ==================================================================================
