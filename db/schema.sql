@@ -82,7 +82,8 @@ create table users (
   login_ip      varchar,
   computer_name varchar,
   v_version     varchar,
-  sp_function   varchar
+  sp_function   varchar,
+  stop          varchar default 'N'
 );
 
 -- 用户职务 (HQ): the jobs a user holds.
@@ -90,6 +91,169 @@ create table user_job (
   jobno  varchar not null,
   empno  varchar not null,
   primary key (jobno, empno)
+);
+
+-- 职务: the jobs that rights are given by (user_job.jobno).
+create table job (
+  jobno    varchar primary key,
+  jobname  varchar
+);
+
+-- 员工资料. stpdt is the day the employee left; null while on duty.
+create table employee (
+  empno   varchar primary key,
+  empnm   varchar,
+  deptno  varchar,
+  sectno  varchar,
+  teamno  varchar,
+  boss    varchar,
+  stpdt   timestamp(0)
+);
+
+-- 行政部别, 课别, 组别
+create table department (
+  deptno    varchar primary key,
+  deptname  varchar
+);
+create table dept_section (
+  sectno    varchar primary key,
+  sectname  varchar,
+  deptno    varchar
+);
+create table team (
+  teamno    varchar primary key,
+  teamname  varchar,
+  sectno    varchar
+);
+
+-- 业务部门, 区域, 组别, and the sales users of each team.
+create table sale_dept (
+  dept_no    varchar primary key,
+  dept_name  varchar
+);
+create table sale_area (
+  area_no    varchar primary key,
+  area_name  varchar,
+  dept_no    varchar
+);
+create table sale_team (
+  team_no    varchar primary key,
+  team_name  varchar,
+  area_no    varchar
+);
+create table sale_user (
+  user_no  varchar primary key,
+  team_no  varchar
+);
+
+-- 运输方式
+create table deli_method (
+  method_no    varchar primary key,
+  method_name  varchar not null
+);
+
+-- 产品大类, 中类 (code = parent code + suffix), 会计科目 (3 digits, pdc_info.acc_kind_no)
+create table acc_kind_1 (
+  acc_kind_1_no    varchar primary key,
+  acc_kind_1_name  varchar not null,
+  edit_emp         varchar,
+  edit_date        timestamp(0)
+);
+create table acc_kind_2 (
+  acc_kind_2_no    varchar primary key,
+  acc_kind_2_name  varchar not null unique,
+  acc_kind_1_no    varchar,
+  edit_emp         varchar,
+  edit_date        timestamp(0)
+);
+create table acc_kind_3 (
+  acc_kind_3_no    varchar primary key,
+  acc_kind_3_name  varchar
+);
+
+-- 客户区域, 客户类别
+create table cst_loca (
+  loca_no    varchar primary key,
+  loca_name  varchar
+);
+create table cst_type (
+  type_no    varchar primary key,
+  type_name  varchar
+);
+
+-- Product codes: 品目 (pdc_0 = wir_kind.kind_no), 花色 (pdc_1), 花纹/厚薄/规格 (pdc_2..pdc_4),
+-- 表面加工 (fin_no). A column of one of these tables is in no other of them (the code's joins
+-- leave them unqualified).
+create table wir_kind (
+  kind_no       varchar primary key,
+  kind_name     varchar,
+  kind_name_e   varchar,
+  kind_grade    varchar,
+  kind_grade_e  varchar
+);
+create table pdc_kind (
+  pdc_1         varchar primary key,
+  pdc_name_c    varchar,
+  pdc_name_e    varchar,
+  pdc_name_g    varchar,
+  pdc_name_iso  varchar,
+  head_code     varchar
+);
+create table pdc_size (
+  pdc_2       varchar not null,
+  pdc_3       varchar not null,
+  pdc_4       varchar not null,
+  pdc_size    varchar,
+  pdc_size_e  varchar,
+  primary key (pdc_2, pdc_3, pdc_4)
+);
+create table fin_mast (
+  fin_no      varchar primary key,
+  fin_name_c  varchar,
+  fin_name_e  varchar
+);
+
+-- 产品资料: one row a product; safe_qty is its safety stock.
+create table pdc_info (
+  pdc_0          varchar not null,
+  pdc_1          varchar not null,
+  pdc_2          varchar not null,
+  pdc_3          varchar not null,
+  pdc_4          varchar not null,
+  fin_no         varchar not null,
+  barcode        varchar,
+  acc_kind_no    varchar,
+  unit           varchar,
+  r_pdc_1000_wt  numeric default 0,
+  quote_price    numeric default 0,
+  mart_rebate    numeric default 0,
+  buy_price      numeric default 0,
+  box_per_keg    numeric,
+  qty_per_box    numeric,
+  qty_per_wrap   numeric,
+  sale_qty       numeric,
+  sale_unit      varchar,
+  stop_yn        varchar default 'N',
+  safe_qty       numeric default 0,
+  primary key (pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no)
+);
+
+-- A product with the names of its codes.
+create view view_pdcinfo_detail as
+  select p.barcode, p.pdc_0, p.pdc_1, p.pdc_2, p.pdc_3, p.pdc_4, p.fin_no,
+         w.kind_name, w.kind_grade, k.pdc_name_c, s.pdc_size, f.fin_name_c,
+         p.quote_price, p.mart_rebate, p.r_pdc_1000_wt
+    from pdc_info p
+    left join wir_kind w on w.kind_no = p.pdc_0
+    left join pdc_kind k on k.pdc_1 = p.pdc_1
+    left join pdc_size s on s.pdc_2 = p.pdc_2 and s.pdc_3 = p.pdc_3 and s.pdc_4 = p.pdc_4
+    left join fin_mast f on f.fin_no = p.fin_no;
+
+-- 单据编号: the document-number prefix (order_no) of each series (bill_no).
+create table bill_no (
+  bill_no    varchar primary key,
+  bill_name  varchar,
+  order_no   varchar
 );
 
 -- ==================================================================================

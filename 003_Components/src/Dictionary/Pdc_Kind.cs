@@ -1,9 +1,11 @@
-using System;
-using System.Collections.Generic;
 using System.Data;
+using Interface;
 
 namespace Components.Dictionary
 {
+    /// <summary>
+    /// 花色 (pdc_kind): the product code pdc_1.
+    /// </summary>
     public class Pdc_Kind : DataEntryBase<Pdc_Kind>
     {
         public Pdc_Kind() { }
@@ -11,5 +13,17 @@ namespace Components.Dictionary
 
         public string Pdc_1 { get; set; }
         public string Pdc_Name_C { get; set; }
+        public string Pdc_Name_E { get; set; }
+
+        /// <summary>
+        /// Null when no pattern has the code.
+        /// </summary>
+        public static Pdc_Kind SelectByPdc1(string pdc_1)
+        {
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = "select pdc_1,pdc_name_c,pdc_name_e from pdc_kind where pdc_1 = :pdc_1";
+            ora.AddParameters(":pdc_1", pdc_1);
+            return CreateInstance(ora.ExecuteDataTable());
+        }
     }
 }

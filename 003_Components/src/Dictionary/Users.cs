@@ -1,17 +1,29 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
 using Interface;
 
 namespace Components.Dictionary
 {
     /// <summary>
-    /// 系统用户 (users, in the head-office database). Status is "1" while the user is logged in.
+    /// 系统用户 (users, in the head-office database). Status is "1" while the user is logged in;
+    /// Stop is "Y" for a user stopped (停用), who can no longer log in.
     /// </summary>
     public class Users : DataEntryBase<Users>
     {
         public Users() { }
-        public Users(DataTable table, int rowIndex) : base(table, rowIndex) { }
 
-        private const string Columns = "select empno,empnm,loginname,password,status,allow,login_ip,computer_name from users ";
+        /// <summary>
+        /// branch is looked up from the row's branch_no.
+        /// </summary>
+        public Users(DataTable table, int rowIndex) : base(table, rowIndex)
+        {
+            object no = table.Rows[rowIndex]["BRANCH_NO"];
+            if (no != DBNull.Value)
+                this.branch = Branch.SelectByBranchNo((string)no);
+        }
+
+        private const string Columns = "select empno,empnm,loginname,password,status,allow,login_ip,computer_name,branch_no,sales,buyer,stop from users ";
 
         public string EMPNO { get; set; }
         public string EMPNM { get; set; }
@@ -24,6 +36,7 @@ namespace Components.Dictionary
         public Branch branch { get; set; }
         public string Buyer { get; set; }
         public string Sales { get; set; }
+        public string Stop { get; set; }
 
         /// <summary>
         /// Null when no user has the number.
@@ -45,12 +58,12 @@ namespace Components.Dictionary
         }
 
         /// <summary>
-        /// Null when the login name and password do not match.
+        /// Null when the login name and password do not match, or the user is stopped.
         /// </summary>
         public static Users LoginOn(string loginname, string password)
         {
             IDataProvider ora = CreateOracleHQ();
-            ora.Sql = Columns + "where loginname = :loginname and password = :password";
+            ora.Sql = Columns + "where loginname = :loginname and password = :password and stop = 'N'";
             ora.AddParameters(":loginname", loginname);
             ora.AddParameters(":password", password);
             return CreateInstance(ora.ExecuteDataTable());
@@ -90,6 +103,70 @@ namespace Components.Dictionary
             ora.Sql = "update users set status = '0',quit_time = kimdate where empno = :empno";
             ora.AddParameters(":empno", empno);
             ora.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// The users not stopped, ordered by number.
+        /// </summary>
+        public static List<Users> SelectByAllUserOn()
+        {
+            IDataProvider ora = CreateOracleHQ();
+            ora.Sql = Columns + "where stop = 'N' order by empno";
+            return CreateInstances(ora.ExecuteDataTable());
+        }
+
+        /// <summary>
+        /// Inside the caller's transaction: a new user of user_insert.branch, with the initial
+        /// password 1234.
+        /// </summary>
+        public static bool Insert_Rool(IDataProvider ora, Users user_insert)
+        {
+            ora.Sql = "insert into users(empno,empnm,loginname,password,branch_no,sales,buyer,status,allow,stop) values(:empno,:empnm,:loginname,'1234',:branch_no,:sales,:buyer,'0','0','N')";
+            ora.AddParameters(":empno", user_insert.EMPNO);
+            ora.AddParameters(":empnm", user_insert.EMPNM);
+            ora.AddParameters(":loginname", user_insert.LOGINNAME);
+            ora.AddParameters(":branch_no", user_insert.branch.Branch_No);
+            ora.AddParameters(":sales", user_insert.Sales);
+            ora.AddParameters(":buyer", user_insert.Buyer);
+            return ora.ExecuteSQLString();
+        }
+
+        /// <summary>
+        /// Inside the caller's transaction: the user's company and sales and buyer flags.
+        /// </summary>
+        public static bool UpdateUser_Rool(IDataProvider ora, Users user)
+        {
+            ora.Sql = "update users set branch_no = :branch_no,sales = :sales,buyer = :buyer where empno = :empno";
+            ora.AddParameters(":branch_no", user.branch.Branch_No);
+            ora.AddParameters(":sales", user.Sales);
+            ora.AddParameters(":buyer", user.Buyer);
+            ora.AddParameters(":empno", user.EMPNO);
+            return ora.ExecuteSQLString();
+        }
+
+        /// <summary>
+        /// 停用.
+        /// </summary>
+        public static bool UpdateStop(string loginname)
+        {
+            return UpdateStop(loginname, "Y");
+        }
+
+        /// <summary>
+        /// 启用.
+        /// </summary>
+        public static bool UpdateStart(string loginname)
+        {
+            return UpdateStop(loginname, "N");
+        }
+
+        private static bool UpdateStop(string loginname, string stop)
+        {
+            IDataProvider ora = CreateOracleHQ();
+            ora.Sql = "update users set stop = :stop where loginname = :loginname";
+            ora.AddParameters(":stop", stop);
+            ora.AddParameters(":loginname", loginname);
+            return ora.ExecuteNonQuery() == 1;
         }
     }
 }
