@@ -5,12 +5,6 @@
  */
 
 // base data
-namespace SHG_FORMS { public class USERS : System.Windows.Forms.Form { } }
-namespace GALDETO { public class SYSTEM : System.Windows.Forms.Form { } }
-namespace GALDETO { public class EMPOLYEE : System.Windows.Forms.Form { } }
-namespace GALDETO.BaseDate { public class Deli_MethodForm : System.Windows.Forms.Form { } }
-namespace GALDETO.BaseDate.PrdManager.Kind { public class Kind1Form : System.Windows.Forms.Form { } }
-namespace GALDETO.BaseDate.PrdManager.Kind { public class Kind2Form : System.Windows.Forms.Form { } }
 namespace GALDETO.Stock.Inventory { public class Hoard_Form : System.Windows.Forms.Form { } }
 namespace GALDETO.Statistic.Sale { public class Sale_Month_Form : System.Windows.Forms.Form { } }
 namespace GALDETO.Stock.StoreNo { public class PdcStore_Form : System.Windows.Forms.Form { } }
