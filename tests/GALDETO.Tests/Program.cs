@@ -24,7 +24,7 @@ namespace GALDETO.Tests
 
         public static int Run(string job, string empno)
         {
-            ProcessStartInfo p = new ProcessStartInfo("mono", "\"" + typeof(Program).Assembly.Location + "\" " + job + " " + empno);
+            ProcessStartInfo p = new ProcessStartInfo("mono", "\"" + System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GALDETO.Tests.exe") + "\" " + job + " " + empno);
             p.UseShellExecute = false;
             using (Process run = Process.Start(p))
             {
