@@ -394,6 +394,31 @@ namespace GALDETO.Tests
             return Assert.Single(Ui.Messages);
         }
 
+        // ---------------------------------------------------------------- first-commit data classes
+
+        [Fact]
+        public void The_first_commit_product_look_ups_run_on_the_code_tables()
+        {
+            Db.Exec("insert into wir_kind (kind_no, kind_name) values ('W', '品目W'); insert into pdc_kind (pdc_1, pdc_name_c, head_code) values ('K', '花色K', 'H1')");
+            Db.Exec("insert into pdc_size (pdc_2, pdc_3, pdc_4, pdc_size) values ('2', '3', '4', '规格'); insert into fin_mast (fin_no, fin_name_c) values ('F', '加工F')");
+            Db.Exec("insert into acc_kind_3 values ('301', '原纸'); insert into pdc_info (pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, acc_kind_no, unit, quote_price) values ('W', 'K', '2', '3', '4', 'F', '301', '张', 5)");
+
+            GALDETO.JT_Public.Fast_PdcInfo p = GALDETO.JT_Public.Fast_PdcInfo.SelectByPrdNo_Weight("W", "K", "2", "3", "4", "F");
+            Assert.Equal("品目W|花色K|H1|规格|加工F|原纸|张|5", string.Join("|", p.Kind_Name, p.Pdc_Name_C, p.Head_Code, p.Pdc_Size, p.Fin_Name_C, p.Acc_Kind_3_Name, p.Unit, p.Quote_Price));
+            Assert.Equal(1m, GALDETO.JT_VIEWS.VIEW_PDCINFO_DETAIL.SelectByPdcInfo_Count("", "K%", "", "", "", "F").QQ);
+            Assert.Equal("规格", Assert.Single(GALDETO.JT_VIEWS.VIEW_PDCINFO_DETAIL.SelectByPdcInfo_All("W", "", "", "", "4", "")).Pdc_Size);
+        }
+
+        [Fact]
+        public void The_first_commit_job_look_ups_find_the_users_of_a_job()
+        {
+            Db.Exec("insert into users (empno, empnm, loginname) values ('00002', '王五', 'WANGWU')");
+            Db.Exec("insert into user_job (jobno, empno) values ('QC', '00001'), ('QC', '00002'), ('BUY', '00002')");
+            Assert.Equal(new[] { "王五" }, GALDETO.JT_Components.Fast_User_Job.SelectByJobNo_Else("QC", "00001").ConvertAll(j => j.Empnm));
+            Assert.Single(GALDETO.JT_Components.Fast_User_Job.SelectBy_INUser_JobNo("00001", "BUY", "QC"));
+            Assert.Equal(3, GALDETO.JT_Components.Fast_User_Job.SelectByAll().Count);
+        }
+
         static List<string> Texts(ListView list)
         {
             List<string> texts = new List<string>();
