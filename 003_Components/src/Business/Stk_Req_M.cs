@@ -2,9 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Components.Dictionary;
+using Interface;
 
 namespace Components.Business
 {
+    /// <summary>
+    /// 备货单 (stk_req_m): goods to get ready for a sheet (sales order, sample, ...).
+    /// </summary>
     public class Stk_Req_M : DataEntryBase<Stk_Req_M>
     {
         public Stk_Req_M() { }
@@ -22,5 +26,16 @@ namespace Components.Business
         public string Req_No { get; set; }
         public string Sheet_Kind { get; set; }
         public string Sheet_No { get; set; }
+
+        /// <summary>
+        /// Null when no request has the number.
+        /// </summary>
+        public static Stk_Req_M SelectByReq_No(string req_no)
+        {
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = "select req_no,req_emp,sheet_no,sheet_kind,deli_method,deli_fee,dest_name,dest_addr,dest_contact,dest_tel,down_remark,out_remark from stk_req_m where req_no = :req_no";
+            ora.AddParameters(":req_no", req_no);
+            return CreateInstance(ora.ExecuteDataTable());
+        }
     }
 }
