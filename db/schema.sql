@@ -168,6 +168,404 @@ create table stk_m (
   price   numeric default 0
 );
 
+-- 厂商资料. stop = 'Y' for a supplier no longer used.
+create table ven_mast (
+  ven_no      varchar primary key,
+  ven_abbr    varchar,
+  ven_name    varchar,
+  ven_addr_1  varchar,
+  ven_addr_2  varchar,
+  stop        varchar default 'N'
+);
+
+-- 厂商产品: the products a supplier offers, with its price, minimum order and lead time (days).
+create table ven_part (
+  ven_no         varchar not null,
+  part_no        varchar not null,
+  ven_abbr       varchar,
+  pdc_0          varchar,
+  pdc_1          varchar,
+  pdc_2          varchar,
+  pdc_3          varchar,
+  pdc_4          varchar,
+  fin_no         varchar,
+  price          numeric,
+  order_qty      numeric,
+  order_day      numeric,
+  r_pdc_1000_wt  numeric,
+  remark         varchar,
+  primary key (ven_no, part_no)
+);
+
+-- 采购合同. confirm_mark 'N' until approved, then 'Y'.
+create table purchase_m (
+  pur_no        varchar primary key,
+  ven_no        varchar,
+  dlv_date      timestamp(0),
+  pay_ways      varchar,
+  dlv_addr      varchar,
+  remark        varchar,
+  curr_no       varchar,
+  edit_emp      varchar,
+  edit_date     timestamp(0),
+  confirm_mark  varchar default 'N',
+  pur_emp       varchar,
+  pur_date      timestamp(0),
+  deli_method   varchar,
+  deli_fee      varchar,
+  qc_yn         varchar,
+  approve_emp   varchar
+);
+
+-- 采购合同明细 (no key: a contract is saved again by re-inserting its lines). over_mark is null
+-- while the line is open, '*' once it is received in full.
+create table purchase_d (
+  kind_no        numeric,
+  pur_no         varchar,
+  pdc_0          varchar,
+  pdc_1          varchar,
+  pdc_2          varchar,
+  pdc_3          varchar,
+  pdc_4          varchar,
+  fin_no         varchar,
+  r_pdc_1000_kg  numeric,
+  pur_qty        numeric default 0,
+  recv_qty       numeric default 0,
+  retn_qty       numeric default 0,
+  price          numeric default 0,
+  over_mark      varchar,
+  in_qty         numeric default 0,
+  pdc_dlv_date   timestamp(0)
+);
+
+-- 采购入库单. voucher_no is null until the receipt is reconciled with the supplier ('*').
+create table in_stk_m (
+  in_no       varchar primary key,
+  in_date     timestamp(0),
+  ven_no      varchar,
+  pur_no      varchar,
+  ven_dlv_no  varchar,
+  remark      varchar,
+  voucher_no  varchar
+);
+
+create table in_stk_d (
+  in_no     varchar,
+  pdc_0     varchar,
+  pdc_1     varchar,
+  pdc_2     varchar,
+  pdc_3     varchar,
+  pdc_4     varchar,
+  fin_no    varchar,
+  store_no  varchar,
+  qty       numeric default 0,
+  price     numeric default 0,
+  amount    numeric default 0
+);
+
+-- 入库记录: one row per receipt written, with its process flag.
+create table in_stk_c (
+  in_no    varchar,
+  process  varchar,
+  in_date  timestamp(0)
+);
+
+-- 采购退货单. voucher_no as on in_stk_m.
+create table ven_retn_m (
+  retn_no     varchar primary key,
+  retn_date   timestamp(0),
+  ven_no      varchar,
+  pur_no      varchar,
+  remark      varchar,
+  voucher_no  varchar
+);
+
+create table ven_retn_d (
+  retn_no   varchar,
+  pdc_0     varchar,
+  pdc_1     varchar,
+  pdc_2     varchar,
+  pdc_3     varchar,
+  pdc_4     varchar,
+  fin_no    varchar,
+  store_no  varchar,
+  qty       numeric default 0,
+  price     numeric default 0,
+  amount    numeric default 0
+);
+
+-- 厂商发票: a supplier's invoice spread over receipts and returns (sheet_no). account_state '1'
+-- invoice, '出账' paid out, '调整' adjustment; invoice_no and voucher_no '*' mark a difference row.
+create table vend_invoice (
+  sheet_no       varchar,
+  ven_no         varchar,
+  invoice_no     varchar,
+  voucher_no     varchar,
+  invoice_date   timestamp(0),
+  amount         numeric default 0,
+  account_state  varchar default '1',
+  edit_date      timestamp(0)
+);
+
+-- 加工单. confirm_mark 'N' until approved, then 'Y'.
+create table process_m (
+  pro_no        varchar primary key,
+  ven_no        varchar,
+  pro_emp       varchar,
+  pro_date      timestamp(0),
+  dlvd_addr     varchar,
+  retn_addr     varchar,
+  retn_date     timestamp(0),
+  remarks       varchar,
+  confirm_mark  varchar default 'N',
+  approve_emp   varchar,
+  edit_emp      varchar,
+  edit_date     timestamp(0)
+);
+
+-- 加工单明细 (no key, as purchase_d): old codes in, new codes out; price_kind '1' by weight, '2'
+-- one-off, '3' by quantity.
+create table process_d (
+  kind_no        numeric,
+  pro_no         varchar,
+  pdc_0          varchar,
+  pdc_1          varchar,
+  new_pdc_1      varchar,
+  pdc_2          varchar,
+  old_pdc_3      varchar,
+  new_pdc_3      varchar,
+  pdc_4          varchar,
+  old_fin_no     varchar,
+  new_fin_no     varchar,
+  r_pdc_1000_kg  numeric,
+  pro_qty        numeric default 0,
+  price_kind     varchar,
+  price          numeric default 0,
+  dlvd_qty       numeric default 0,
+  dlvd_mark      varchar default 'N',
+  stockup_qty    numeric default 0,
+  recv_qty       numeric default 0
+);
+
+-- 加工出库单: goods sent to the processing supplier.
+create table out_pro_m (
+  dlv_no        varchar primary key,
+  dlv_date      timestamp(0),
+  ven_no        varchar,
+  pro_no        varchar,
+  remark        varchar,
+  confirm_mark  varchar default 'N'
+);
+
+create table out_pro_d (
+  dlv_no     varchar,
+  pdc_0      varchar,
+  pdc_1      varchar,
+  pdc_2      varchar,
+  pdc_3      varchar,
+  pdc_4      varchar,
+  fin_no     varchar,
+  new_finno  varchar,
+  store_no   varchar,
+  dlvd_qty   numeric default 0,
+  cost       numeric default 0,
+  in_qty     numeric default 0,
+  retn_qty   numeric default 0,
+  recv_qty   numeric default 0,
+  over_mark  varchar
+);
+
+-- 加工入库单
+create table in_pro_m (
+  in_no    varchar primary key,
+  in_date  timestamp(0),
+  ven_no   varchar,
+  dlv_no   varchar,
+  remark   varchar
+);
+
+create table in_pro_d (
+  in_no     varchar,
+  pdc_0     varchar,
+  pdc_1     varchar,
+  pdc_2     varchar,
+  pdc_3     varchar,
+  pdc_4     varchar,
+  fin_no    varchar,
+  store_no  varchar,
+  qty       numeric default 0,
+  weight    numeric default 0,
+  amount    numeric default 0,
+  cost_amt  numeric default 0
+);
+
+create table in_pro_c (
+  in_no    varchar,
+  process  varchar,
+  in_date  timestamp(0)
+);
+
+-- 收货派工单. sheet_kind '1' purchase, '3' processing return, '4' outsourced return, '5'/'N' sales
+-- return; out_dlv_no the processing delivery.
+create table stk_job_m (
+  job_no      varchar primary key,
+  job_date    timestamp(0),
+  job_emp     varchar,
+  sheet_kind  varchar,
+  sheet_no    varchar,
+  sheet_emp   varchar,
+  remark      varchar,
+  dlv_no      varchar,
+  out_dlv_no  varchar
+);
+
+-- status 'Q' waiting for QC, then the QC result ('T', 'N', 'G', 'R' …); over_mark null while open.
+create table stk_job_d (
+  job_no     varchar,
+  pdc_0      varchar,
+  pdc_1      varchar,
+  pdc_2      varchar,
+  pdc_3      varchar,
+  pdc_4      varchar,
+  fin_no     varchar,
+  qty        numeric default 0,
+  weight     numeric default 0,
+  cost       numeric default 0,
+  price      numeric default 0,
+  status     varchar,
+  remark     varchar,
+  over_mark  varchar,
+  qc_empno   varchar
+);
+
+-- 上架单: QC-passed goods put away; status 'U'/'T' waiting, 'Y' received into stock (in_no).
+create table stk_up_m (
+  up_no       varchar primary key,
+  up_date     timestamp(0),
+  up_emp      varchar,
+  job_no      varchar,
+  sheet_kind  varchar,
+  sheet_no    varchar,
+  sheet_emp   varchar,
+  remark      varchar,
+  in_no       varchar
+);
+
+create table stk_up_d (
+  up_no        varchar,
+  pdc_0        varchar,
+  pdc_1        varchar,
+  pdc_2        varchar,
+  pdc_3        varchar,
+  pdc_4        varchar,
+  fin_no       varchar,
+  qty          numeric default 0,
+  weight       numeric default 0,
+  cost         numeric default 0,
+  price        numeric default 0,
+  bat_no       varchar,
+  status       varchar,
+  real_qty     numeric default 0,
+  real_weight  numeric default 0
+);
+
+-- 品质异常单: lines QC failed; each party's status 'N' until it answers.
+create table stk_qc_m (
+  qc_no      varchar primary key,
+  qc_date    timestamp(0),
+  sheet_no   varchar,
+  sheet_emp  varchar,
+  qc_emp     varchar,
+  job_no     varchar,
+  job_date   timestamp(0),
+  remark     varchar
+);
+
+create table stk_qc_d (
+  qc_no        varchar,
+  pdc_0        varchar,
+  pdc_1        varchar,
+  pdc_2        varchar,
+  pdc_3        varchar,
+  pdc_4        varchar,
+  fin_no       varchar,
+  qty          numeric default 0,
+  weight       numeric default 0,
+  cost         numeric default 0,
+  price        numeric default 0,
+  status       varchar default 'T',
+  remark       varchar,
+  pur_emp      varchar,
+  pur_status   varchar default 'N',
+  sale_emp     varchar,
+  sale_status  varchar default 'N',
+  tec_emp      varchar,
+  tec_status   varchar default 'N',
+  qcm_emp      varchar,
+  qcm_status   varchar default 'N',
+  bat_no       varchar
+);
+
+-- 月末库存: stock by product at the end of each month (yy 'yyyy', mm 'MM').
+create table eom_stk (
+  yy      varchar,
+  mm      varchar,
+  pdc_0   varchar,
+  pdc_1   varchar,
+  pdc_2   varchar,
+  pdc_3   varchar,
+  pdc_4   varchar,
+  fin_no  varchar,
+  qty     numeric default 0,
+  price   numeric default 0,
+  amount  numeric default 0
+);
+
+-- 样品申请单 and its lines. confirm_mark 'N' until approved.
+create table req_gift_m (
+  req_no        varchar primary key,
+  req_date      timestamp(0),
+  req_name      varchar,
+  deli_fee      varchar,
+  remark        varchar,
+  confirm_mark  varchar default 'N'
+);
+
+create table req_gift_d (
+  kind_no  numeric,
+  req_no   varchar,
+  pdc_0    varchar,
+  pdc_1    varchar,
+  pdc_2    varchar,
+  pdc_3    varchar,
+  pdc_4    varchar,
+  fin_no   varchar,
+  amount   numeric default 0,
+  cost     numeric default 0,
+  req_qty  numeric default 0,
+  chk_qty  numeric default 0,
+  app_qty  numeric default 0
+);
+
+-- 样品发货单
+create table out_gift_m (
+  dlv_no    varchar primary key,
+  dlv_date  timestamp(0),
+  req_no    varchar,
+  remark    varchar
+);
+
+create table out_gift_d (
+  dlv_no  varchar,
+  pdc_0   varchar,
+  pdc_1   varchar,
+  pdc_2   varchar,
+  pdc_3   varchar,
+  pdc_4   varchar,
+  fin_no  varchar,
+  qty     numeric default 0
+);
+
 -- ==================================================================================
 -- Tables and views that only the first commit's own SQL (JT_*) uses
 -- ==================================================================================

@@ -16,6 +16,16 @@ namespace Components.Function
 
         public string EMPNO { get; set; }
         public string EMPNM { get; set; }
+        public string Pdc_0 { get; set; }
+        public string Pdc_1 { get; set; }
+        public string Pdc_2 { get; set; }
+        public string Pdc_3 { get; set; }
+        public string Pdc_4 { get; set; }
+        public string Fin_No { get; set; }
+        public decimal Qty { get; set; }
+        public decimal Price { get; set; }
+        public decimal Amount { get; set; }
+        public string Store_No { get; set; }
 
         /// <summary>
         /// 使用期限. No date is set in this source, so it is the earliest date, and the screens
@@ -88,5 +98,28 @@ namespace Components.Function
         {
             return all_amount.ToString("#,##0.00");
         }
+
+        /// <summary>
+        /// 库存: the stock totals (stk_m) of the products that match the codes given (an empty
+        /// code matches any), with their stock price and amount.
+        /// </summary>
+        public static List<Evvetia_Fun> SelectByStkM_Sql(string pdc_0, string pdc_1, string pdc_2, string pdc_3, string pdc_4, string fin_no)
+        {
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = "select pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,qty,price,qty * price as amount from stk_m where qty <> 0" +
+                Components.Business.Pdc_Filter.Where(ora, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no) + " order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
+            return CreateInstances(ora.ExecuteDataTable());
+        }
+
+        /// <summary>
+        /// 库位: every location that holds stock records.
+        /// </summary>
+        public static List<Evvetia_Fun> SelectByAllStore()
+        {
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = "select distinct store_no from stk_d where store_no is not null order by store_no";
+            return CreateInstances(ora.ExecuteDataTable());
+        }
     }
 }
+
