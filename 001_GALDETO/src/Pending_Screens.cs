@@ -13,7 +13,6 @@ namespace GALDETO.BaseDate.PrdManager.Kind { public class Kind1Form : System.Win
 namespace GALDETO.BaseDate.PrdManager.Kind { public class Kind2Form : System.Windows.Forms.Form { } }
 namespace GALDETO.Stock.Inventory { public class Hoard_Form : System.Windows.Forms.Form { } }
 namespace GALDETO.Statistic.Sale { public class Sale_Month_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Stock.StoreNo { public class PdcStore_Form : System.Windows.Forms.Form { } }
 
 // customers and sales
 namespace GALDETO.BaseDate.CstMaster { public class CUSTOMER : System.Windows.Forms.Form { } }
@@ -30,12 +29,9 @@ namespace GALDETO.Sale.Quote { public class CST_INQUERY_APPLY : System.Windows.F
 namespace GALDETO.Stock.Print.Sale { public class SaleRetrun_Print_Form : System.Windows.Forms.Form { } }
 
 // purchasing and stock
-namespace GALDETO.Finance.VenMast.Verify_Account { public class Ven_Invoice_Input_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Finance.Finance.VenMast.Find { public class Ven_InputView_Form : System.Windows.Forms.Form { } }
 namespace GALDETO.Stock.IN { public class StkJob_Form : System.Windows.Forms.Form { } }
 namespace GALDETO.Purchase.StkPurchase.Purchase.Ven_Quote { public class PURCHASE_REQUIRE : System.Windows.Forms.Form { } }
 namespace GALDETO.Stock.Inventory.Query { public class QUERY_STORE_STK : System.Windows.Forms.Form { } }
 namespace GALDETO.Stock.Print.Process { public class ProIn_Print_Form : System.Windows.Forms.Form { } }
 namespace GALDETO.Stock.Print { public class Gift_Print_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Statistic.Product_Stock { public class Product_Pur_Stat_Form : System.Windows.Forms.Form { } }
 namespace GALDETO.Statistic.Product_Stock { public class Stk_history_Form : System.Windows.Forms.Form { } }

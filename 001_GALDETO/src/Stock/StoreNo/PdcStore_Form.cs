@@ -134,9 +134,6 @@ namespace GALDETO.Stock.StoreNo
 
                 //设定好虚拟列表的个数后，要设定其虚拟代理的函数，用于通知大小ListView项
                 myListView1.VirtualMode = true;
-                // The virtual size comes from ResultList, and ItemsSource is filled below in the
-                // same order, so index i in the list is ResultList[i].
-                myListView1.VirtualListSize = ResultList.Count; 
 
                 //设定数据显示时的代理
                 myListView1.RetrieveVirtualItem += new RetrieveVirtualItemEventHandler(listview_RetrieveVirtualItems);
@@ -159,6 +156,10 @@ namespace GALDETO.Stock.StoreNo
                     ItemsSource.Add(myItems);
                     ++count;
                 }
+
+                // The virtual size comes from ResultList, and ItemsSource is filled above in the
+                // same order, so index i in the list is ResultList[i].
+                myListView1.VirtualListSize = ResultList.Count; 
 
                 // Import is only offered once a search returns rows.
                 if (ResultList.Count > 0)

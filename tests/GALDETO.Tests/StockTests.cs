@@ -1,0 +1,313 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using Components.Dictionary;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
+using Xunit;
+
+namespace GALDETO.Tests
+{
+    /// <summary>
+    /// Purchasing, receiving and stock: one test per job, through MainForm's menu and the
+    /// screens' own handlers.
+    /// </summary>
+    public class StockTests
+    {
+        public StockTests()
+        {
+            Db.Reset();
+            Ui.Reset();
+            Ui.CloseAll();
+            Db.Exec("insert into users (empno, empnm, loginname, password) values ('00001', '张三', 'ZHANGSAN', '1234')");
+            Db.Exec("insert into ven_mast (ven_no, ven_abbr, ven_name, ven_addr_1) values ('V01', '甲厂', '甲五金厂', '甲路1号'), ('V02', '乙厂', '乙五金厂', '乙路2号')");
+        }
+
+        /// <summary>
+        /// Signs in as Login does and opens a screen through its MainForm menu handler.
+        /// </summary>
+        internal static Form Menu(string handler, string screen)
+        {
+            MainForm main = Ui.Open(new MainForm(Users.SelectByEmpNo("00001"), Branch.SelectByBranchNo(Login.S_branch_no)));
+            Ui.Call(main, handler);
+            return Ui.Find(screen);
+        }
+
+        /// <summary>
+        /// Clicks one row of a list, as the user does: it alone is selected.
+        /// </summary>
+        internal static void Pick(ListView list, int row)
+        {
+            list.SelectedItems.Clear();
+            list.Items[row].Selected = true;
+            Application.DoEvents();
+        }
+
+        internal static string[] Column(ListView list, int column)
+        {
+            List<string> texts = new List<string>();
+            for (int i = 0; i < list.Items.Count; i++) texts.Add(list.Items[i].SubItems[column].Text);
+            return texts.ToArray();
+        }
+
+        /// <summary>
+        /// Runs an export and opens the workbook that the Excel stand-in saved (it prints the
+        /// path).
+        /// </summary>
+        internal static ISheet Excel(Form form, string handler)
+        {
+            TextWriter console = Console.Out;
+            StringWriter output = new StringWriter();
+            Console.SetOut(output);
+            try { Ui.Call(form, handler); }
+            finally { Console.SetOut(console); }
+            string path = Array.FindLast(output.ToString().Split('\n'), l => l.Trim().EndsWith(".xlsx")).Trim();
+            using (FileStream file = File.OpenRead(path)) return new XSSFWorkbook(file).GetSheetAt(0);
+        }
+
+        /// <summary>
+        /// The sheet's rows from row (0-based) on, as the list's rows: every column's text (blank
+        /// where a row has no text for the column).
+        /// </summary>
+        internal static void AssertHolds(ISheet sheet, int row, ListView list)
+        {
+            for (int i = 0; i < list.Items.Count; i++)
+                for (int j = 0; j < list.Columns.Count; j++)
+                    Assert.Equal(j < list.Items[i].SubItems.Count ? list.Items[i].SubItems[j].Text : "", Cell(sheet, row + i, j));
+            Assert.True(sheet.GetRow(row + list.Items.Count) == null || Cell(sheet, row + list.Items.Count, 1) == "");
+        }
+
+        /// <summary>
+        /// Answers the next file dialog with the file, as if typed and opened.
+        /// </summary>
+        internal static void ChooseFile(string path)
+        {
+            Ui.Dialogs.Enqueue(f =>
+            {
+                foreach (Control c in All(f))
+                    if (c.GetType() == typeof(ComboBox) && c.Text == "") c.Text = path;
+                foreach (Control c in All(f))
+                    if (c is Button && c.Text == "Open") ((Button)c).PerformClick();
+            });
+        }
+
+        static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+
+        internal static string Save(IWorkbook book)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "GALDETO-test-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (FileStream file = File.Create(path)) book.Write(file);
+            return path;
+        }
+
+        internal static string Cell(ISheet sheet, int row, int column)
+        {
+            IRow r = sheet.GetRow(row);
+            ICell c = r == null ? null : r.GetCell(column);
+            return c == null ? "" : c.ToString();
+        }
+
+        /// <summary>
+        /// A receipt (in_stk) or a purchase return (ven_retn) of supplier V01, reconciled when
+        /// voucher is "*", dated days ago.
+        /// </summary>
+        internal static void Sheet(string table, string no, int days, string voucher, decimal amount)
+        {
+            string key = table == "in_stk" ? "in" : "retn";
+            Db.Exec("insert into " + table + "_m (" + key + "_no, " + key + "_date, ven_no, voucher_no) values (@p0, @p1, 'V01', @p2)", no, DateTime.Today.AddDays(-days), voucher);
+            Db.Exec("insert into " + table + "_d (" + key + "_no, pdc_0, qty, price, amount) values (@p0, 'S', 1, @p1, @p1)", no, amount);
+        }
+
+        [Fact]
+        public void A_supplier_invoice_is_spread_over_receipts_and_a_return_and_found_in_the_ledger()
+        {
+            Sheet("in_stk", "R1", 3, "*", 100m);
+            Sheet("in_stk", "R2", 2, "*", 80m);
+            Sheet("ven_retn", "T1", 1, "*", 30m);
+            Sheet("in_stk", "R3", 1, null, 40m);
+
+            Form form = Menu("发票单号输入ToolStripMenuItem_Click_1", "Ven_Invoice_Input_Form");
+            ComboBox ven = Ui.Get<ComboBox>(form, "comboBox_ven");
+            ven.SelectedValue = "V01";
+            Ui.Call(form, "comboBox_ven_SelectionChangeCommitted");
+            Ui.Call(form, "button_find_Click");
+            ListView list = Ui.Get<ListView>(form, "listView1");
+            Assert.Equal(new[] { "R3", "R1", "R2", "T1" }, Column(list, 2));
+            Assert.Equal(new[] { "40.00", "100.00", "80.00", "-30.00" }, Column(list, 4));
+
+            Pick(list, 0);
+            Pick(list, 1);
+            Pick(list, 2);
+            Pick(list, 3);
+            Assert.Equal(new[] { "1", "*2", "*3", "*4" }, Column(list, 0));
+            Assert.Equal("150.00", Ui.Get<Label>(form, "label_amount").Text);
+            Ui.Get<TextBox>(form, "textBox_invoice_no").Text = "FP001";
+            Ui.Get<TextBox>(form, "textBox_amount").Text = "150";
+            Ui.Call(form, "button_save_Click");
+            Assert.Equal(new[] { "厂商发票单号保存成功" }, Ui.Messages);
+
+            form = Menu("发票出帐查询ToolStripMenuItem_Click", "Ven_InputView_Form");
+            ComboBox cst = Ui.Get<ComboBox>(form, "comboBox_cst");
+            cst.SelectedValue = "V01";
+            Ui.Call(form, "comboBox1_SelectionChangeCommitted");
+            Ui.Call(form, "button_find_Click");
+            list = Ui.Get<ListView>(form, "listView1");
+            Assert.Equal(new[] { "R1", "R2", "T1" }, Column(list, 2));
+            Assert.Equal(new[] { "100.00", "50.00", "-30.00" }, Column(list, 4));
+            Assert.Equal(new[] { "甲厂", "甲厂", "甲厂" }, Column(list, 1));
+        }
+
+        [Fact]
+        public void The_supplier_ledger_exports_the_rows_it_shows()
+        {
+            Db.Exec("insert into vend_invoice (sheet_no, ven_no, invoice_no, voucher_no, invoice_date, amount, account_state) values " +
+                "('R1', 'V01', 'FP1', 'FP1', @p0, 100, '1'), ('P1', 'V01', null, null, @p0, 60, '出账'), ('A1', 'V01', null, null, @p0, 5, '调整')", DateTime.Today);
+            Form form = Menu("发票出帐查询ToolStripMenuItem_Click", "Ven_InputView_Form");
+            Ui.Get<ComboBox>(form, "comboBox_cst").SelectedValue = "V01";
+            Ui.Call(form, "comboBox1_SelectionChangeCommitted");
+            Ui.Call(form, "button_find_Click");
+            ListView list = Ui.Get<ListView>(form, "listView1");
+            Assert.Equal(new[] { "A1", "P1", "R1" }, Column(list, 2));
+
+            ISheet sheet = Excel(form, "button_dao_Click");
+            Assert.Equal("<发票出账报表>", Cell(sheet, 0, 0));
+            AssertHolds(sheet, 5, list);
+        }
+
+        internal static void Stock(string pdc_0, string store_no, decimal qty)
+        {
+            Db.Exec("insert into stk_d (pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, store_no, qty) values (@p0, 'K1', 'D1', 'L1', 'P1', 'F1', @p1, @p2)", pdc_0, store_no, qty);
+        }
+
+        [Fact]
+        public void Locations_are_changed_in_a_batch_through_an_exported_and_reimported_workbook()
+        {
+            Stock("S", "A-01", 10m);
+            Stock("S", "A-02", 5m);
+            Stock("T", "B-01", 7m);
+            Form form = Menu("库位批量管理ToolStripMenuItem_Click", "PdcStore_Form");
+            Ui.Get<TextBox>(form, "textBox_p0").Text = "S";
+            Ui.Call(form, "button_find_Click");
+            ListView list = Ui.Get<ListView>(form, "myListView1");
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(new[] { "A-01", "A-02" }, Column(list, 8));
+
+            ISheet sheet = Excel(form, "button_dao_Click");
+            Assert.Equal("<库存量统计报表>", Cell(sheet, 0, 0));
+            Assert.Equal("新库位号", Cell(sheet, 4, 9));
+            AssertHolds(sheet, 5, list);
+
+            sheet.GetRow(5).CreateCell(9).SetCellValue("C-01");
+            sheet.GetRow(6).CreateCell(9).SetCellValue("C-02");
+            ChooseFile(Save(sheet.Workbook));
+            Ui.Call(form, "button_daoru_Click");
+            Assert.Equal(new[] { "C-01", "C-02" }, Column(list, 9));
+
+            Ui.Answers.Enqueue(DialogResult.Yes);
+            Ui.Dialogs.Enqueue(f => { });
+            Ui.Call(form, "button_confirn_Click");
+            Assert.Equal(new[] { "确定要修改导入的产品库位号吗？", "库位号修改成功" }, Ui.Messages);
+            Assert.Equal("C-01,C-02,B-01", Db.Scalar("select string_agg(store_no, ',' order by pdc_0, qty desc) from stk_d"));
+        }
+
+        /// <summary>
+        /// Purchase P001 of supplier V01, approved, with two open lines of product S-K1-D1-L1-P1-F1
+        /// and T-K1-D1-L1-P1-F1: 100 and 50 ordered, 20 of the first already in.
+        /// </summary>
+        internal static void Purchase()
+        {
+            Db.Exec("insert into purchase_m (pur_no, ven_no, confirm_mark, pur_emp) values ('P001', 'V01', 'Y', '00001')");
+            Db.Exec("insert into purchase_d (kind_no, pur_no, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, pur_qty, in_qty, price) values " +
+                "(1, 'P001', 'S', 'K1', 'D1', 'L1', 'P1', 'F1', 100, 20, 2.5), (2, 'P001', 'T', 'K1', 'D1', 'L1', 'P1', 'F1', 50, 0, 4)");
+        }
+
+        /// <summary>
+        /// A receipt workbook as the purchase export lays it out: the purchase number in B4, lines
+        /// from row 7 (codes B–G, open quantity H, received quantity I, location J).
+        /// </summary>
+        internal static string ReceiptBook(string pur_no, params string[][] rows)
+        {
+            XSSFWorkbook book = new XSSFWorkbook();
+            ISheet sheet = book.CreateSheet("Sheet1");
+            sheet.CreateRow(3).CreateCell(1).SetCellValue(pur_no);
+            for (int i = 0; i < rows.Length; i++)
+            {
+                IRow row = sheet.CreateRow(6 + i);
+                for (int j = 0; j < rows[i].Length; j++)
+                    if (rows[i][j] != null) row.CreateCell(1 + j).SetCellValue(rows[i][j]);
+            }
+            return Save(book);
+        }
+
+        static GALDETO.Stock.IN.PurIn_Progress_Form Import(string path)
+        {
+            GALDETO.Stock.IN.PurIn_Progress_Form form = new GALDETO.Stock.IN.PurIn_Progress_Form() { FilePath = path, Daoru_PurNo = "P001" };
+            Ui.Dialogs.Enqueue(f => { });
+            form.ShowDialog();
+            return form;
+        }
+
+        [Fact]
+        public void A_purchase_receipt_workbook_is_loaded_and_a_row_that_does_not_match_the_purchase_is_refused()
+        {
+            Purchase();
+            GALDETO.Stock.IN.PurIn_Progress_Form form = Import(ReceiptBook("P001",
+                new[] { "S", "K1", "D1", "L1", "P1", "F1", "80", "60", "A-01" },
+                new[] { "T", "K1", "D1", "L1", "P1", "F1", "50", null, null }));
+            Assert.Equal(new[] { "加载成功" }, Ui.Messages);
+            Assert.True(form.Add_YN);
+            Assert.Equal(new[] { "S", "80", "60", "A-01", "2.5" }, new[] { form.ItemsSource[0].SubItems[1].Text, form.ItemsSource[0].SubItems[7].Text,
+                form.ItemsSource[0].SubItems[8].Text, form.ItemsSource[0].SubItems[9].Text, form.ItemsSource[0].SubItems[10].Text });
+            Assert.Equal("0", form.ItemsSource[1].SubItems[8].Text);
+
+            Ui.Messages.Clear();
+            form = Import(ReceiptBook("P001",
+                new[] { "S", "K1", "D1", "L1", "P1", "F1", "80", "80", "A-01" },
+                new[] { "T", "K1", "D1", "L1", "P1", "F1", "40", "40", "A-02" }));
+            Assert.Equal(new[] { "采购入库单中此类产品【T】-【K1】-【D1】-【L1】-【P1】-【F1】需求数量与导出需求数量不一致，\r\n\n 请保证导出和导入信息一致！！！", "加载失败" }, Ui.Messages);
+            Assert.False(form.Add_YN);
+        }
+
+        static ListViewItem Requirement(string pdc_0, string vens)
+        {
+            return new ListViewItem(new[] { "1", pdc_0, "K1", "D1", "L1", "P1", "F1", "1.5", vens });
+        }
+
+        [Fact]
+        public void Requirement_lines_for_a_supplier_are_priced_into_a_purchase_contract()
+        {
+            Db.Exec("insert into ven_part (ven_no, part_no, ven_abbr, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, price, order_qty, order_day) values " +
+                "('V01', 'VP1', '甲厂', 'S', 'K1', 'D1', 'L1', 'P1', 'F1', 3.2, 1000, 7)");
+            Sheet("in_stk", "R1", 5, null, 0m);
+            Db.Exec("insert into in_stk_d (in_no, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, qty, price, amount) values ('R1', 'T', 'K1', 'D1', 'L1', 'P1', 'F1', 10, 4.4, 44)");
+            GALDETO.Purchase.StkPurchase.Purchase.Request.AskVen_Part_Form form = new GALDETO.Purchase.StkPurchase.Purchase.Request.AskVen_Part_Form();
+            form.Pur_ItemSource = new List<ListViewItem> { Requirement("S", "V01,V02"), Requirement("T", "V01"), Requirement("U", "V02") };
+            form.New_Itemlist = new List<JT_Public.StringItemModel> { new JT_Public.StringItemModel("甲厂", "V01"), new JT_Public.StringItemModel("乙厂", "V02") };
+            Ui.Open(form);
+
+            Ui.Get<ComboBox>(form, "comboBox_ven").SelectedValue = "V01";
+            Ui.Call(form, "comboBox_ven_SelectionChangeCommitted");
+            ListView list = Ui.Get<ListView>(form, "myListview");
+            Assert.Equal(new[] { true, true, false }, new[] { list.Items[0].Checked, list.Items[1].Checked, list.Items[2].Checked });
+            Ui.Dialogs.Enqueue(f => { });
+            Ui.Call(form, "button_pur_Click");
+            Assert.Equal(new[] { "加载成功" }, Ui.Messages);
+
+            Inquiry.OrderForm.Purchase_Form contract = (Inquiry.OrderForm.Purchase_Form)Ui.Find("Purchase_Form");
+            Assert.Equal("V01", contract.S_Ven_no);
+            Assert.Equal(new[] { "S", "1000.0000", "3.20", DateTime.Now.AddDays(7).ToShortDateString() }, new[] { contract.Pur_ItemSource[0].SubItems[1].Text,
+                contract.Pur_ItemSource[0].SubItems[8].Text, contract.Pur_ItemSource[0].SubItems[11].Text, contract.Pur_ItemSource[0].SubItems[12].Text });
+            Assert.Equal(new[] { "T", " 0.0000", "4.40" }, new[] { contract.Pur_ItemSource[1].SubItems[1].Text,
+                contract.Pur_ItemSource[1].SubItems[8].Text, contract.Pur_ItemSource[1].SubItems[11].Text });
+            Assert.Equal(2, contract.Pur_ItemSource.Count);
+        }
+    }
+}
