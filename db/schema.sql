@@ -637,6 +637,22 @@ create table fin_stk_y (
 create view fin_stk as
   select distinct dlv_no, invoice_no, invoice_code from fin_stk_y;
 
+-- 客户产品 (views of the first commit's own SQL).
+create view view_cstpart as
+  select cst_no, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, part_no, part_name from cst_part;
+
+-- 销售订单明细 with the names of its product codes.
+create view view_locorded_detail as
+  select d.order_no, d.kind_no, d.pdc_0, d.pdc_1, d.pdc_2, d.pdc_3, d.pdc_4, d.fin_no, d.dlvd_mark,
+         d.sale_cost, d.price, d.cost, d.end_emp, d.end_date, d.pdc_dlv_date, d.r_pdc_1000_kg,
+         w.kind_name, w.kind_grade, k.pdc_name_c, s.pdc_size, f.fin_name_c,
+         d.order_qty, d.dlvd_qty, d.rsv_qty, d.retn_qty, d.stockup_qty, d.remarks
+    from loc_orde_d d
+    left join wir_kind w on w.kind_no = d.pdc_0
+    left join pdc_kind k on k.pdc_1 = d.pdc_1
+    left join pdc_size s on s.pdc_2 = d.pdc_2 and s.pdc_3 = d.pdc_3 and s.pdc_4 = d.pdc_4
+    left join fin_mast f on f.fin_no = d.fin_no;
+
 -- ==================================================================================
 -- Purchasing, receiving and stock (Components.Business)
 -- ==================================================================================
@@ -1079,3 +1095,19 @@ create table infotable (
   receive_date  timestamp(0),
   confirm_mark  varchar default '0'
 );
+
+-- Customers and sales: a view over stock (stk_m, above) and the sales tables, so it comes last.
+-- 备货可用量: a product's stock (stk_m, with its price) and what open orders have prepared
+-- (stockup_qty) and reserved (rsv_qty), open stock-preparation requests ask for (req_qty) and
+-- have got ready (prepare_qty).
+create view view_saleback_qty as
+  select m.pdc_0, m.pdc_1, m.pdc_2, m.pdc_3, m.pdc_4, m.fin_no, m.qty, m.price,
+         coalesce(o.stockup_qty, 0) as stockup_qty, coalesce(o.rsv_qty, 0) as rsv_qty,
+         coalesce(r.req_qty, 0) as req_qty, coalesce(r.prepare_qty, 0) as prepare_qty
+    from stk_m m
+    left join (select pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, sum(stockup_qty) as stockup_qty, sum(rsv_qty) as rsv_qty
+                 from loc_orde_d where dlvd_mark = 'N' group by pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no) o
+      on o.pdc_0 = m.pdc_0 and o.pdc_1 = m.pdc_1 and o.pdc_2 = m.pdc_2 and o.pdc_3 = m.pdc_3 and o.pdc_4 = m.pdc_4 and o.fin_no = m.fin_no
+    left join (select pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, sum(req_qty) as req_qty, sum(prepare_qty) as prepare_qty
+                 from stk_req_d where status in ('P', 'S') group by pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no) r
+      on r.pdc_0 = m.pdc_0 and r.pdc_1 = m.pdc_1 and r.pdc_2 = m.pdc_2 and r.pdc_3 = m.pdc_3 and r.pdc_4 = m.pdc_4 and r.fin_no = m.fin_no;

@@ -6,21 +6,6 @@
 
 // base data
 namespace GALDETO.Stock.Inventory { public class Hoard_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Statistic.Sale { public class Sale_Month_Form : System.Windows.Forms.Form { } }
-
-// customers and sales
-namespace GALDETO.BaseDate.CstMaster { public class CUSTOMER : System.Windows.Forms.Form { } }
-namespace GALDETO.Sale.Complain { public class Complain_Apply_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Sale.Complain { public class Purchase_Check_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Sale.Complain { public class Commplain_Reply_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Sale.Complain { public class Commplain_Query_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Finance.CstMast.Data_Input { public class Invoice_Print : System.Windows.Forms.Form { } }
-namespace GALDETO.Finance.CstMast.Search { public class Cst_Sale_Retn_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Finance.CstMast.Search { public class Cst_InputView_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Sale { public class Sale_history_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Sale { public class SaleBack_View_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Sale.Quote { public class CST_INQUERY_APPLY : System.Windows.Forms.Form { } }
-namespace GALDETO.Stock.Print.Sale { public class SaleRetrun_Print_Form : System.Windows.Forms.Form { } }
 
 // purchasing and stock
 namespace GALDETO.Stock.IN { public class StkJob_Form : System.Windows.Forms.Form { } }

@@ -42,9 +42,10 @@ namespace GALDETO.Sale
 
         private void clear()
         {
-            myListView1.Items.Clear();
+            // A list in virtual mode cannot be cleared, so it leaves that mode first.
             myListView1.VirtualListSize = 0;
             myListView1.VirtualMode = false;
+            myListView1.Items.Clear();
             label_sheet.Visible = false;
             ItemsSource.Clear();
             New_locd_list = null;
@@ -133,8 +134,6 @@ namespace GALDETO.Sale
         {
             //定义为虚拟模式，也就是虚拟listview
             myListView1.VirtualMode = true;
-            //虚拟listview的UI的条目
-            myListView1.VirtualListSize = New_locd_list.Count;
             //绑定retrievevirtualitem事件，否则事件不响应
             myListView1.RetrieveVirtualItem += new RetrieveVirtualItemEventHandler(listview_RetrieveVirtualItems);
             int q = 0;
@@ -171,6 +170,8 @@ namespace GALDETO.Sale
                     k1.BackColor = Color.Yellow;
                 this.ItemsSource.Add(k1);
             }
+            //虚拟listview的UI的条目 (set once ItemsSource holds the rows, as the list asks for them at once)
+            myListView1.VirtualListSize = New_locd_list.Count;
         }
         /// <summary>
         /// Only "Y" maps to finished. Every other value, including null and "P", shows as

@@ -264,10 +264,11 @@ namespace GALDETO.Sale
                 // The customer column is dropped at the start of every search, so it exists only
                 // when the "*" branch below adds it back. Removing a missing key does nothing.
                 this.myListview.Columns.RemoveByKey("cst_no");
-                this.myListview.Items.Clear();
                 ItemsSource.Clear();
                 myListview.VirtualListSize = 0;
                 myListview.VirtualMode = false;
+                // A list in virtual mode cannot be cleared, so it leaves that mode first.
+                this.myListview.Items.Clear();
                 int j = 0;
                 this.button_dao.Visible = true;
                 DateTime dt1 = DateTime.Parse(this.dateTimePicker1.Text);
@@ -301,7 +302,6 @@ namespace GALDETO.Sale
                 // ItemsSource is filled below in result order, so row j in the list is
                 // ResultList[j].
                 myListview.VirtualMode = true;
-                myListview.VirtualListSize = ResultList.Count;
                 myListview.RetrieveVirtualItem += new RetrieveVirtualItemEventHandler(listview_RetrieveVirtualItems);
 
 
@@ -336,6 +336,8 @@ namespace GALDETO.Sale
                     // from the sum of the two-decimal cells.
                     amount = amount + item.Sum_Amount;
                 }
+                // The size is set once ItemsSource holds the rows, as the list asks for them at once.
+                myListview.VirtualListSize = ResultList.Count;
                 label_amount.Text = Evvetia_Fun.Fin_Amount(amount);
 
                 DateTime dt2ed = DateTime.Now;
@@ -361,6 +363,7 @@ namespace GALDETO.Sale
 
         private void clear()
         {
+            this.myListview.VirtualMode = false;
             this.myListview.Items.Clear();
             this.textBox_finno.Text = null;
             this.textBox_p0.Text = null;

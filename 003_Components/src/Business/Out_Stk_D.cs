@@ -60,12 +60,7 @@ namespace Components.Business
             ora.Sql = Columns + " from out_stk_d d where d.dlv_no = :dlv_no and d.pdc_0 = :pdc_0 and d.pdc_1 = :pdc_1 and d.pdc_2 = :pdc_2 " +
                 "and d.pdc_3 = :pdc_3 and d.pdc_4 = :pdc_4 and d.fin_no = :fin_no and rownum = 1";
             ora.AddParameters(":dlv_no", dlv_No);
-            ora.AddParameters(":pdc_0", pdc_Info.wir_kind.Kind_No);
-            ora.AddParameters(":pdc_1", pdc_Info.pdc_kind.Pdc_1);
-            ora.AddParameters(":pdc_2", pdc_Info.pdc_size.Pdc_2);
-            ora.AddParameters(":pdc_3", pdc_Info.pdc_size.Pdc_3);
-            ora.AddParameters(":pdc_4", pdc_Info.pdc_size.Pdc_4);
-            ora.AddParameters(":fin_no", pdc_Info.fin_mast.Fin_No);
+            Pdc_Info.AddCodes(ora, pdc_Info.Pdc_0, pdc_Info.Pdc_1, pdc_Info.Pdc_2, pdc_Info.Pdc_3, pdc_Info.Pdc_4, pdc_Info.Fin_No);
             return CreateInstance(ora.ExecuteDataTable());
         }
     }

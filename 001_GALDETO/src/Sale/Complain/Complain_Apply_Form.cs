@@ -287,7 +287,7 @@ namespace GALDETO.Sale.Complain
 				}
 				else
 				{
-					string order_No = Evvetia_Fun.NewOrderNo(BillNo_M.SelectByNo("29").Order_No).Order_No;
+					string order_No = GALDETO.JT_Components.Fast_OrderNo.NewOrderNo(BillNo_M.SelectByNo("29").Order_No).Order_No;
 					Req_Cret_M req_Cret_M = new Req_Cret_M();
 					req_Cret_M.Req_No = order_No;
 					req_Cret_M.out_stk_m = out_stk_m;

@@ -250,7 +250,7 @@ namespace GALDETO.Sale.Quote
                     // 2022/06/20 新增加询价主表 Cst_Quote_M
                     Cst_Quote_M CQM = new Cst_Quote_M();
                     // The inquiry number comes from the bill-number series "9".
-                    CQM.Quote_No = Evvetia_Fun.NewOrderNo(Components.Dictionary.BillNo_M.SelectByNo("9").Order_No).Order_No; //设置询价单号
+                    CQM.Quote_No = GALDETO.JT_Components.Fast_OrderNo.NewOrderNo(Components.Dictionary.BillNo_M.SelectByNo("9").Order_No).Order_No; //设置询价单号
                     CQM.Cst_No = cst_mast.Cst_No; //客户编号
                     CQM.Cst_Name = cst_mast.Cst_Name; //客户名称
                     CQM.Req_Emp = MainForm.userno; // 申请人编码

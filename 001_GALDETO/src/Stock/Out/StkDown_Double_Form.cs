@@ -3,6 +3,7 @@
  * opens, titled with the menu text, so that the menu runs.
  */
 using System.Windows.Forms;
+using Components.Business;
 
 namespace GALDETO.Stock.Out
 {
@@ -12,5 +13,10 @@ namespace GALDETO.Stock.Out
         {
             this.Text = "出库批量发货";
         }
+
+        /// <summary>
+        /// The stock-preparation request that SaleBack_View_Form hands over.
+        /// </summary>
+        public Stk_Req_M new_stkreq_m { get; set; }
     }
 }
