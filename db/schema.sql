@@ -1064,6 +1064,48 @@ create table out_gift_d (
   qty     numeric default 0
 );
 
+-- 加工单明细 with the names of its codes, before (pdc_1, old_pdc_3, old_fin_no) and after
+-- (new_pdc_1, new_pdc_3, new_fin_no) processing.
+create view view_processd_detail as
+  select d.pro_no, d.kind_no, d.pdc_0, d.pdc_1, d.new_pdc_1, d.pdc_2, d.old_pdc_3, d.new_pdc_3, d.pdc_4,
+         d.old_fin_no, d.new_fin_no, d.dlvd_mark, d.price, d.price_kind, d.r_pdc_1000_kg,
+         w.kind_name, w.kind_grade, k.pdc_name_c, nk.pdc_name_c as new_pdcname_c,
+         s.pdc_size, ns.pdc_size as new_pdc_size, f.fin_name_c, nf.fin_name_c as new_fin_name_c,
+         d.pro_qty, d.dlvd_qty, d.stockup_qty
+    from process_d d
+    left join wir_kind w on w.kind_no = d.pdc_0
+    left join pdc_kind k on k.pdc_1 = d.pdc_1
+    left join pdc_kind nk on nk.pdc_1 = d.new_pdc_1
+    left join pdc_size s on s.pdc_2 = d.pdc_2 and s.pdc_3 = d.old_pdc_3 and s.pdc_4 = d.pdc_4
+    left join pdc_size ns on ns.pdc_2 = d.pdc_2 and ns.pdc_3 = d.new_pdc_3 and ns.pdc_4 = d.pdc_4
+    left join fin_mast f on f.fin_no = d.old_fin_no
+    left join fin_mast nf on nf.fin_no = d.new_fin_no;
+
+-- 库存预警 by product: stock (qty), still to come from approved purchases and from processing,
+-- open sales orders (ordered, reserved, stocked up, delivered), the safety stock, and what will be
+-- left (v_qty = stock + to come − ordered + delivered).
+create view view_stk_warning as
+  select pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no,
+         coalesce(pu.purchase_qty, 0) as purchase_qty, coalesce(pr.process_qty, 0) as process_qty,
+         coalesce(o.order_qty, 0) as order_qty, coalesce(o.rsv_qty, 0) as rsv_qty,
+         coalesce(o.stockup_qty, 0) as stockup_qty, coalesce(o.dlvd_qty, 0) as dlvd_qty,
+         coalesce(s.qty, 0) as qty, p.safe_qty,
+         coalesce(s.qty, 0) + coalesce(pu.purchase_qty, 0) + coalesce(pr.process_qty, 0) - coalesce(o.order_qty, 0) + coalesce(o.dlvd_qty, 0) as v_qty,
+         p.r_pdc_1000_wt as r_pdc_1000_kg
+    from pdc_info p
+    left join stk_m s using (pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no)
+    left join (select d.pdc_0, d.pdc_1, d.pdc_2, d.pdc_3, d.pdc_4, d.fin_no, sum(d.pur_qty - d.in_qty + d.retn_qty) as purchase_qty
+                 from purchase_d d join purchase_m m on m.pur_no = d.pur_no
+                where m.confirm_mark = 'Y' and d.over_mark is null
+                group by d.pdc_0, d.pdc_1, d.pdc_2, d.pdc_3, d.pdc_4, d.fin_no) pu using (pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no)
+    left join (select pdc_0, new_pdc_1 as pdc_1, pdc_2, new_pdc_3 as pdc_3, pdc_4, new_fin_no as fin_no, sum(pro_qty - recv_qty) as process_qty
+                 from process_d where dlvd_mark = 'N'
+                group by pdc_0, new_pdc_1, pdc_2, new_pdc_3, pdc_4, new_fin_no) pr using (pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no)
+    left join (select pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, sum(order_qty) as order_qty, sum(rsv_qty) as rsv_qty,
+                      sum(stockup_qty) as stockup_qty, sum(dlvd_qty) as dlvd_qty
+                 from loc_orde_d where dlvd_mark = 'N'
+                group by pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no) o using (pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no);
+
 -- ==================================================================================
 -- Tables and views that only the first commit's own SQL (JT_*) uses
 -- ==================================================================================

@@ -5,7 +5,6 @@
  */
 
 // base data
-namespace GALDETO.Stock.Inventory { public class Hoard_Form : System.Windows.Forms.Form { } }
 namespace GALDETO.Statistic.Sale { public class Sale_Month_Form : System.Windows.Forms.Form { } }
 
 // customers and sales
@@ -25,7 +24,3 @@ namespace GALDETO.Stock.Print.Sale { public class SaleRetrun_Print_Form : System
 // purchasing and stock
 namespace GALDETO.Stock.IN { public class StkJob_Form : System.Windows.Forms.Form { } }
 namespace GALDETO.Purchase.StkPurchase.Purchase.Ven_Quote { public class PURCHASE_REQUIRE : System.Windows.Forms.Form { } }
-namespace GALDETO.Stock.Inventory.Query { public class QUERY_STORE_STK : System.Windows.Forms.Form { } }
-namespace GALDETO.Stock.Print.Process { public class ProIn_Print_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Stock.Print { public class Gift_Print_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Statistic.Product_Stock { public class Stk_history_Form : System.Windows.Forms.Form { } }

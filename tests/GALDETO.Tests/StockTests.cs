@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Components.Dictionary;
 using NPOI.SS.UserModel;
@@ -308,6 +309,103 @@ namespace GALDETO.Tests
             Assert.Equal(new[] { "T", " 0.0000", "4.40" }, new[] { contract.Pur_ItemSource[1].SubItems[1].Text,
                 contract.Pur_ItemSource[1].SubItems[8].Text, contract.Pur_ItemSource[1].SubItems[11].Text });
             Assert.Equal(2, contract.Pur_ItemSource.Count);
+        }
+
+        /// <summary>
+        /// The names of products S-K1-D1-L1-P1-F1 and T-K1-D1-L1-P1-F1 (1.5 kg a thousand).
+        /// </summary>
+        internal static void Products()
+        {
+            Db.Exec("insert into wir_kind (kind_no, kind_name, kind_grade) values ('S', '不锈钢', 'A'), ('T', '碳钢', 'B')");
+            Db.Exec("insert into pdc_kind (pdc_1, pdc_name_c) values ('K1', '螺丝'); insert into pdc_size (pdc_2, pdc_3, pdc_4, pdc_size) values ('D1', 'L1', 'P1', 'M3*10')");
+            Db.Exec("insert into fin_mast (fin_no, fin_name_c) values ('F1', '本色')");
+            Db.Exec("insert into pdc_info (pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, r_pdc_1000_wt) values ('S', 'K1', 'D1', 'L1', 'P1', 'F1', 1.5), ('T', 'K1', 'D1', 'L1', 'P1', 'F1', 1.5)");
+        }
+
+        internal static void Totals(string pdc_0, decimal qty, decimal price)
+        {
+            Db.Exec("insert into stk_m (pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, qty, price) values (@p0, 'K1', 'D1', 'L1', 'P1', 'F1', @p1, @p2)", pdc_0, qty, price);
+        }
+
+        [Fact]
+        public void The_stock_query_shows_stock_by_product_with_its_locations_and_by_location()
+        {
+            Products();
+            Totals("S", 15m, 2m);
+            Totals("T", 7m, 3m);
+            Stock("S", "A-01", 10m);
+            Stock("S", "退01", 5m);
+            Stock("T", "A-01", 7m);
+            Form form = Menu("库存查询仓库_Click", "QUERY_STORE_STK");
+            Assert.Equal(new[] { "A-01", "退01" }, Ui.Get<ComboBox>(form, "comboBox_Storeno").Items.Cast<Components.Function.Evvetia_Fun>().Select(x => x.Store_No));
+
+            Ui.Get<TextBox>(form, "textBox_p0").Text = "S";
+            Ui.Call(form, "button_find_Click");
+            ListView list = Ui.Get<ListView>(form, "listView1");
+            Assert.Equal(new[] { "S", "K1", "D1", "L1", "P1", "F1", "15.000" }, Enumerable.Range(1, 7).Select(i => list.Items[0].SubItems[i].Text));
+            Pick(list, 0);
+            Assert.Equal(new[] { "A-01" }, Column(Ui.Get<ListView>(form, "listView_normal"), 0));
+            Assert.Equal(new[] { "退01" }, Column(Ui.Get<ListView>(form, "listView_return"), 0));
+            Assert.Equal(new[] { "10.000", "5.000" }, new[] { Ui.Get<Label>(form, "label_nor_qty").Text, Ui.Get<Label>(form, "label_return_qty").Text });
+            Assert.Equal("螺丝", Ui.Get<Label>(form, "label_kind").Text);
+
+            Ui.Get<RadioButton>(form, "radioButton_storeno").Checked = true;
+            Ui.Get<ComboBox>(form, "comboBox_Storeno").Text = "A-01";
+            Ui.Call(form, "button_find_Click");
+            Assert.Equal(new[] { "S", "T" }, Column(list, 1));
+            Assert.Equal(new[] { "10.000", "7.000" }, Column(list, 7));
+            Ui.Get<RadioButton>(form, "radioButton_return").Checked = true;
+            Ui.Call(form, "button_find_Click");
+            Assert.Equal(new[] { "5.000" }, Column(list, 7));
+            Assert.Empty(Ui.Messages);
+        }
+
+        [Fact]
+        public void Stock_statistics_list_the_current_and_a_month_end_stock()
+        {
+            Products();
+            Totals("S", 15m, 2m);
+            Totals("T", 7m, 3m);
+            Db.Exec("insert into eom_stk (yy, mm, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, qty, price, amount) values " +
+                "('2024', '03', 'S', 'K1', 'D1', 'L1', 'P1', 'F1', 12, 2, 24), ('2024', '04', 'S', 'K1', 'D1', 'L1', 'P1', 'F1', 9, 2, 18)");
+            Form form = Menu("产品库存统计_Click", "Stk_history_Form");
+            Ui.Call(form, "button_find_Click");
+            ListView list = Ui.Get<ListView>(form, "listView1");
+            Assert.Equal(new[] { "S", "T" }, Column(list, 1));
+            Assert.Equal(new[] { "15.000", "7.000" }, Column(list, 7));
+            Assert.Equal(new[] { "30.00", "21.00" }, Column(list, 9));
+            Assert.Equal("51.00", Ui.Get<Label>(form, "label_amount").Text);
+
+            Ui.Get<CheckBox>(form, "checkBox1").Checked = true;
+            Ui.Get<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2024, 3, 1);
+            Ui.Call(form, "button_find_Click");
+            Assert.Equal(new[] { "12.000" }, Column(list, 7));
+            Assert.Equal("24.00", Ui.Get<Label>(form, "label_amount").Text);
+            Assert.Empty(Ui.Messages);
+        }
+
+        [Fact]
+        public void Purchase_statistics_total_the_receipts_by_product_size_and_supplier()
+        {
+            Products();
+            Db.Exec("insert into in_stk_m (in_no, in_date, ven_no) values ('R1', @p0, 'V01'), ('R2', @p0, 'V02'), ('R3', @p1, 'V01')", DateTime.Today.AddDays(-3), DateTime.Today.AddMonths(-2));
+            Db.Exec("insert into in_stk_d (in_no, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, qty, price, amount) values " +
+                "('R1', 'S', 'K1', 'D1', 'L1', 'P1', 'F1', 10, 2, 20), ('R2', 'S', 'K1', 'D1', 'L1', 'P1', 'F1', 5, 3, 15), ('R3', 'S', 'K1', 'D1', 'L1', 'P1', 'F1', 99, 1, 99)");
+            Form form = Menu("产品采购统计_Click", "Product_Pur_Stat_Form");
+            Ui.Call(form, "button1_Click");
+            ListView list = Ui.Get<ListView>(form, "listView1");
+            Assert.Equal(new[] { "1", "不锈钢 螺丝 本色", "15.000", "35.00" }, Enumerable.Range(0, 4).Select(i => list.Items[0].SubItems[i].Text));
+            Assert.Equal(new[] { "15.00", "35.00" }, new[] { Ui.Get<Label>(form, "label_qty").Text, Ui.Get<Label>(form, "label_amount").Text });
+
+            Ui.Get<CheckBox>(form, "checkBox_size").Checked = true;
+            Ui.Call(form, "checkBox_size_Click");
+            Ui.Get<CheckBox>(form, "checkBox_ven").Checked = true;
+            Ui.Call(form, "checkBox_ven_Click");
+            Ui.Call(form, "button1_Click");
+            Assert.Equal(new[] { "M3*10", "M3*10" }, Column(list, 2));
+            Assert.Equal(new[] { "甲厂", "乙厂" }, Column(list, 3));
+            Assert.Equal(new[] { "20.00", "15.00" }, Column(list, 5));
+            Assert.Empty(Ui.Messages);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Components.Business
         public static List<Out_Gift_D> SelectByDlvNo(string dlvno)
         {
             IDataProvider ora = CreateOracleProvider();
-            ora.Sql = "select dlv_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,qty from out_gift_d where dlv_no = :dlv_no order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
+            ora.Sql = "select dlv_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,qty from out_gift_d where dlv_no = :dlv_no order by pdc_0,pdc_1,fin_no,pdc_2,pdc_3,pdc_4";
             ora.AddParameters(":dlv_no", dlvno);
             return CreateInstances(ora.ExecuteDataTable());
         }

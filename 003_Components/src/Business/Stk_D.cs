@@ -11,7 +11,7 @@ namespace Components.Business
     /// (processing), 退 (returns), 委出收入 (outsourced) or 残 (defective) hold goods in that state;
     /// the others are normal locations.
     /// </summary>
-    public class Stk_D : DataEntryBase<Stk_D>
+    public class Stk_D : Pdc_Names<Stk_D>
     {
         public Stk_D() { }
         public Stk_D(DataTable table, int rowIndex) : base(table, rowIndex) { }
@@ -19,12 +19,8 @@ namespace Components.Business
         private const string Columns = "select pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,store_no,qty from stk_d ";
         private const string Order = " order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,store_no";
 
-        public Fin_Mast fin_mast { get; set; }
-        public Pdc_Kind pdc_kind { get; set; }
-        public PDC_SIZE pdc_size { get; set; }
         public decimal Qty { get; set; }
         public string Store_No { get; set; }
-        public Wir_Kind wir_kind { get; set; }
 
         /// <summary>
         /// The stock at one location.

@@ -284,9 +284,6 @@ namespace GALDETO.Statistic.Product_Stock
             ItemsSource.Clear();
             listView1.VirtualListSize = 0;
             listView1.VirtualMode = true;
-            // The size comes from New_Stk_list, not from list, so the caller passes that same
-            // list. ItemsSource is then filled below in the same call.
-            listView1.VirtualListSize = New_Stk_list.Count;//产品条码统计不增加合计行
             listView1.RetrieveVirtualItem += new RetrieveVirtualItemEventHandler(listview_RetrieveVirtualItems);
             int i = 0;
             foreach (Eom_Stk item in list)
@@ -308,6 +305,9 @@ namespace GALDETO.Statistic.Product_Stock
                 all_amount += item.Amount;
                 ItemsSource.Add(ist);
             }
+            // The size comes from New_Stk_list, not from list, so the caller passes that same
+            // list. ItemsSource has been filled above in the same call.
+            listView1.VirtualListSize = New_Stk_list.Count;//产品条码统计不增加合计行
             label_amount.Text = Evvetia_Fun.Fin_Amount(all_amount);
         }
         /// <summary>

@@ -151,11 +151,11 @@ namespace GALDETO.Stock.Inventory
 
                 ResultList = F_Stk_D.SelectByHoard(pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, end_date);
                 myListView.VirtualMode = true;
-                // The row count comes from ResultList, while the rows themselves come from
-                // ItemsSource, which listview_display fills next.
-                myListView.VirtualListSize = ResultList.Count;
                 myListView.RetrieveVirtualItem += new RetrieveVirtualItemEventHandler(listview_RetrieveVirtualItems);
                 listview_display(ResultList);
+                // The row count comes from ResultList, while the rows themselves come from
+                // ItemsSource, which listview_display has filled.
+                myListView.VirtualListSize = ResultList.Count;
                 button1.Enabled =true;
             }
             catch (Exception ex)
