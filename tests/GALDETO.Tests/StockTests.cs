@@ -102,6 +102,25 @@ namespace GALDETO.Tests
             }
         }
 
+        /// <summary>
+        /// Runs a print button with the preview it opens laid out (its pages counted) and closed.
+        /// </summary>
+        internal static int Preview(Form form, string handler)
+        {
+            int pages = -1;
+            Ui.Dialogs.Enqueue(f =>
+            {
+                System.Drawing.Printing.PrintDocument document = ((PrintPreviewDialog)f).Document;
+                System.Drawing.Printing.PreviewPrintController preview = new System.Drawing.Printing.PreviewPrintController();
+                document.PrintController = preview;
+                document.Print();
+                pages = preview.GetPreviewPageInfo().Length;
+                f.Close();
+            });
+            Ui.Call(form, handler);
+            return pages;
+        }
+
         internal static string Save(IWorkbook book)
         {
             string path = Path.Combine(Path.GetTempPath(), "GALDETO-test-" + Guid.NewGuid().ToString("N") + ".xlsx");
@@ -405,6 +424,93 @@ namespace GALDETO.Tests
             Assert.Equal(new[] { "M3*10", "M3*10" }, Column(list, 2));
             Assert.Equal(new[] { "甲厂", "乙厂" }, Column(list, 3));
             Assert.Equal(new[] { "20.00", "15.00" }, Column(list, 5));
+            Assert.Empty(Ui.Messages);
+        }
+
+        /// <summary>
+        /// Product S received 200 days ago and last sold 100 days ago, product T sold yesterday;
+        /// both in stock.
+        /// </summary>
+        static void Sales()
+        {
+            Products();
+            Totals("S", 15m, 2m);
+            Totals("T", 7m, 3m);
+            Db.Exec("insert into in_stk_m (in_no, in_date, ven_no) values ('R1', @p0, 'V01')", DateTime.Today.AddDays(-200));
+            Db.Exec("insert into in_stk_d (in_no, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, qty) values ('R1', 'S', 'K1', 'D1', 'L1', 'P1', 'F1', 20)");
+            Db.Exec("insert into out_stk_m (dlv_no, dlv_date) values ('D1', @p0), ('D2', @p1)", DateTime.Today.AddDays(-100), DateTime.Today.AddDays(-1));
+            Db.Exec("insert into out_stk_d (dlv_no, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, qty) values " +
+                "('D1', 'S', 'K1', 'D1', 'L1', 'P1', 'F1', 5), ('D2', 'T', 'K1', 'D1', 'L1', 'P1', 'F1', 1)");
+        }
+
+        static Form Hoard(string days)
+        {
+            Form form = Menu("滞销库存_Click", "Hoard_Form");
+            Ui.Get<TextBox>(form, "textBox_day").Text = days;
+            Ui.Call(form, "button_find_Click");
+            return form;
+        }
+
+        [Fact]
+        public void Slow_moving_stock_lists_the_stock_unsold_for_the_days_given()
+        {
+            Sales();
+            Form form = Hoard("30");
+            ListView list = Ui.Get<ListView>(form, "myListView");
+            Assert.Equal(new[] { "S", "30.0000", "15.0000", DateTime.Today.AddDays(-200).ToShortDateString(), DateTime.Today.AddDays(-100).ToShortDateString() },
+                new[] { 1, 7, 8, 10, 11 }.Select(i => list.Items[0].SubItems[i].Text));
+            Assert.Equal(1, list.Items.Count);
+            Assert.Equal("30.000", Ui.Get<Label>(form, "label_amount").Text);
+            Assert.Empty(Ui.Messages);
+        }
+
+        [Fact]
+        public void Slow_moving_stock_exports_the_rows_it_shows()
+        {
+            Sales();
+            Form form = Hoard("1");
+            ListView list = Ui.Get<ListView>(form, "myListView");
+            Assert.Equal(2, list.Items.Count);
+            ISheet sheet = Excel(form, "button1_Click");
+            Assert.Equal("<滞销库存量统计报表>", Cell(sheet, 0, 0));
+            AssertHolds(sheet, 5, list);
+        }
+
+        [Fact]
+        public void A_processing_receipt_prints_to_a_preview()
+        {
+            Products();
+            Db.Exec("insert into process_m (pro_no, ven_no, pro_emp, pro_date, confirm_mark) values ('PR1', 'V01', '00001', @p0, 'Y')", DateTime.Today.AddDays(-9));
+            Db.Exec("insert into out_pro_m (dlv_no, ven_no, pro_no, confirm_mark) values ('DL1', 'V01', 'PR1', 'Y')");
+            Db.Exec("insert into in_pro_m (in_no, in_date, ven_no, dlv_no, remark) values ('IN1', @p0, 'V01', 'DL1', '第一批')", DateTime.Today);
+            Db.Exec("insert into in_pro_d (in_no, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, qty, weight, amount) values " +
+                "('IN1', 'S', 'K1', 'D1', 'L1', 'P1', 'F1', 10, 15, 30), ('IN1', 'T', 'K1', 'D1', 'L1', 'P1', 'F1', 4, 6, 12)");
+            Form form = Menu("加工入库单打印_Click", "ProIn_Print_Form");
+            Ui.Get<TextBox>(form, "textBox_purrno").Text = "PR1";
+            Ui.Call(form, "textBox_purrno_Leave");
+            Assert.Equal("IN1", Ui.Get<ComboBox>(form, "comboBox_inno").Text);
+            Assert.Equal(new[] { "甲五金厂", "张三", "DL1", "第一批" }, new[] { "label_ven", "label_puremp", "label_outno", "label_remark" }.Select(l => Ui.Get<Label>(form, l).Text));
+            Assert.Equal(new[] { "S", "T" }, Column(Ui.Get<ListView>(form, "listView1"), 1));
+
+            Assert.Equal(1, Preview(form, "button1_Click"));
+            Assert.Empty(Ui.Messages);
+        }
+
+        [Fact]
+        public void A_sample_dispatch_prints_to_a_preview()
+        {
+            Products();
+            Db.Exec("insert into req_gift_m (req_no, req_date, req_name, deli_fee, remark, confirm_mark) values ('G1', @p0, '张三', '卖方', '急', 'Y')", DateTime.Today.AddDays(-2));
+            Db.Exec("insert into out_gift_m (dlv_no, dlv_date, req_no) values ('GD1', @p0, 'G1')", DateTime.Today);
+            Db.Exec("insert into out_gift_d (dlv_no, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, qty) values ('GD1', 'S', 'K1', 'D1', 'L1', 'P1', 'F1', 2)");
+            Form form = Menu("样品发货单打印_Click", "Gift_Print_Form");
+            Ui.Get<TextBox>(form, "textBox_reqno").Text = "G1";
+            Ui.Call(form, "textBox_purrno_Leave");
+            Assert.Equal("GD1", Ui.Get<ComboBox>(form, "comboBox_dlvno").Text);
+            Assert.Equal(new[] { "张三", "卖方", DateTime.Today.ToShortDateString() }, new[] { "label_reqemp", "label_delifee", "label_dlvdate" }.Select(l => Ui.Get<Label>(form, l).Text));
+            Assert.Equal(new[] { "2.000" }, Column(Ui.Get<ListView>(form, "listView1"), 7));
+
+            Assert.Equal(1, Preview(form, "button1_Click"));
             Assert.Empty(Ui.Messages);
         }
     }
