@@ -1064,6 +1064,166 @@ create table out_gift_d (
   qty     numeric default 0
 );
 
+-- 组装计划: one product (pdc_0 … fin_no) assembled from parts (asm_plan_d, no key: a plan is
+-- saved again by re-inserting its lines); asm_plan_c records the stock requests raised for it.
+-- confirm_mark 'N' until approved.
+create table asm_plan_m (
+  plan_id       varchar primary key,
+  barcode       varchar,
+  pdc_0         varchar,
+  pdc_1         varchar,
+  pdc_2         varchar,
+  pdc_3         varchar,
+  pdc_4         varchar,
+  fin_no        varchar,
+  pdc_name      varchar,
+  qty           numeric default 0,
+  dlvd_qty      numeric default 0,
+  in_qty        numeric default 0,
+  out_qty       numeric default 0,
+  confirm_mark  varchar default 'N',
+  cost          numeric default 0,
+  plan_emp      varchar,
+  plan_date     timestamp(0),
+  edit_emp      varchar,
+  edit_date     timestamp(0),
+  remark        varchar,
+  approve_emp   varchar
+);
+
+create table asm_plan_d (
+  plan_id      varchar,
+  kind_no      numeric,
+  pdc_0        varchar,
+  pdc_1        varchar,
+  pdc_2        varchar,
+  pdc_3        varchar,
+  pdc_4        varchar,
+  fin_no       varchar,
+  pro_qty      numeric default 0,
+  qty          numeric default 0,
+  dlvd_qty     numeric default 0,
+  stockup_qty  numeric default 0,
+  dlvd_mark    varchar default 'N',
+  remark       varchar,
+  cost         numeric default 0
+);
+
+create table asm_plan_c (
+  plan_id   varchar,
+  req_no    varchar,
+  qty       numeric default 0,
+  req_date  timestamp(0),
+  remark    varchar
+);
+
+-- 组装入库单
+create table in_asm_m (
+  in_no         varchar primary key,
+  in_date       timestamp(0),
+  plan_id       varchar,
+  dlv_no        varchar,
+  remark        varchar,
+  confirm_mark  varchar default 'N'
+);
+
+create table in_asm_d (
+  in_no     varchar,
+  pdc_0     varchar,
+  pdc_1     varchar,
+  pdc_2     varchar,
+  pdc_3     varchar,
+  pdc_4     varchar,
+  fin_no    varchar,
+  store_no  varchar,
+  qty       numeric default 0,
+  cost      numeric default 0,
+  amount    numeric default 0
+);
+
+create table in_asm_c (
+  in_no    varchar,
+  process  varchar,
+  in_date  timestamp(0)
+);
+
+-- 组装出库单: the parts sent out for an assembly plan (sheet_no).
+create table out_asm_m (
+  dlv_no        varchar primary key,
+  dlv_date      timestamp(0),
+  destination   varchar,
+  sheet_no      varchar,
+  req_no        varchar,
+  qty           numeric default 0,
+  in_qty        numeric default 0,
+  remarks       varchar,
+  confirm_mark  varchar default 'N'
+);
+
+create table out_asm_d (
+  dlv_no    varchar,
+  pdc_0     varchar,
+  pdc_1     varchar,
+  pdc_2     varchar,
+  pdc_3     varchar,
+  pdc_4     varchar,
+  fin_no    varchar,
+  store_no  varchar,
+  dlvd_qty  numeric default 0,
+  cost      numeric default 0,
+  cost_amt  numeric default 0
+);
+
+create table out_asm_c (
+  dlv_no    varchar,
+  process   varchar,
+  dlv_date  timestamp(0)
+);
+
+-- 组合产品 (product_m) and its parts (product_d, no key: re-saved with its header).
+create table product_m (
+  pro_no      varchar primary key,
+  pdc_0       varchar,
+  pdc_1       varchar,
+  pdc_2       varchar,
+  pdc_3       varchar,
+  pdc_4       varchar,
+  fin_no      varchar,
+  pdc_name    varchar,
+  unit        varchar,
+  box_qty     numeric,
+  box_weight  numeric,
+  cost        numeric default 0,
+  stkm_price  numeric,
+  sale_price  numeric,
+  remark      varchar,
+  edit_emp    varchar,
+  edit_date   timestamp(0)
+);
+
+create table product_d (
+  pro_no  varchar,
+  pdc_0   varchar,
+  pdc_1   varchar,
+  pdc_2   varchar,
+  pdc_3   varchar,
+  pdc_4   varchar,
+  fin_no  varchar,
+  qty     numeric default 0,
+  price   numeric default 0,
+  remark  varchar
+);
+
+-- 组装计划明细 with the names of its codes.
+create view view_asmplan_detail as
+  select d.plan_id, d.kind_no, d.pdc_0, d.pdc_1, d.pdc_2, d.pdc_3, d.pdc_4, d.fin_no, d.pro_qty, d.qty, d.dlvd_qty,
+         d.stockup_qty, d.dlvd_mark, d.remark, d.cost, w.kind_name, w.kind_grade, k.pdc_name_c, s.pdc_size, f.fin_name_c
+    from asm_plan_d d
+    left join wir_kind w on w.kind_no = d.pdc_0
+    left join pdc_kind k on k.pdc_1 = d.pdc_1
+    left join pdc_size s on s.pdc_2 = d.pdc_2 and s.pdc_3 = d.pdc_3 and s.pdc_4 = d.pdc_4
+    left join fin_mast f on f.fin_no = d.fin_no;
+
 -- 加工单明细 with the names of its codes, before (pdc_1, old_pdc_3, old_fin_no) and after
 -- (new_pdc_1, new_pdc_3, new_fin_no) processing.
 create view view_processd_detail as

@@ -4,7 +4,6 @@ using Interface;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Inherited_Forms_Procedure;
 using GALDETO;
 namespace GALDETO.JT_Components
 {

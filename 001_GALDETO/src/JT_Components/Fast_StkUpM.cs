@@ -73,7 +73,7 @@ namespace GALDETO.JT_Components
                     if (item == null)
                     {
                         // A new order number is drawn only once per call, for the first N row.
-                        qc_no = Evvetia_Fun.NewOrderNo("XQ").Order_No;
+                        qc_no = Fast_OrderNo.NewOrderNo("XQ").Order_No;
                         item = new Fast_StkQcM()
                         {
                             Qc_No = qc_no,
@@ -137,7 +137,7 @@ namespace GALDETO.JT_Components
                 {
                     if (item == null)
                     {
-                        qc_no = Evvetia_Fun.NewOrderNo("XQ").Order_No;
+                        qc_no = Fast_OrderNo.NewOrderNo("XQ").Order_No;
                         item = new Fast_StkQcM()
                         {
                             Qc_No = qc_no,
