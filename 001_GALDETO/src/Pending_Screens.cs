@@ -7,5 +7,3 @@
 // base data
 
 // purchasing and stock
-namespace GALDETO.Stock.IN { public class StkJob_Form : System.Windows.Forms.Form { } }
-namespace GALDETO.Purchase.StkPurchase.Purchase.Ven_Quote { public class PURCHASE_REQUIRE : System.Windows.Forms.Form { } }

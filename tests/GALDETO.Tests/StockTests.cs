@@ -513,5 +513,121 @@ namespace GALDETO.Tests
             Assert.Equal(1, Preview(form, "button1_Click"));
             Assert.Empty(Ui.Messages);
         }
+
+        /// <summary>
+        /// 收货派工 opened with 李四 (job QC) to send to, and the document of the kind chosen.
+        /// </summary>
+        static Form Receiving(string radio, string click, string document)
+        {
+            Db.Exec("insert into users (empno, empnm, loginname, password) values ('00002', '李四', 'LISI', '1234'); insert into user_job (jobno, empno) values ('QC', '00002')");
+            Form form = Menu("toolStripMenuItem18_Click", "StkJob_Form");
+            Ui.Get<RadioButton>(form, radio).Checked = true;
+            Ui.Call(form, click);
+            Ui.Get<ComboBox>(form, "comboBox1").SelectedValue = document;
+            Ui.Call(form, "comboBox1_SelectionChangeCommitted");
+            return form;
+        }
+
+        static void Dispatch(Form form, string dlv_no)
+        {
+            Ui.Get<TextBox>(form, "textBox_dlvno").Text = dlv_no;
+            Ui.Call(form, "textBox_dlvno_Leave");
+            Assert.True(Ui.Get<Button>(form, "button1").Enabled);
+            Ui.Call(form, "button1_Click");
+        }
+
+        /// <summary>
+        /// The columns of the first row, joined by "|".
+        /// </summary>
+        static string Row(string columns, string from)
+        {
+            return Convert.ToString(Db.Scalar("select concat_ws('|', " + columns + ") " + from));
+        }
+
+        [Fact]
+        public void Goods_received_against_a_purchase_are_dispatched_to_QC_with_a_message()
+        {
+            Products();
+            Purchase();
+            Form form = Receiving("radioButton1", "radioButton1_Click", "P001");
+            ListView list = Ui.Get<ListView>(form, "myListView1");
+            Assert.Equal("甲厂", Ui.Get<Label>(form, "label_ven").Text);
+            Assert.Equal(new[] { "80.000", "50.000" }, Column(list, 7));
+
+            Pick(list, 0);
+            Ui.Get<TextBox>(form, "textBox_qty").Text = "30";
+            Ui.Call(form, "textBox_qty_KeyPress", new KeyPressEventArgs('\r'));
+            Ui.Get<TextBox>(form, "textBox_weight").Text = "45";
+            Ui.Call(form, "textBox_weight_KeyPress", new KeyPressEventArgs('\r'));
+            Dispatch(form, "SD-1");
+
+            Assert.Equal(new[] { "收货派工成功！派工单号为《PG00001》" }, Ui.Messages);
+            Assert.Equal("1|P001|00001|00001|SD-1", Row("sheet_kind, sheet_no, sheet_emp, job_emp, dlv_no", "from stk_job_m where job_no = 'PG00001'"));
+            Assert.Equal("S|K1|D1|L1|P1|F1|30|45|2.5|2.5|Q", Row("pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, qty, weight, price, cost, status", "from stk_job_d where job_no = 'PG00001'"));
+            Assert.Equal(1L, Db.Scalar("select count(*) from stk_job_d"));
+            Assert.Equal("30|0", Row("string_agg(recv_qty::text, '|' order by kind_no)", "from purchase_d"));
+            Assert.Equal("入库检验|张三|李四|派工上架|0", Row("sheet_kind, send_emp, receive_emp, content, confirm_mark", "from infotable where sheet_no = 'PG00001'"));
+            Assert.Empty(list.Items);
+        }
+
+        [Fact]
+        public void A_processing_delivery_and_a_sales_return_are_received_too()
+        {
+            Products();
+            Db.Exec("insert into pdc_size (pdc_2, pdc_3, pdc_4, pdc_size) values ('D1', 'L2', 'P1', 'M3*12'); insert into fin_mast (fin_no, fin_name_c) values ('F2', '镀锌')");
+            Db.Exec("insert into pdc_info (pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no) values ('S', 'K1', 'D1', 'L2', 'P1', 'F2')");
+            Db.Exec("insert into process_m (pro_no, ven_no, pro_emp, confirm_mark) values ('PR1', 'V02', '00003', 'Y')");
+            Db.Exec("insert into process_d (kind_no, pro_no, pdc_0, pdc_1, new_pdc_1, pdc_2, old_pdc_3, new_pdc_3, pdc_4, old_fin_no, new_fin_no, pro_qty) " +
+                "values (1, 'PR1', 'S', 'K1', 'K1', 'D1', 'L1', 'L2', 'P1', 'F1', 'F2', 10)");
+            Db.Exec("insert into out_pro_m (dlv_no, ven_no, pro_no, confirm_mark) values ('DL1', 'V02', 'PR1', 'Y')");
+            Db.Exec("insert into out_pro_d (dlv_no, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, dlvd_qty, recv_qty, cost) values ('DL1', 'S', 'K1', 'D1', 'L1', 'P1', 'F1', 10, 4, 1.2)");
+            Db.Exec("insert into req_cret_m (req_no, dlv_no, req_emp, confirm_mark) values ('KS1', 'D9', '00004', 'R')");
+            Db.Exec("insert into req_cret_d (req_no, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, req_qty, price, cost) values ('KS1', 'T', 'K1', 'D1', 'L1', 'P1', 'F1', 3, 5, 4)");
+
+            Form form = Receiving("radioButton2", "radioButton2_Click", "DL1");
+            ListView list = Ui.Get<ListView>(form, "myListView1");
+            Assert.Equal("乙厂", Ui.Get<Label>(form, "label_ven").Text);
+            Assert.Equal(new[] { "L2", "F2", "6.000", "6.000" }, new[] { 4, 6, 7, 8 }.Select(i => list.Items[0].SubItems[i].Text));
+            Dispatch(form, "SD-2");
+            Assert.Equal("3|DL1|00003", Row("sheet_kind, sheet_no, sheet_emp", "from stk_job_m where job_no = 'PG00001'"));
+            Assert.Equal("S|K1|D1|L2|P1|F2|6.000|1.2", Row("pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, qty, price", "from stk_job_d where job_no = 'PG00001'"));
+            Assert.Equal(10m, Db.Scalar("select recv_qty from out_pro_d"));
+
+            Ui.Get<RadioButton>(form, "radioButton5").Checked = true;
+            Ui.Call(form, "radioButton5_Click");
+            Ui.Get<ComboBox>(form, "comboBox1").SelectedValue = "KS1";
+            Ui.Call(form, "comboBox1_SelectionChangeCommitted");
+            Dispatch(form, "SD-3");
+            Assert.Equal("N|KS1|00004", Row("sheet_kind, sheet_no, sheet_emp", "from stk_job_m where job_no = 'PG00002'"));
+            Assert.Equal("T|3.000|5|4", Row("pdc_0, qty, price, cost", "from stk_job_d where job_no = 'PG00002'"));
+            Assert.Equal("Y", Db.Scalar("select confirm_mark from req_cret_m"));
+            Assert.Equal(new[] { "收货派工成功！派工单号为《PG00001》", "收货派工成功！派工单号为《PG00002》" }, Ui.Messages);
+        }
+
+        [Fact]
+        public void Quoted_inquiry_lines_of_one_supplier_become_a_purchase_contract()
+        {
+            Products();
+            Db.Exec("insert into cst_quote_m (quote_no, cst_no) values ('Q1', 'C1')");
+            Db.Exec("insert into cst_quote_d (quote_no, pdc_no, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, pdc_name, r_pdc_1000_wt, quote_qty, ven_no, process_days, process_qty, process_price) values " +
+                "('Q1', 1, 'S', 'K1', 'D1', 'L1', 'P1', 'F1', '不锈钢螺丝', 1.5, 500, 'V01', 7, 1000, 3.2), " +
+                "('Q1', 2, 'T', 'K1', 'D1', 'L1', 'P1', 'F1', '碳钢螺丝', 1.5, 100, 'V01', 5, 200, 4.1), " +
+                "('Q1', 3, 'S', 'K1', 'D1', 'L1', 'P1', 'F1', '不锈钢螺丝', 1.5, 50, 'V02', 3, 100, 3.0)");
+            Form form = Menu("客户询价采购需求ToolStripMenuItem_Click", "PURCHASE_REQUIRE");
+            ListView list = Ui.Get<ListView>(form, "myListView1");
+            Assert.Equal(new[] { "V01", "V01", "V02" }, Column(list, 7));
+            Pick(list, 0);
+            Pick(list, 1);
+            Pick(list, 2);
+            Assert.Equal(new[] { "必须选择同一厂商代码" }, Ui.Messages);
+            Assert.Equal(new[] { "√", "√", "" }, Column(list, 0));
+
+            Ui.Call(form, "button_sale_Click");
+            Assert.Equal("采购合同生成成功,采购单号：PC00001", Ui.Messages[1]);
+            Assert.Equal("V01|货到付款|甲路1号|卖方|送货上门|RMB|N|00001", Row("ven_no, pay_ways, dlv_addr, deli_fee, deli_method, curr_no, confirm_mark, pur_emp", "from purchase_m where pur_no = 'PC00001'"));
+            Assert.Equal("1 S 1000 3.2|2 T 200 4.1", Row("string_agg(concat_ws(' ', kind_no, pdc_0, pur_qty, price), '|' order by kind_no)", "from purchase_d where pur_no = 'PC00001'"));
+            Assert.Equal("PC00001|PC00001|", Row("string_agg(coalesce(sheet_no, ''), '|' order by pdc_no)", "from cst_quote_d"));
+            Assert.Equal(new[] { "V02" }, Column(list, 7));
+        }
     }
 }

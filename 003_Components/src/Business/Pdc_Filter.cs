@@ -1,3 +1,4 @@
+using Components.Dictionary;
 using Interface;
 
 namespace Components.Business
@@ -8,12 +9,21 @@ namespace Components.Business
     /// </summary>
     internal static class Pdc_Filter
     {
+        private static readonly string[] Columns = { "pdc_0", "pdc_1", "pdc_2", "pdc_3", "pdc_4", "fin_no" };
+
         /// <summary>
         /// Only the codes that are not empty; an empty code matches any.
         /// </summary>
-        public static string Where(IDataProvider ora, string pdc_0, string pdc_1, string pdc_2, string pdc_3, string pdc_4, string fin_no)
+        public static string Where(IDataProvider ora, params string[] codes)
         {
-            return Codes(ora, true, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no);
+            string sql = "";
+            for (int i = 0; i < Columns.Length; i++)
+            {
+                if (string.IsNullOrEmpty(codes[i])) continue;
+                ora.AddParameters(":" + Columns[i], codes[i]);
+                sql += " and " + Columns[i] + " = :" + Columns[i];
+            }
+            return sql;
         }
 
         /// <summary>
@@ -21,20 +31,8 @@ namespace Components.Business
         /// </summary>
         public static string Equal(IDataProvider ora, string pdc_0, string pdc_1, string pdc_2, string pdc_3, string pdc_4, string fin_no)
         {
-            return Codes(ora, false, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no);
-        }
-
-        private static string Codes(IDataProvider ora, bool optional, params string[] values)
-        {
-            string[] columns = { "pdc_0", "pdc_1", "pdc_2", "pdc_3", "pdc_4", "fin_no" };
-            string sql = "";
-            for (int i = 0; i < columns.Length; i++)
-            {
-                if (optional && string.IsNullOrEmpty(values[i])) continue;
-                ora.AddParameters(":" + columns[i], values[i]);
-                sql += " and " + columns[i] + " = :" + columns[i];
-            }
-            return sql;
+            Pdc_Info.AddCodes(ora, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no);
+            return " and pdc_0 = :pdc_0 and pdc_1 = :pdc_1 and pdc_2 = :pdc_2 and pdc_3 = :pdc_3 and pdc_4 = :pdc_4 and fin_no = :fin_no";
         }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using Components.Dictionary;
 using Interface;
@@ -14,11 +13,11 @@ namespace Components.Business
         protected Pdc_Names() { }
         protected Pdc_Names(DataTable table, int rowIndex) : base(table, rowIndex)
         {
-            DataRow row = table.Rows[rowIndex];
-            wir_kind = Wir_Kind.SelectByKindNo(Convert.ToString(row["Pdc_0"]));
-            pdc_kind = Pdc_Kind.SelectByPdc1(Convert.ToString(row["Pdc_1"]));
-            pdc_size = PDC_SIZE.SelectByPdc234(Convert.ToString(row["Pdc_2"]), Convert.ToString(row["Pdc_3"]), Convert.ToString(row["Pdc_4"]));
-            fin_mast = Fin_Mast.SelectByFinNo(Convert.ToString(row["Fin_No"]));
+            Pdc_Codes codes = new Pdc_Codes(table.Rows[rowIndex]);
+            wir_kind = codes.wir_kind;
+            pdc_kind = codes.pdc_kind;
+            pdc_size = codes.pdc_size;
+            fin_mast = codes.fin_mast;
         }
 
         public Fin_Mast fin_mast { get; set; }
@@ -31,12 +30,7 @@ namespace Components.Business
         /// </summary>
         internal void AddCodes(IDataProvider ora)
         {
-            ora.AddParameters(":pdc_0", wir_kind.Kind_No);
-            ora.AddParameters(":pdc_1", pdc_kind.Pdc_1);
-            ora.AddParameters(":pdc_2", pdc_size.Pdc_2);
-            ora.AddParameters(":pdc_3", pdc_size.Pdc_3);
-            ora.AddParameters(":pdc_4", pdc_size.Pdc_4);
-            ora.AddParameters(":fin_no", fin_mast.Fin_No);
+            Pdc_Codes.Add(ora, wir_kind, pdc_kind, pdc_size, fin_mast);
         }
     }
 }

@@ -469,7 +469,7 @@ namespace GALDETO.Stock.IN
                 }
 
                 // The job number is drawn before anything is inserted.
-                string order_no = Components.Function.Evvetia_Fun.NewOrderNo(Components.Dictionary.BillNo_M.SelectByNo("35").Order_No).Order_No;
+                string order_no = GALDETO.JT_Components.Fast_OrderNo.NewOrderNo(Components.Dictionary.BillNo_M.SelectByNo("35").Order_No).Order_No;
                 Stk_Job_M s_job_m = new Stk_Job_M() { Job_No = order_no };
                 // Sheet_Kind follows the checked document type: "1" purchase, "3" processing
                 // return, "4" outsourced-processing return, "5" or "N" sales return.

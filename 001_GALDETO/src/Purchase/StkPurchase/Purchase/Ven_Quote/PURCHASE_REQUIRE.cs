@@ -187,7 +187,7 @@ namespace GALDETO.Purchase.StkPurchase.Purchase.Ven_Quote
                 Ven_Mast ven_m = Ven_Mast.SelectByVenNo(ven_no);
                 Purchase_M purh_m = new Purchase_M();
                 purh_m.ven_mast = ven_m;
-                purh_m.Pur_No = Evvetia_Fun.NewOrderNo(BillNo_M.SelectByNo("2").Order_No).Order_No;
+                purh_m.Pur_No = GALDETO.JT_Components.Fast_OrderNo.NewOrderNo(BillNo_M.SelectByNo("2").Order_No).Order_No;
                 purh_m.Dlv_date = System.DateTime.Now.Date;
                 purh_m.Pay_Ways = "货到付款";
                 // The second address is used only when the first is null. An empty first address
