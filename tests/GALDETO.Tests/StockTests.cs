@@ -306,7 +306,7 @@ namespace GALDETO.Tests
         {
             Db.Exec("insert into ven_part (ven_no, part_no, ven_abbr, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, price, order_qty, order_day) values " +
                 "('V01', 'VP1', '甲厂', 'S', 'K1', 'D1', 'L1', 'P1', 'F1', 3.2, 1000, 7)");
-            Sheet("in_stk", "R1", 5, null, 0m);
+            Db.Exec("insert into in_stk_m (in_no, in_date, ven_no) values ('R1', @p0, 'V02')", DateTime.Today.AddDays(-5));
             Db.Exec("insert into in_stk_d (in_no, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, qty, price, amount) values ('R1', 'T', 'K1', 'D1', 'L1', 'P1', 'F1', 10, 4.4, 44)");
             GALDETO.Purchase.StkPurchase.Purchase.Request.AskVen_Part_Form form = new GALDETO.Purchase.StkPurchase.Purchase.Request.AskVen_Part_Form();
             form.Pur_ItemSource = new List<ListViewItem> { Requirement("S", "V01,V02"), Requirement("T", "V01"), Requirement("U", "V02") };
@@ -443,7 +443,7 @@ namespace GALDETO.Tests
                 "('D1', 'S', 'K1', 'D1', 'L1', 'P1', 'F1', 5), ('D2', 'T', 'K1', 'D1', 'L1', 'P1', 'F1', 1)");
         }
 
-        static Form Hoard(string days)
+        internal static Form Hoard(string days)
         {
             Form form = Menu("滞销库存_Click", "Hoard_Form");
             Ui.Get<TextBox>(form, "textBox_day").Text = days;
@@ -517,7 +517,7 @@ namespace GALDETO.Tests
         /// <summary>
         /// 收货派工 opened with 李四 (job QC) to send to, and the document of the kind chosen.
         /// </summary>
-        static Form Receiving(string radio, string click, string document)
+        internal static Form Receiving(string radio, string click, string document)
         {
             Db.Exec("insert into users (empno, empnm, loginname, password) values ('00002', '李四', 'LISI', '1234'); insert into user_job (jobno, empno) values ('QC', '00002')");
             Form form = Menu("toolStripMenuItem18_Click", "StkJob_Form");
@@ -528,7 +528,7 @@ namespace GALDETO.Tests
             return form;
         }
 
-        static void Dispatch(Form form, string dlv_no)
+        internal static void Dispatch(Form form, string dlv_no)
         {
             Ui.Get<TextBox>(form, "textBox_dlvno").Text = dlv_no;
             Ui.Call(form, "textBox_dlvno_Leave");
@@ -539,7 +539,7 @@ namespace GALDETO.Tests
         /// <summary>
         /// The columns of the first row, joined by "|".
         /// </summary>
-        static string Row(string columns, string from)
+        internal static string Row(string columns, string from)
         {
             return Convert.ToString(Db.Scalar("select concat_ws('|', " + columns + ") " + from));
         }
