@@ -82,7 +82,7 @@ namespace GALDETO.JT_Components
             // The static buffer was reset to "begin " just above because Make_OutStkM and
             // Make_OutStkD append to it. A number is drawn only once per call, and later groups
             // derive theirs from it.
-            string dlv_no = Evvetia_Fun.NewOrderNo("E").Order_No;
+            string dlv_no = Fast_OrderNo.NewOrderNo("E").Order_No;
             for (int i = 0; i <= list.Count - 1; i++)
             {
                 if (i == 0)
