@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Components.Dictionary;
 using Interface;
 
 namespace Components.Business
@@ -11,16 +10,11 @@ namespace Components.Business
     /// Process_Days, Process_Qty and Process_Price are purchasing's quote; Sheet_No is the purchase
     /// contract made from the line.
     /// </summary>
-    public class Cst_Quote_D : DataEntryBase<Cst_Quote_D>
+    public class Cst_Quote_D : Pdc_Names<Cst_Quote_D>
     {
         public Cst_Quote_D() { }
         public Cst_Quote_D(DataTable table, int rowIndex) : base(table, rowIndex)
         {
-            Pdc_Codes codes = new Pdc_Codes(table.Rows[rowIndex]);
-            wir_kind = codes.wir_kind;
-            pdc_kind = codes.pdc_kind;
-            pdc_size = codes.pdc_size;
-            fin_mast = codes.fin_mast;
             cst_quote_m = Cst_Quote_M.SelectByQuoteNo((string)table.Rows[rowIndex]["QUOTE_NO"]);
         }
 
@@ -30,11 +24,8 @@ namespace Components.Business
         public Cst_Quote_M cst_quote_m { get; set; }
         public DateTime Exp_Date { get; set; }
         public decimal Exp_Price { get; set; }
-        public Fin_Mast fin_mast { get; set; }
-        public Pdc_Kind pdc_kind { get; set; }
         public string Pdc_Name { get; set; }
         public decimal Pdc_No { get; set; }
-        public PDC_SIZE pdc_size { get; set; }
         public decimal Process_Days { get; set; }
         public decimal Process_Price { get; set; }
         public decimal Process_Qty { get; set; }
@@ -42,7 +33,6 @@ namespace Components.Business
         public decimal R_Pdc_1000_Wt { get; set; }
         public string Sheet_No { get; set; }
         public string Ven_No { get; set; }
-        public Wir_Kind wir_kind { get; set; }
 
         /// <summary>
         /// 采购需求: the lines purchasing has quoted (a vendor is set) that are on no contract yet.
@@ -75,7 +65,7 @@ namespace Components.Business
                 "values(:quote_no,:pdc_no,:pdc_0,:pdc_1,:pdc_2,:pdc_3,:pdc_4,:fin_no,:pdc_name,:r_pdc_1000_wt,:quote_qty,:exp_price,:exp_date)";
             ipr.AddParameters(":quote_no", cqd.cst_quote_m.Quote_No);
             ipr.AddParameters(":pdc_no", cqd.Pdc_No);
-            Pdc_Codes.Add(ipr, cqd.wir_kind, cqd.pdc_kind, cqd.pdc_size, cqd.fin_mast);
+            cqd.AddCodes(ipr);
             ipr.AddParameters(":pdc_name", cqd.Pdc_Name);
             ipr.AddParameters(":r_pdc_1000_wt", cqd.R_Pdc_1000_Wt);
             ipr.AddParameters(":quote_qty", cqd.Quote_Qty);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Components.Dictionary;
 using Interface;
 
 namespace Components.Business
@@ -9,24 +8,13 @@ namespace Components.Business
     /// <summary>
     /// 销售退货单明细 (cst_retn_d).
     /// </summary>
-    public class Cst_Retn_D : DataEntryBase<Cst_Retn_D>
+    public class Cst_Retn_D : Pdc_Names<Cst_Retn_D>
     {
         public Cst_Retn_D() { }
-        public Cst_Retn_D(DataTable table, int rowIndex) : base(table, rowIndex)
-        {
-            Pdc_Codes codes = new Pdc_Codes(table.Rows[rowIndex]);
-            wir_kind = codes.wir_kind;
-            pdc_kind = codes.pdc_kind;
-            pdc_size = codes.pdc_size;
-            fin_mast = codes.fin_mast;
-        }
+        public Cst_Retn_D(DataTable table, int rowIndex) : base(table, rowIndex) { }
 
-        public Fin_Mast fin_mast { get; set; }
-        public Pdc_Kind pdc_kind { get; set; }
-        public PDC_SIZE pdc_size { get; set; }
         public decimal Price { get; set; }
         public decimal Qty { get; set; }
-        public Wir_Kind wir_kind { get; set; }
 
         /// <summary>
         /// The return's lines, grouped by material, kind and finish as the printout heads them.

@@ -9,16 +9,11 @@ namespace Components.Business
     /// <summary>
     /// 客诉明细 (req_cret_d): a product and quantity that a return request asks to send back.
     /// </summary>
-    public class Req_Cret_D : DataEntryBase<Req_Cret_D>
+    public class Req_Cret_D : Pdc_Names<Req_Cret_D>
     {
         public Req_Cret_D() { }
         public Req_Cret_D(DataTable table, int rowIndex) : base(table, rowIndex)
         {
-            Pdc_Codes codes = new Pdc_Codes(table.Rows[rowIndex]);
-            wir_kind = codes.wir_kind;
-            pdc_kind = codes.pdc_kind;
-            pdc_size = codes.pdc_size;
-            fin_mast = codes.fin_mast;
             req_cret_m = Req_Cret_M.SelectByReqNo((string)table.Rows[rowIndex]["REQ_NO"]);
         }
 
@@ -27,13 +22,9 @@ namespace Components.Business
         public decimal Amount { get; set; }
         public decimal Cost { get; set; }
         public decimal Cost_Amt { get; set; }
-        public Fin_Mast fin_mast { get; set; }
-        public Pdc_Kind pdc_kind { get; set; }
-        public PDC_SIZE pdc_size { get; set; }
         public decimal Price { get; set; }
         public Req_Cret_M req_cret_m { get; set; }
         public decimal Req_Qty { get; set; }
-        public Wir_Kind wir_kind { get; set; }
 
         public static List<Req_Cret_D> SelectByReqNo(string req_No)
         {
@@ -63,7 +54,7 @@ namespace Components.Business
             ora.Sql = "insert into req_cret_d(req_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,req_qty,price,amount,cost,cost_amt) " +
                 "values(:req_no,:pdc_0,:pdc_1,:pdc_2,:pdc_3,:pdc_4,:fin_no,:req_qty,:price,:amount,:cost,:cost_amt)";
             ora.AddParameters(":req_no", req_Cret_D.req_cret_m.Req_No);
-            Pdc_Codes.Add(ora, req_Cret_D.wir_kind, req_Cret_D.pdc_kind, req_Cret_D.pdc_size, req_Cret_D.fin_mast);
+            req_Cret_D.AddCodes(ora);
             ora.AddParameters(":req_qty", req_Cret_D.Req_Qty);
             ora.AddParameters(":price", req_Cret_D.Price);
             ora.AddParameters(":amount", req_Cret_D.Amount);
