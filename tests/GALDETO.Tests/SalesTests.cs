@@ -501,18 +501,14 @@ namespace GALDETO.Tests
         }
 
         /// <summary>
-        /// As its caller (not in this source) does: the form for the customer and the file, shown
-        /// until the import closes it.
+        /// As its caller (not in this source) does: the dialog for the customer and the file, until
+        /// the import closes it.
         /// </summary>
         static Sale.PorgressBar_Form Import(string path)
         {
             Sale.PorgressBar_Form form = new Sale.PorgressBar_Form { FilePath = path, cst_mast = Cst_Mast.SelectByCstNo("C001") };
-            Ui.Open(form);
-            for (int i = 0; i < 500 && !form.IsDisposed && form.Visible; i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
+            Ui.Dialogs.Enqueue(f => { });
+            form.ShowDialog();
             return form;
         }
 
