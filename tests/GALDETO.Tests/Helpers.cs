@@ -93,7 +93,11 @@ namespace GALDETO.Tests
         /// </summary>
         public static readonly Queue<Action<Form>> Dialogs = new Queue<Action<Form>>();
         static readonly List<Form> handled = new List<Form>();
-        static Timer timer;
+        /// <summary>
+        /// A Windows Forms timer ticks on the thread that made it, and the tests may run on more
+        /// than one thread: each gets its own.
+        /// </summary>
+        [ThreadStatic] static Timer timer;
 
         public static void Reset()
         {
