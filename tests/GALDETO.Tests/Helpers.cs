@@ -105,6 +105,8 @@ namespace GALDETO.Tests
             Answers.Clear();
             Dialogs.Clear();
             handled.Clear();
+            // As on the program's own UI thread, a BackgroundWorker reports back to the thread of its form.
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             if (timer != null) return;
             timer = new Timer();
             timer.Interval = 30;

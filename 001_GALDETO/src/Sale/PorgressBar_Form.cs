@@ -222,14 +222,14 @@ namespace GALDETO.Sale
                 this.Close();
             else
             {
-                //发起后台线程的工作。
-
-                this.drBackGround.RunWorkerAsync();
-
                 //报告更新
                 drBackGround.WorkerReportsProgress = true;
                 //能取消线程的工作
                 drBackGround.WorkerSupportsCancellation = true;
+
+                //发起后台线程的工作。
+
+                this.drBackGround.RunWorkerAsync();
             }
 
 

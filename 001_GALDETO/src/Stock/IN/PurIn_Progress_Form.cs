@@ -66,9 +66,9 @@ namespace GALDETO.Stock.IN
         {
             try
             {
-                this.purInBackgroundWorker.RunWorkerAsync();
                 this.purInBackgroundWorker.WorkerReportsProgress = true; //设置可以通告进度
                 this.purInBackgroundWorker.WorkerSupportsCancellation = true;//设置可以取消
+                this.purInBackgroundWorker.RunWorkerAsync();
             }
             catch (Exception ex)
             {

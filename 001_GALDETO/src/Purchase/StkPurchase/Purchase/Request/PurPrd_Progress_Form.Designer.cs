@@ -25,9 +25,9 @@ namespace GALDETO.Purchase.StkPurchase.Purchase.Request
         {
             try
             {
-                purBackGround.RunWorkerAsync();
                 this.purBackGround.WorkerReportsProgress = true;
                 this.purBackGround.WorkerSupportsCancellation = true;
+                purBackGround.RunWorkerAsync();
             }
             catch (System.Exception ex)
             {
