@@ -124,8 +124,12 @@ namespace GALDETO.Tests
                         }
                         continue;
                     }
+                    if (handled.Contains(f)) continue;
+                    handled.Add(f);
                     Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                    f.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+                    DialogResult answer = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+                    // A form's background worker may show its message on its own thread: answered there.
+                    f.BeginInvoke((Action)delegate { f.DialogResult = answer; });
                 }
             };
             timer.Start();
