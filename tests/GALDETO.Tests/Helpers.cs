@@ -114,17 +114,16 @@ namespace GALDETO.Tests
             {
                 foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
                 {
-                    if (!f.Visible) continue;
+                    if (!f.Visible || handled.Contains(f)) continue;
                     if (f.GetType().Name != "MessageBoxForm")
                     {
-                        if (f.Modal && !handled.Contains(f) && Dialogs.Count > 0)
+                        if (f.Modal && Dialogs.Count > 0)
                         {
                             handled.Add(f);
                             Dialogs.Dequeue()(f);
                         }
                         continue;
                     }
-                    if (handled.Contains(f)) continue;
                     handled.Add(f);
                     Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                     DialogResult answer = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
