@@ -226,10 +226,16 @@ namespace GALDETO
                 Process[] pro = Process.GetProcesses();
                 foreach (Process p in pro)
                 {
-                    if (processname == p.ProcessName)
+                    try
                     {
-                        count += 1;
+                        if (processname == p.ProcessName)
+                        {
+                            count += 1;
+                        }
                     }
+                    // A process that ended after the snapshot has no name to read: it is not a
+                    // running copy.
+                    catch (InvalidOperationException) { }
                 }
                 if (count >= 2)
                 {

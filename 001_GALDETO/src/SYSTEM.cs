@@ -234,9 +234,11 @@ namespace GALDETO
                 addr.Coptel = textBox_dlvaddr_tel.Text;
                 addr.CopFax = textBox_dlvaddr_fax.Text;
                 addr.CopZip = textBox_dlvaddr_zip.Text;
-                // The new kind number is one more than the listed row count: with 3 rows the
-                // address gets "4".
-                addr.Kind_No = (listView1.Items.Count + 1).ToString();
+                // The new kind number is one above the highest listed: with 1 and 3 listed the
+                // address gets "4", as a number freed by a delete may still be below others.
+                int kind_no = 0;
+                foreach (ListViewItem item in listView1.Items) kind_no = Math.Max(kind_no, int.Parse(item.Text));
+                addr.Kind_No = (kind_no + 1).ToString();
                 Components.Dictionary.Branch_DlvAddr.Insert(addr);
                 BranchForm_Load(this, e);
             }
@@ -246,6 +248,8 @@ namespace GALDETO
         {
             if (Index > -1)
                 Components.Dictionary.Branch_DlvAddr.Delete(listView1.Items[Index].SubItems[0].Text);
+            // Reset as after an update, so that the next save inserts.
+            _kindno = null;
             BranchForm_Load(this, e);
         }
 

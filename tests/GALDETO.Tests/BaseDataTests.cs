@@ -68,7 +68,7 @@ namespace GALDETO.Tests
         }
 
         [Fact]
-        public void Warehouse_addresses_are_added_changed_and_deleted()
+        public void Warehouse_addresses_are_added_changed_deleted_and_added_after_a_delete()
         {
             Form form = Open("公司资料ToolStripMenuItem_Click", "SYSTEM");
             Type(form, "textBox_dlvaddr", "上海市嘉定区仓库路2号");
@@ -81,10 +81,14 @@ namespace GALDETO.Tests
             Type(form, "textBox_dlvaddr", "上海市嘉定区仓库路3号");
             Ui.Call(form, "button_sav_Click");
             Assert.Equal("上海市嘉定区仓库路3号", Db.Scalar("select copaddr from branch_dlvaddr where kind_no = '2'"));
+            Type(form, "textBox_dlvaddr", "上海市嘉定区仓库路4号");
+            Ui.Call(form, "button_sav_Click");
 
             Pick(form, "listView1", "2");
             Ui.Call(form, "button_delete_Click");
-            Assert.Equal(1L, Db.Scalar("select count(*) from branch_dlvaddr"));
+            Type(form, "textBox_dlvaddr", "上海市嘉定区仓库路5号");
+            Ui.Call(form, "button_sav_Click");
+            Assert.Equal("1,3,4", Db.Scalar("select string_agg(kind_no, ',' order by kind_no) from branch_dlvaddr"));
             Assert.Empty(Ui.Messages);
         }
 

@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Windows.Forms;
 using Xunit;
 
@@ -14,10 +15,22 @@ namespace GALDETO.Tests
         }
 
         [Fact]
-        public void Start_shows_the_login_window_titled_with_the_branch_of_App_config()
+        public void Start_shows_the_login_window_titled_with_the_branch_of_App_config_beside_processes_that_end()
         {
             Login login = Ui.Open(new Login());
             Assert.Equal("上海示例ERP管理系统--用户登录", login.Text);
+
+            // A shell starting and ending processes without pause, as on a busy machine.
+            Process loop = Process.Start(new ProcessStartInfo("sh", "-c \"while :; do /bin/true; done\"") { UseShellExecute = false });
+            try
+            {
+                for (int i = 0; i < 3; i++) Ui.Open(new Login()).Dispose();
+            }
+            finally
+            {
+                loop.Kill();
+            }
+            Assert.Empty(Ui.Messages);
         }
 
         [Fact]

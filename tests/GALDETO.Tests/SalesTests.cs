@@ -95,7 +95,7 @@ namespace GALDETO.Tests
         // ---------------------------------------------------------------- 内销客户资料
 
         [Fact]
-        public void A_customer_is_made_changed_stopped_and_moved_to_another_salesperson()
+        public void A_customer_is_made_changed_stopped_put_on_per_order_terms_and_moved_to_another_salesperson()
         {
             Form form = Open("内销客户资料ToolStripMenuItem_Click", "CUSTOMER");
             Type(form, "textBox_code", "C002");
@@ -118,10 +118,15 @@ namespace GALDETO.Tests
             Assert.Equal("确认停用该客户吗？", Ui.Messages[2]);
             Assert.Equal("Y", Db.Scalar("select stop from cst_mast where cst_no = 'C002'"));
 
+            Db.Exec("update cst_mast set rcv_term = 'M25' where cst_no = 'C002'");
             Choose(form, "comboBox_cst", "C002", "comboBox_cst_SelectionChangeCommitted");
+            Ui.Get<RadioButton>(form, "radioButton_day").Checked = true;
+            Ui.Call(form, "button_save_credit_Click");
+            Assert.Equal(DBNull.Value, Db.Scalar("select rcv_term from cst_mast where cst_no = 'C002'"));
+
             Choose(form, "comboBox_sale1", "00002", null);
             Ui.Call(form, "button_move_Click");
-            Assert.Equal("客户资料转移成功！", Ui.Messages[3]);
+            Assert.Equal("客户资料转移成功！", Ui.Messages[4]);
             Assert.Equal("00002", Db.Scalar("select sales_emp from cst_mast where cst_no = 'C002'"));
         }
 
@@ -364,6 +369,17 @@ namespace GALDETO.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Whether anything is drawn in a rectangle of a preview page (in hundredths of an inch).
+        /// </summary>
+        static bool Ink(System.Drawing.Image page, int left, int top, int right, int bottom)
+        {
+            for (int x = left; x < right; x++)
+                for (int y = top; y < bottom; y++)
+                    if (((System.Drawing.Bitmap)page).GetPixel(x, y).GetBrightness() < 0.5f) return true;
+            return false;
+        }
+
         [Fact]
         public void An_invoice_is_recorded_for_the_lines_picked_and_its_list_previewed()
         {
@@ -379,7 +395,10 @@ namespace GALDETO.Tests
             Assert.Equal("3510.00", Ui.Get<Label>(form, "label_allamount").Text);
             Type(form, "textBox_fadai", "3100201130");
             Type(form, "textBox_fapiao", "00012345");
-            Assert.Equal(1, Preview(form, "myDocument", "button3_Click"));
+            PreviewPageInfo[] pages = StockTests.Preview(form, "button3_Click");
+            Assert.Equal(1, pages.Length);
+            // The title drawn above the table, and nothing cut at the page's left edge.
+            Assert.Equal(new[] { true, false }, new[] { Ink(pages[0].Image, 350, 30, 600, 70), Ink(pages[0].Image, 0, 0, 30, 1169) });
 
             Ui.Answers.Enqueue(DialogResult.No);
             Ui.Answers.Enqueue(DialogResult.Yes);

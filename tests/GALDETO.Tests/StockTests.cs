@@ -103,18 +103,18 @@ namespace GALDETO.Tests
         }
 
         /// <summary>
-        /// Runs a print button with the preview it opens laid out (its pages counted) and closed.
+        /// Runs a print button with the preview it opens laid out (its pages kept) and closed.
         /// </summary>
-        internal static int Preview(Form form, string handler)
+        internal static System.Drawing.Printing.PreviewPageInfo[] Preview(Form form, string handler)
         {
-            int pages = -1;
+            System.Drawing.Printing.PreviewPageInfo[] pages = null;
             Ui.Dialogs.Enqueue(f =>
             {
                 System.Drawing.Printing.PrintDocument document = ((PrintPreviewDialog)f).Document;
                 System.Drawing.Printing.PreviewPrintController preview = new System.Drawing.Printing.PreviewPrintController();
                 document.PrintController = preview;
                 document.Print();
-                pages = preview.GetPreviewPageInfo().Length;
+                pages = preview.GetPreviewPageInfo();
                 f.Close();
             });
             Ui.Call(form, handler);
@@ -181,7 +181,7 @@ namespace GALDETO.Tests
             Ui.Call(form, "button_find_Click");
             list = Ui.Get<ListView>(form, "listView1");
             Assert.Equal(new[] { "R1", "R2", "T1" }, Column(list, 2));
-            Assert.Equal(new[] { "100.00", "50.00", "-30.00" }, Column(list, 4));
+            Assert.Equal(new[] { "100.00", "80.00", "-30.00" }, Column(list, 4));
             Assert.Equal(new[] { "甲厂", "甲厂", "甲厂" }, Column(list, 1));
         }
 
@@ -215,6 +215,7 @@ namespace GALDETO.Tests
             Stock("T", "B-01", 7m);
             Form form = Menu("库位批量管理ToolStripMenuItem_Click", "PdcStore_Form");
             Ui.Get<TextBox>(form, "textBox_p0").Text = "S";
+            Ui.Call(form, "button_find_Click");
             Ui.Call(form, "button_find_Click");
             ListView list = Ui.Get<ListView>(form, "myListView1");
             Assert.Empty(Ui.Messages);
@@ -400,6 +401,7 @@ namespace GALDETO.Tests
             Ui.Call(form, "button_find_Click");
             Assert.Equal(new[] { "12.000" }, Column(list, 7));
             Assert.Equal("24.00", Ui.Get<Label>(form, "label_amount").Text);
+            Ui.Call(form, "button_find_Click");
             Assert.Empty(Ui.Messages);
         }
 
@@ -416,10 +418,11 @@ namespace GALDETO.Tests
             Assert.Equal(new[] { "1", "不锈钢 螺丝 本色", "15.000", "35.00" }, Enumerable.Range(0, 4).Select(i => list.Items[0].SubItems[i].Text));
             Assert.Equal(new[] { "15.00", "35.00" }, new[] { Ui.Get<Label>(form, "label_qty").Text, Ui.Get<Label>(form, "label_amount").Text });
 
-            Ui.Get<CheckBox>(form, "checkBox_size").Checked = true;
-            Ui.Call(form, "checkBox_size_Click");
             Ui.Get<CheckBox>(form, "checkBox_ven").Checked = true;
             Ui.Call(form, "checkBox_ven_Click");
+            Assert.Equal("厂商名称", list.Columns[2].Text);
+            Ui.Get<CheckBox>(form, "checkBox_size").Checked = true;
+            Ui.Call(form, "checkBox_size_Click");
             Ui.Call(form, "button1_Click");
             Assert.Equal(new[] { "M3*10", "M3*10" }, Column(list, 2));
             Assert.Equal(new[] { "甲厂", "乙厂" }, Column(list, 3));
@@ -492,7 +495,7 @@ namespace GALDETO.Tests
             Assert.Equal(new[] { "甲五金厂", "张三", "DL1", "第一批" }, new[] { "label_ven", "label_puremp", "label_outno", "label_remark" }.Select(l => Ui.Get<Label>(form, l).Text));
             Assert.Equal(new[] { "S", "T" }, Column(Ui.Get<ListView>(form, "listView1"), 1));
 
-            Assert.Equal(1, Preview(form, "button1_Click"));
+            Assert.Single(Preview(form, "button1_Click"));
             Assert.Empty(Ui.Messages);
         }
 
@@ -510,7 +513,7 @@ namespace GALDETO.Tests
             Assert.Equal(new[] { "张三", "卖方", DateTime.Today.ToShortDateString() }, new[] { "label_reqemp", "label_delifee", "label_dlvdate" }.Select(l => Ui.Get<Label>(form, l).Text));
             Assert.Equal(new[] { "2.000" }, Column(Ui.Get<ListView>(form, "listView1"), 7));
 
-            Assert.Equal(1, Preview(form, "button1_Click"));
+            Assert.Single(Preview(form, "button1_Click"));
             Assert.Empty(Ui.Messages);
         }
 

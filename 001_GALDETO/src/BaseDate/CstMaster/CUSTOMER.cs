@@ -423,9 +423,13 @@ namespace GALDETO.BaseDate.CstMaster
             {
                 if (radioButton_mon.Checked)
                 {
-                    // Only the monthly choice writes Rcv_Term, as "M" plus the chosen day; for
-                    // example, day 5 gives "M5".
+                    // The monthly choice writes Rcv_Term as "M" plus the chosen day; for example,
+                    // day 5 gives "M5". 单结 stores null, as the load reads it.
                     cst_mast.Rcv_Term = "M" + comboBox_rec.Text;
+                }
+                else
+                {
+                    cst_mast.Rcv_Term = null;
                 }
                 cst_mast.Class = comboBox_class.Text;
                 // A blank or non-numeric box throws here, and the catch shows the message. Fields

@@ -261,8 +261,9 @@ namespace GALDETO.Statistic.Product_Stock
         {
             if (checkBox_ven.Checked == true)
             {
-                // The key "ven" is what RemoveByKey looks up when the box is cleared.
-                listView1.Columns.Insert(3,"ven","厂商名称",100,HorizontalAlignment.Left, 1);
+                // The key "ven" is what RemoveByKey looks up when the box is cleared. The column
+                // goes where the rows put the supplier: after 规格说明 when that is shown.
+                listView1.Columns.Insert(checkBox_size.Checked ? 3 : 2,"ven","厂商名称",100,HorizontalAlignment.Left, 1);
             }
             else if (checkBox_ven.Checked == false)
             {

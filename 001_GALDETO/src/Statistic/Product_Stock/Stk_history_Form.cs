@@ -363,11 +363,15 @@ namespace GALDETO.Statistic.Product_Stock
             label_finno.Text = pdc_info.fin_mast.Fin_Name_C;
         }
         /// <summary>
-        /// Does not change VirtualMode or ItemsSource; button_find_Click and Listview_Display
-        /// handle those.
+        /// Leaves the list out of virtual mode; Listview_Display fills ItemsSource and switches it
+        /// back on.
         /// </summary>
         public void clear()
         {
+            listView1.VirtualListSize = 0;
+            // Virtual mode is switched off before Items.Clear(), because ListView refuses to
+            // change Items while in virtual mode.
+            listView1.VirtualMode = false;
             listView1.Items.Clear();
             label_amount.Text = null;
             label_finno.Text = null;

@@ -91,10 +91,12 @@ namespace GALDETO.Stock.StoreNo
         #region //3-clear()-------------------------------------------------------
         private void clear()
         {
-            myListView1.Items.Clear();
             ItemsSource.Clear();
             myListView1.VirtualListSize = 0;
+            // Virtual mode is switched off before Items.Clear(), because ListView refuses to
+            // change Items while in virtual mode.
             myListView1.VirtualMode = false;
+            myListView1.Items.Clear();
 
             label_pdc0.Text = null;
             label_size.Text = null;

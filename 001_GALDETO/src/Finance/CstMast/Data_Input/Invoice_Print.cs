@@ -850,8 +850,10 @@ namespace GALDETO.Finance.CstMast.Data_Input
 
                 CurrentPage++;
 
-                // leftMargin and topMargin are negative because OriginAtMargins is true. Drawing
-                // starts at the printer margin, and negative offsets move text back into it.
+                // The origin is moved to the margins here rather than by OriginAtMargins, which
+                // Mono's print controllers ignore. leftMargin and topMargin are negative: drawing
+                // starts at the margin, and negative offsets move text back into it.
+                e.Graphics.TranslateTransform(e.MarginBounds.Left, e.MarginBounds.Top);
                 e.Graphics.DrawString("增值税应税货物或劳务销货清单", headerFont, Brushes.Black, new Point((e.PageBounds.Width - 100) / 2, topMargin), hhhh);
 
 
@@ -1692,7 +1694,7 @@ namespace GALDETO.Finance.CstMast.Data_Input
             // 
             // myDocument
             // 
-            this.myDocument.OriginAtMargins = true;
+            this.myDocument.OriginAtMargins = false;
             this.myDocument.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.myDocument_PrintPage);
             // 
             // printPreviewDialog1

@@ -6,6 +6,7 @@ namespace GALDETO.Finance.VenMast.Verify_Account
     using System;
     using System.ComponentModel;
     using System.Drawing;
+    using System.Linq;
     using System.Windows.Forms;
     using GALDETO.Properties;
 
@@ -324,7 +325,9 @@ namespace GALDETO.Finance.VenMast.Verify_Account
                 // The amount box now shows the invoice amount minus the selected total. It is
                 // cleared again after saving.
                 textBox_amount.Text = (tk_amount - sum_amount).ToString("0.00");
-                for (var i = 0; i <= listView1.Items.Count - 1; i++)
+                // Marked returns are taken first, so the running sum only rises and the row that
+                // lifts it over the invoice amount, the one split, is a receipt.
+                foreach (var i in Enumerable.Range(0, listView1.Items.Count).OrderBy(r => Decimal.Parse(listView1.Items[r].SubItems[4].Text) >= 0))
                 {
                     if (listView1.Items[i].SubItems[0].Text.Substring(0, 1) == "*")
                     {
