@@ -298,22 +298,6 @@ namespace GALDETO.Tests
 
         // ---------------------------------------------------------------- 销售退货单打印
 
-        /// <summary>
-        /// Opens the modal print preview, has it draw its pages (counted) and closes it.
-        /// </summary>
-        internal static int Preview(Form form, string document, string handler)
-        {
-            int pages = 0;
-            Ui.Get<PrintDocument>(form, document).PrintPage += (sender, e) => pages++;
-            Ui.Dialogs.Enqueue(f =>
-            {
-                ((PrintPreviewDialog)f).PrintPreviewControl.Refresh();
-                f.Close();
-            });
-            Ui.Call(form, handler);
-            return pages;
-        }
-
         [Fact]
         public void A_sales_return_is_shown_by_its_delivery_and_printed_to_a_preview()
         {
@@ -328,7 +312,7 @@ namespace GALDETO.Tests
             Assert.Equal("上海甲五金有限公司", Ui.Get<Label>(form, "label_cst").Text);
             Assert.Equal("螺纹不良", Ui.Get<Label>(form, "label_remark").Text);
             Assert.Equal("30.000", Ui.Get<ListView>(form, "listView1").Items[0].SubItems[7].Text);
-            Assert.Equal(1, Preview(form, "MyDocument", "button1_Click"));
+            Assert.Single(StockTests.Preview(form, "button1_Click"));
             Assert.Empty(Ui.Messages);
         }
 
@@ -396,7 +380,7 @@ namespace GALDETO.Tests
             Type(form, "textBox_fadai", "3100201130");
             Type(form, "textBox_fapiao", "00012345");
             PreviewPageInfo[] pages = StockTests.Preview(form, "button3_Click");
-            Assert.Equal(1, pages.Length);
+            Assert.Single(pages);
             // The title drawn above the table, and nothing cut at the page's left edge.
             Assert.Equal(new[] { true, false }, new[] { Ink(pages[0].Image, 350, 30, 600, 70), Ink(pages[0].Image, 0, 0, 30, 1169) });
 
