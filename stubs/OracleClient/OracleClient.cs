@@ -55,6 +55,11 @@ namespace System.Data.OracleClient
             get { return connectionString; }
         }
 
+        public ConnectionState State
+        {
+            get { return Pg.State; }
+        }
+
         public void Open()
         {
             Pg.Open();

@@ -13,6 +13,7 @@ namespace Interface
 
         void OpenConnection();
         void CloseConnection();
+        void RollbackConnection();
         bool ExecuteSQLString();
         int ExecuteNonQuery();
         System.Data.DataTable ExecuteDataTable();

@@ -96,6 +96,18 @@ namespace DataProvider.OracleProvider
 
         }
 
+        /// <summary>
+        /// Undoes everything run through ExecuteSQLString since OpenConnection and closes the
+        /// connection. Once CloseConnection or a failed ExecuteSQLString has closed it, this does
+        /// nothing, so it can follow either in a finally block.
+        /// </summary>
+        public void RollbackConnection()
+        {
+            if (conn.State != ConnectionState.Open) return;
+            trans.Rollback();
+            conn.Close();
+        }
+
         public void OpenConnection()
         {
 
