@@ -78,7 +78,6 @@ namespace GALDETO.AutoUpdate
 
         private void bw_UpdateChecker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            bw_UpdateChecker.RunWorkerAsync();
         }
         #endregion
 
