@@ -95,6 +95,12 @@ namespace GALDETO.AutoUpdate
         /// </summary>  
         private void client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                System.Windows.Forms.MessageBox.Show("下载失败", "下载信息", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                this.Close();
+                return;
+            }
             downfilenum++;
             if (client != null)
             {
