@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Components.Dictionary;
 using NPOI.SS.UserModel;
@@ -346,7 +347,7 @@ namespace GALDETO.Tests
         // ---------------------------------------------------------------- 产品资料 dialogs
 
         [Fact]
-        public void The_price_import_reads_the_sheet_up_to_a_row_without_price()
+        public void The_price_import_reads_a_row_without_price_and_the_rows_after_it()
         {
             string path = Path.Combine(Path.GetTempPath(), "galdeto_price_import.xlsx");
             XSSFWorkbook book = new XSSFWorkbook();
@@ -367,9 +368,9 @@ namespace GALDETO.Tests
             form.ShowDialog();
             File.Delete(path);
 
-            ListViewItem read = Assert.Single(form.ItemsSource);
-            Assert.Equal("1|W|K|2|3|4|F|12.5|0.9", string.Join("|", Texts(read)));
-            Assert.StartsWith("导入数据时出错: ", Ui.Messages[0]);
+            Assert.Equal(new[] { "1|W|K|2|3|4|F|12.5|0.9", "2|W|K|2|3|5|F||0.9", "3|W|K|2|3|6|F|13|0.9" },
+                form.ItemsSource.Select(read => string.Join("|", Texts(read))));
+            Assert.Equal(new[] { "加载成功" }, Ui.Messages);
         }
 
         [Fact]

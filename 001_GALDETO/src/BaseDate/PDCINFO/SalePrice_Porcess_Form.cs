@@ -102,7 +102,7 @@ namespace GALDETO.BaseDate.PDCINFO
                             break;
                         }
                         Items_Add(xx.ToString(), cell_pdc_0.ToString(), cell_pdc_1.ToString(), cell_pdc_2.ToString(), cell_pdc_3.ToString(),
-                            cell_pdc_4.ToString(), cell_fin_no.ToString(), cell_cell_partprice.ToString(), cell_partrate.ToString());
+                            cell_pdc_4.ToString(), cell_fin_no.ToString(), cell_cell_partprice?.ToString() ?? string.Empty, cell_partrate?.ToString() ?? string.Empty);
                           xx++;
                     }
                 }
@@ -110,6 +110,7 @@ namespace GALDETO.BaseDate.PDCINFO
             catch (Exception ex)
             {
                 MessageBox.Show("导入数据时出错: " + ex.Message, "  错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                throw;
             }
         }
 
