@@ -74,9 +74,6 @@ namespace GALDETO.BaseDate.PrdManager.Kind
 
             if (index > -1)
             {
-                // Drops exactly one leading character, e.g. "A01" gives "01". The split only
-                // matches the stored code when the parent code is one character long.
-                textBox_no2.Text = listView1.Items[index].SubItems[1].Text.Substring(1);
                 textBox_name.Text = listView1.Items[index].SubItems[2].Text;
                 button_del.Enabled = true;
                 // Uses the full stored code. The result and its kind_1 must exist for the lines
@@ -86,6 +83,8 @@ namespace GALDETO.BaseDate.PrdManager.Kind
                 // filled above stay.
                 comboBox_name.Text = index2.kind_1.Acc_Kind_1_Name;
                 textBox_no.Text = index2.kind_1.Acc_Kind_1_No;
+                // Drops the parent code from the front, e.g. "A01" gives "01".
+                textBox_no2.Text = listView1.Items[index].SubItems[1].Text.Substring(index2.kind_1.Acc_Kind_1_No.Length);
 
             }
         }
