@@ -63,8 +63,8 @@ namespace GALDETO
                 selectItemON = this.listView_ON.SelectedItems[0].Index;
             }
             LabelClear();
-            this.button_off.Enabled = true;
-            this.button_save.Enabled = true;
+            this.button_off.Enabled = selectItemON > -1;
+            this.button_save.Enabled = selectItemON > -1;
             if (selectItemON > -1)
             {
                 string selectCode = this.listView_ON.Items[selectItemON].SubItems[0].Text;
