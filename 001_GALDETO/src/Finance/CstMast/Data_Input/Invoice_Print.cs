@@ -948,7 +948,7 @@ namespace GALDETO.Finance.CstMast.Data_Input
                         brush_content(sender, e, _qty, _amount, _tax, hhhh);
 
                         rowCount = i + 1;
-                        e.HasMorePages = true;
+                        e.HasMorePages = row_no <= count;
                         return;
                     }
                     else e.HasMorePages = false;
