@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Windows.Forms;
 using Components.Business;
 using Components.Dictionary;
@@ -262,14 +263,14 @@ namespace GALDETO.Finance.CstMast.Search
                     {
                         Amount = 0;
                         e.Graphics.DrawString("发票单号：", font, Brushes.Black, new Point(60, rowY), strFormat1);
-                        e.Graphics.DrawString(listView1.Items[i].SubItems[7].Text, font, Brushes.Black, new Point(140, rowY), strFormat1);
+                        e.Graphics.DrawString(list[i].Invoice_No, font, Brushes.Black, new Point(140, rowY), strFormat1);
                     }
-                    else if (i > 0 && listView1.Items[i].SubItems[7].Text != listView1.Items[i - 1].SubItems[7].Text)
+                    else if (i > 0 && list[i].Invoice_No != list[i - 1].Invoice_No)
                     {
                         e.Graphics.DrawString("小计", titleFont, Brushes.Black, new Point(460, rowY + 15), strFormat1);
                         e.Graphics.DrawString(Amount.ToString(), titleFont, Brushes.Black, new Point(w4, rowY + 15), strFormat1);
                         e.Graphics.DrawString("发票单号：", font, Brushes.Black, new Point(60, rowY + 35), strFormat1);
-                        e.Graphics.DrawString(listView1.Items[i].SubItems[7].Text, font, Brushes.Black, new Point(140, rowY + 35), strFormat1);
+                        e.Graphics.DrawString(list[i].Invoice_No, font, Brushes.Black, new Point(140, rowY + 35), strFormat1);
                         aa = 1;
                         Amount = 0;
                     }
@@ -280,11 +281,11 @@ namespace GALDETO.Finance.CstMast.Search
                     rowY += 20;
                     // Amount is the running subtotal for the current invoice group. It is reset
                     // whenever the group changes.
-                    Amount += decimal.Parse(listView1.Items[i].SubItems[4].Text);
-                    e.Graphics.DrawString(listView1.Items[i].SubItems[2].Text, font, Brushes.Black, new Point(w1, rowY), strFormat1);
-                    e.Graphics.DrawString(listView1.Items[i].SubItems[3].Text, font, Brushes.Black, new Point(w2, rowY), strFormat1);
-                    e.Graphics.DrawString(listView1.Items[i].SubItems[5].Text, font, Brushes.Black, new Point(w3, rowY), strFormat1);
-                    e.Graphics.DrawString(listView1.Items[i].SubItems[4].Text, font, Brushes.Black, new Point(w4, rowY), strFormat1);
+                    Amount += list[i].Amount;
+                    e.Graphics.DrawString(listView1.Items[i].SubItems[3].Text, font, Brushes.Black, new Point(w1, rowY), strFormat1);
+                    e.Graphics.DrawString(list[i].Account_State, font, Brushes.Black, new Point(w2, rowY), strFormat1);
+                    e.Graphics.DrawString(listView1.Items[i].SubItems[2].Text, font, Brushes.Black, new Point(w3, rowY), strFormat1);
+                    e.Graphics.DrawString(list[i].Amount.ToString(), font, Brushes.Black, new Point(w4, rowY), strFormat1);
                     aa = 0;
                     rowY += 15;
                     if (i == list.Count-1)
@@ -292,7 +293,7 @@ namespace GALDETO.Finance.CstMast.Search
                         e.Graphics.DrawString("小计", titleFont, Brushes.Black, new Point(460, rowY + 15), strFormat1);
                         e.Graphics.DrawString(Amount.ToString(), titleFont, Brushes.Black, new Point(w4, rowY + 15), strFormat1);
                         e.Graphics.DrawString("总计", titleFont, Brushes.Black, new Point(460, rowY + 45), strFormat1);
-                        e.Graphics.DrawString(listView1.Items[i+1].SubItems[4].Text, titleFont, Brushes.Black, new Point(w4, rowY + 45), strFormat1);
+                        e.Graphics.DrawString(list.Sum(x => x.Amount).ToString(), titleFont, Brushes.Black, new Point(w4, rowY + 45), strFormat1);
                         e.Graphics.DrawLine(Pens.Black, new Point(leftMargin * 3, (rowY + k * 5 + 60)), new Point(e.PageBounds.Width - leftMargin * 2, (rowY + k * 5 + 60)));
                     }
                     else
