@@ -342,8 +342,8 @@ namespace GALDETO.Finance.CstMast.Search
                 StringFormat strFmt_toplineleft = new StringFormat();
                 strFmt_toplineleft.Alignment = StringAlignment.Near;
                 // The count comes from the query result, which excludes the total row the list
-                // view adds.
-                this.totalCount = list.Count;
+                // view adds, plus one row for each invoice change.
+                this.totalCount = list.Count + Enumerable.Range(1, Math.Max(0, list.Count - 1)).Count(k => listView1.Items[k].SubItems[7].Text != listView1.Items[k - 1].SubItems[7].Text);
 
                 // Page count example with 25 rows per page and 4 spare: 30 rows gives 30/25 = 1,
                 // plus 1 for the remainder, so 2 pages; 2*25 = 50 is not below 34, so it stays 2.
@@ -421,7 +421,10 @@ namespace GALDETO.Finance.CstMast.Search
                         // This leaves 35 extra pixels for the subtotal and invoice header drawn
                         // above this row.
                         if (judge == 1)
+                        {
                             add += 35;
+                            row_no++;
+                        }
                         add += 20;
 
                         // The subtotal is summed from the displayed "0.00" text, not from
