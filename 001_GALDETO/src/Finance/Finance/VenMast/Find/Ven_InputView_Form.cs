@@ -2,6 +2,7 @@ using System;
 using System.Drawing.Printing;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 using Microsoft.Office.Interop.Excel;
@@ -43,7 +44,7 @@ namespace GALDETO.Finance.Finance.VenMast.Find
         private int pageCount = 0;      //总页数
         /// <summary>
         /// Running subtotal of the current invoice group, not of the page; it is reset whenever
-        /// SubItems[7] changes.
+        /// the invoice number changes.
         /// </summary>
         public decimal Amount = 0;                                //当前页合计
         private Pen line = new Pen(Color.Black, 1);
@@ -249,17 +250,17 @@ namespace GALDETO.Finance.Finance.VenMast.Find
                 // where the previous one stopped.
                 for (int i = rowCount; i <= list.Count - 1; i++)
                 {
-                    // Rows are grouped by SubItems[7]: a new group starts when it differs from the
-                    // previous row, and the running Amount is reset there.
+                    // Rows are grouped by invoice number: a new group starts when it differs from
+                    // the previous row, and the running Amount is reset there.
                     if (i == 0)
                     {
                         Amount = 0;
                         e.Graphics.DrawString("发票单号：", font, Brushes.Black,new Point(60, iHeight), drawFormatLeft);
-                        e.Graphics.DrawString(listView1.Items[i].SubItems[7].Text, font, Brushes.Black,new Point(140, iHeight), drawFormatLeft);
+                        e.Graphics.DrawString(list[i].Invoice_No, font, Brushes.Black,new Point(140, iHeight), drawFormatLeft);
                     }
                     else
                     {
-                        if (i > 0 && listView1.Items[i].SubItems[7].Text != listView1.Items[i - 1].SubItems[7].Text)
+                        if (i > 0 && list[i].Invoice_No != list[i - 1].Invoice_No)
                         {
                             e.Graphics.DrawString("小计", titleFont, Brushes.Black,
                             new Point(460, iHeight + 15), drawFormatLeft);
@@ -267,7 +268,7 @@ namespace GALDETO.Finance.Finance.VenMast.Find
                             new Point(w4, iHeight + 15), drawFormatLeft);
                             e.Graphics.DrawString("发票单号：", font, Brushes.Black,
                             new Point(60, iHeight + 35), drawFormatLeft);
-                            e.Graphics.DrawString(listView1.Items[i].SubItems[7].Text, font, Brushes.Black,
+                            e.Graphics.DrawString(list[i].Invoice_No, font, Brushes.Black,
                             new Point(140, iHeight + 35), drawFormatLeft);
                             
                             // tl marks that a subtotal and a new group header were drawn, so the
@@ -281,14 +282,14 @@ namespace GALDETO.Finance.Finance.VenMast.Find
                     
                     // Each row takes 35 units of height in total: 20 before the text and 15 after.
                     iHeight = iHeight + 20;//y坐标位置
-                    Amount = Amount + decimal.Parse(listView1.Items[i].SubItems[4].Text);
+                    Amount = Amount + list[i].Amount;
                     e.Graphics.DrawString(listView1.Items[i].SubItems[2].Text, font, System.Drawing.Brushes.Black,//第3列  单据号
                     new Point(w1, iHeight), drawFormatLeft);
-                    e.Graphics.DrawString(listView1.Items[i].SubItems[3].Text, font, System.Drawing.Brushes.Black,
+                    e.Graphics.DrawString(list[i].Account_State, font, System.Drawing.Brushes.Black,
                     new Point(w2, iHeight), drawFormatLeft);
-                    e.Graphics.DrawString(listView1.Items[i].SubItems[5].Text, font, System.Drawing.Brushes.Black,
+                    e.Graphics.DrawString(listView1.Items[i].SubItems[3].Text, font, System.Drawing.Brushes.Black,
                     new Point(w3, iHeight), drawFormatLeft);
-                    e.Graphics.DrawString(listView1.Items[i].SubItems[4].Text, font, System.Drawing.Brushes.Black,
+                    e.Graphics.DrawString(list[i].Amount.ToString(), font, System.Drawing.Brushes.Black,
                     new Point(w4, iHeight), drawFormatLeft);
                     tl = 0;
                     iHeight = iHeight + 15;
@@ -301,7 +302,7 @@ namespace GALDETO.Finance.Finance.VenMast.Find
                                     new Point(w4, iHeight + 15), drawFormatLeft);
                         e.Graphics.DrawString("总计", titleFont, System.Drawing.Brushes.Black,
                                     new Point(460, iHeight + 45), drawFormatLeft);
-                        e.Graphics.DrawString(listView1.Items[i + 1].SubItems[4].Text, titleFont, System.Drawing.Brushes.Black,
+                        e.Graphics.DrawString(list.Sum(x => x.Amount).ToString(), titleFont, System.Drawing.Brushes.Black,
                                     new Point(w4, iHeight + 45), drawFormatLeft);
                         e.Graphics.DrawLine(Pens.Black, new Point(60, iHeight + ydt + 60), new Point(e.PageBounds.Width - 40, iHeight + ydt + 60));
                     }
