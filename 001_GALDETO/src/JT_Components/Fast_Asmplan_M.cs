@@ -89,7 +89,7 @@ namespace GALDETO.JT_Components
         public static List<Fast_Asmplan_M> SelectByStatus(string _status)
         {
             IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select plan_id,barcode,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,pdc_name,qty,confirm_mark,plan_emp,plan_date,remark,edit_emp,edit_date,approve_emp,in_qty,out_qty from asm_plan_m where confirm_mark = :status order by plan_id";
+            b3.Sql = @"select plan_id,barcode,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,pdc_name,qty,confirm_mark,plan_emp,plan_date,remark,edit_emp,edit_date,approve_emp,in_qty,out_qty,dlvd_qty from asm_plan_m where confirm_mark = :status order by plan_id";
             b3.AddParameters(":status", _status);
             return DataEntityBase<Fast_Asmplan_M>.CreateInstances(b3.ExecuteDataTable());
         }
@@ -101,7 +101,7 @@ namespace GALDETO.JT_Components
         public static List<Fast_Asmplan_M> SelectByDate(DateTime d1, DateTime d2)
         {
             IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select plan_id,barcode,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,pdc_name,qty,confirm_mark,plan_emp,plan_date,remark,edit_emp,edit_date,approve_emp,in_qty,out_qty from asm_plan_m where plan_date between :d1 and :d2 order by plan_id";
+            b3.Sql = @"select plan_id,barcode,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,pdc_name,qty,confirm_mark,plan_emp,plan_date,remark,edit_emp,edit_date,approve_emp,in_qty,out_qty,dlvd_qty from asm_plan_m where plan_date between :d1 and :d2 order by plan_id";
             b3.AddParameters(":d1", d1);
             b3.AddParameters(":d2", d2);
             return DataEntityBase<Fast_Asmplan_M>.CreateInstances(b3.ExecuteDataTable());
