@@ -164,14 +164,14 @@ namespace GALDETO.JT_Components
             // Inside an UPDATE the right side reads the old prepare_qty, so the case compares
             // req_qty with the new total. With req_qty 10 and prepare_qty 6, qty 4 gives 'Y' and
             // qty 3 gives 'S'.
-            sqlString += "update stk_req_d set prepare_qty = prepare_qty + " + qty.ToString() + ",status = case when req_qty <= prepare_qty + " + qty.ToString() + " then 'Y' else 'S' end where req_no = '" + Lit(req_no) + "' and   pdc_0 = '" + Lit(pdc_0) + "' and   pdc_1 = '" + Lit(pdc_1) + "' and   pdc_2 = '" + Lit(pdc_2) + "' and   pdc_3 = '" + Lit(pdc_3) + "' and   pdc_4 = '" + Lit(pdc_4) + "' and   fin_no  = '" + Lit(fin_no) + "';";
+            sqlString += "update stk_req_d set prepare_qty = prepare_qty + " + qty.ToString(CultureInfo.InvariantCulture) + ",status = case when req_qty <= prepare_qty + " + qty.ToString(CultureInfo.InvariantCulture) + " then 'Y' else 'S' end where req_no = '" + Lit(req_no) + "' and   pdc_0 = '" + Lit(pdc_0) + "' and   pdc_1 = '" + Lit(pdc_1) + "' and   pdc_2 = '" + Lit(pdc_2) + "' and   pdc_3 = '" + Lit(pdc_3) + "' and   pdc_4 = '" + Lit(pdc_4) + "' and   fin_no  = '" + Lit(fin_no) + "';";
 
             // For example, qty 4 at price 2.5 gives amount 10.0. The cost amount is worked out the
             // same way.
             decimal _amount = qty * _price;
             decimal _costamount = qty * _cost;
 
-            sqlString += " insert into out_stk_d(dlv_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,store_no,qty,price,amount,cost,cost_amt) values('" + Lit(dlv_no) + "','" + Lit(pdc_0) + "','" + Lit(pdc_1) + "','" + Lit(pdc_2) + "','" + Lit(pdc_3) + "','" + Lit(pdc_4) + "','" + Lit(fin_no) + "','"+ Lit(store_no) + "'," + qty.ToString() + "," + _price.ToString() + "," + _amount.ToString() + ","+ _cost.ToString() + "," + _costamount.ToString() + ");";
+            sqlString += " insert into out_stk_d(dlv_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,store_no,qty,price,amount,cost,cost_amt) values('" + Lit(dlv_no) + "','" + Lit(pdc_0) + "','" + Lit(pdc_1) + "','" + Lit(pdc_2) + "','" + Lit(pdc_3) + "','" + Lit(pdc_4) + "','" + Lit(fin_no) + "','"+ Lit(store_no) + "'," + qty.ToString(CultureInfo.InvariantCulture) + "," + _price.ToString(CultureInfo.InvariantCulture) + "," + _amount.ToString(CultureInfo.InvariantCulture) + ","+ _cost.ToString(CultureInfo.InvariantCulture) + "," + _costamount.ToString(CultureInfo.InvariantCulture) + ");";
         }
 
         /// <summary>
