@@ -170,7 +170,7 @@ namespace GALDETO.JT_Components {
                         _temp = "3";
                         break;
                     default:
-                        _temp = null;
+                        _temp = "null";
                         break;
                 }
                 // Column 0 is kind_no and columns 1–9 are the old and new product codes in the
@@ -281,7 +281,7 @@ namespace GALDETO.JT_Components {
 
             string _tl = sun_sql(ora, pdc_0,  pdc_1,  pdc_2,  pdc_3,  pdc_4,  fin_no);
 
-            ora.Sql = "select p.pro_no,p.pdc_0,p.pdc_1,p.new_pdc_1,p.pdc_2,p.old_pdc_3,p.pdc_4,p.old_fin_no,p.new_fin_no,p.new_pdc_3  from out_pro_d d,out_pro_m m,process_d p where d.over_mark is null and m.dlv_no=d.dlv_no and p.pdc_0=d.pdc_0 and p.pdc_1=d.pdc_1 and p.pdc_2=d.pdc_2 and p.old_pdc_3=d.pdc_3 and p.pdc_4=d.pdc_4 and p.old_fin_no=d.fin_no and p.pro_no=m.pro_no" + _tl;
+            ora.Sql = "select p.pro_no,p.pdc_0,p.pdc_1,p.new_pdc_1,p.pdc_2,p.old_pdc_3,p.pdc_4,p.old_fin_no,p.new_fin_no,p.new_pdc_3  from out_pro_d d,out_pro_m m,process_d p where d.over_mark is null and m.dlv_no=d.dlv_no and p.pdc_0=d.pdc_0 and p.pdc_1=d.pdc_1 and p.pdc_2=d.pdc_2 and p.old_pdc_3=d.pdc_3 and p.pdc_4=d.pdc_4 and p.old_fin_no=d.fin_no and p.pro_no=m.pro_no " + _tl;
 
             return CreateInstances(ora.ExecuteDataTable());
 
