@@ -104,16 +104,16 @@ namespace GALDETO.JT_Public
             string str = "begin ";
 
             //决定产品主表Insert
-            str = str + " delete product_m where pro_no = :pro_no;";
+            str = str + " delete product_d where pro_no = :pro_no; delete product_m where pro_no = :pro_no;";
 
             //删除完成后，再执行insert
             //借用了卡纸加工的Table名
 
             str = str + "insert into product_m(pro_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,remark,edit_emp,edit_date,pdc_name,cost) values(:pro_no,:pdc_0,:pdc_1,:pdc_2,:pdc_3,:pdc_4,:fin_no,:remark,:edit_emp,kimdate,:pdc_name," + pm.Cost.ToString() + ");";
 
-            // Everything runs as one anonymous PL/SQL block: the master row for pro_no is deleted
-            // and reinserted, then one detail insert follows per list item. :pro_no is bound once
-            // and reused by every insert.
+            // Everything runs as one anonymous PL/SQL block: the detail rows and the master row for
+            // pro_no are deleted, the master row is reinserted, then one detail insert follows per
+            // list item. :pro_no is bound once and reused by every statement.
             ora.AddParameters(":pro_no", pm.Pro_No);
             ora.AddParameters(":pdc_0", pm.Pdc_0);
             ora.AddParameters(":pdc_1", pm.Pdc_1);
@@ -148,7 +148,7 @@ namespace GALDETO.JT_Public
                 ora.AddParameters(":d_remark_" + n, list[i].SubItems[9].Text);
             }
 
-            // With an empty list the block holds only the master delete and insert.
+            // With an empty list the block holds only the deletes and the master insert.
             str = str + " end;";
 
             ora.Sql = str;
