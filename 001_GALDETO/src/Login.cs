@@ -344,7 +344,7 @@ namespace GALDETO
                         this.Hide();
 
                         //程序啟動登陸狀態設置
-                        if (p_name != textBox_code.Text || p_name == null || user_pass == null)
+                        if (p_name != textBox_code.Text || p_name == null || user_pass == null || user_pass != textBox_pass.Text)
                             Username_Write(textBox_code.Text, textBox_pass.Text);
 
                         //獲取本機IP
@@ -373,6 +373,7 @@ namespace GALDETO
             }
             catch (Exception ex)
             {
+                this.Show();
                 MessageBox.Show(ex.Message);
             }
         }
