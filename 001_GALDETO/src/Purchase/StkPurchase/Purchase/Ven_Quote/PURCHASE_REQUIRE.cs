@@ -174,8 +174,8 @@ namespace GALDETO.Purchase.StkPurchase.Purchase.Ven_Quote
         /// <param name="e"></param>
         private void button_sale_Click(object sender, EventArgs e)
         {
-            // The provider is opened before the supplier check, so it is opened even when that
-            // check returns early.
+            // The provider is opened before the supplier check. Every way out passes the finally
+            // block, which undoes what was not committed.
             IDataProvider provider = Evvetia_Fun.OpenOracleProvider();
             try
             {
@@ -257,6 +257,10 @@ namespace GALDETO.Purchase.StkPurchase.Purchase.Ven_Quote
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                provider.RollbackConnection();
             }
         }
     }
