@@ -394,6 +394,13 @@ namespace SHG_FORMS
                     Components.Dictionary.Sale_User su = new Components.Dictionary.Sale_User();
                     su.sale_team = Components.Dictionary.Sale_Team.SelectByTeamName(team);
                     su.users = Components.Dictionary.Users.SelectByEmpNo(empno);
+                    if (su.users == null)
+                    {
+                        su.users = new Components.Dictionary.Users();
+                        su.users.EMPNO = empno;
+                        su.users.EMPNM = textBox_name.Text;
+                        su.users.LOGINNAME = loginname;
+                    }
                     if (Components.Dictionary.Sale_User.SelectByEmpNo(empno) == null)
                     {
                         Scort = Components.Dictionary.Sale_User.Insert_Rool(DataAccess, su);
