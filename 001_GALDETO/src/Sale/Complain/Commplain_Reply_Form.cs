@@ -202,6 +202,7 @@ namespace GALDETO.Sale.Complain
         private void button_search_Click(object sender, EventArgs e)
         {
             textBox_approvecomment.Text = null;
+            req_cret_m = null;
             label_cstname.Text = null;
             label_saleman.Text = null;
             label_appman.Text = null;
