@@ -274,9 +274,10 @@ namespace GALDETO.Sale.Complain
 
 		private void button1_Click(object sender, EventArgs e)
 		{
+			IDataProvider ora = null;
 			try
 			{
-				IDataProvider ora = Evvetia_Fun.OpenOracleProvider();
+				ora = Evvetia_Fun.OpenOracleProvider();
 				if (comboBox1.SelectedValue == null)
 				{
 					MessageBox.Show("请选择发送信息人员", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -338,6 +339,13 @@ namespace GALDETO.Sale.Complain
 			catch (Exception e2)
 			{
 				MessageBox.Show(e2.Message);
+			}
+			finally
+			{
+				if (ora != null)
+				{
+					ora.RollbackConnection();
+				}
 			}
 		}
 
