@@ -82,11 +82,11 @@ namespace GALDETO.Sale.Complain {
             this.comboBox_reqno.Text = null;
         }
         /// <summary>
-        /// Loads the chosen request and its returned lines. The combo's Text is the Req_No, because
-        /// DisplayMember is Req_No.
+        /// Loads the chosen request and its returned lines. The combo's SelectedValue is the Req_No,
+        /// because ValueMember is Req_No; its Text may still show the previous pick here.
         /// </summary>
         private void comboBox_reqno_SelectionChangeCommitted(object sender, EventArgs e) {
-            this.req_cret_m = Req_Cret_M.SelectByReqNo(this.comboBox_reqno.Text);
+            this.req_cret_m = Req_Cret_M.SelectByReqNo(Convert.ToString(this.comboBox_reqno.SelectedValue));
             this.label_orderno.Text = this.req_cret_m.out_stk_m.Order_No;
             this.label_cstname.Text = this.req_cret_m.out_stk_m.cst_mast.Cst_Abbr;
             this.label_saleman.Text = Users.SelectByEmpNo(this.req_cret_m.out_stk_m.cst_mast.Sales_Emp).EMPNM;
@@ -157,6 +157,7 @@ namespace GALDETO.Sale.Complain {
         /// Clears every shown field, disables saving and reloads the pending requests.
         /// </summary>
         private void button_search_Click(object sender, EventArgs e) {
+            this.req_cret_m = null;
             this.textBox_processcomment.Text = null;
             this.label_checkno.Text = null;
             this.label_checkdate.Text = null;
