@@ -182,7 +182,7 @@ namespace GALDETO.Sale
                                     // Margin over stock price. For example, quote 10 and price 8
                                     // give (1 - 8/10) * 100 = "20.00%". Without stock data the
                                     // line shows "100%" and adds no cost.
-                                    string _Percent = _View_Pdf_UseQty == null ? "100%" : ((1 - (_View_Pdf_UseQty.Price / quote)) * 100).ToString("0.00") + "%";
+                                    string _Percent = _View_Pdf_UseQty == null ? "100%" : quote == 0 ? "0.00%" : ((1 - (_View_Pdf_UseQty.Price / quote)) * 100).ToString("0.00") + "%";
 
                                     // Column 11 must exist on every imported row. Any exception in
                                     // this row ends the import through the catch below, and rows
