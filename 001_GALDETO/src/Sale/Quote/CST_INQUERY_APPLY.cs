@@ -91,6 +91,7 @@ namespace GALDETO.Sale.Quote
             {
                 MessageBox.Show("此产品的销售价为人民币：" + pi.Quote_Price.ToString() + "元，不需要询价"
                     , "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                button_add.Enabled = false;
                 return;
             }
             label_pdc0.Text = pi.wir_kind.Kind_Name + "<" + pi.wir_kind.Kind_Grade + ">";
@@ -297,6 +298,7 @@ namespace GALDETO.Sale.Quote
                         return;
                     }
                     pi = null;
+                    this.myListView1.Items.Clear();
                     clear_pdc();
                     // Submit stays disabled until another line is added.
                     button_confrim.Enabled = false;
