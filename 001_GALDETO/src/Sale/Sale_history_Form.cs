@@ -329,7 +329,7 @@ namespace GALDETO.Sale
                     lvi.SubItems.Add(item.Store_No);
                     // A null shipper shows as a blank cell. Otherwise the employee name is looked
                     // up in MainForm.Users_List.
-                    lvi.SubItems.Add(item.Send_Emp == null ? "" : MainForm.Users_List.Find(x => x.EmpNo == item.Send_Emp).EmpNm);
+                    lvi.SubItems.Add(item.Send_Emp == null ? "" : MainForm.Users_List.Find(x => x.EmpNo == item.Send_Emp)?.EmpNm ?? "");
                     ItemsSource.Add(lvi);
                     j++;
                     // The total is summed from the unrounded amounts, so it can differ by rounding
