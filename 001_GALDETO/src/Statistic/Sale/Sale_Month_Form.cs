@@ -79,6 +79,7 @@ namespace GALDETO.Statistic.Sale
             comboBox_saleemp.ValueMember = "User_No";
             comboBox_saleemp.DisplayMember = "EMPNM";
             comboBox_saleemp.Text = "*";
+            dateTimePicker1_ValueChanged(this, EventArgs.Empty);
         }
 
         private void button_find_Click(object sender, EventArgs e)
@@ -256,16 +257,18 @@ namespace GALDETO.Statistic.Sale
                     }
                 }
 
-                if (beginYear == endYear)
+                if (beginYear <= endYear)
                 {
+                    int monthCount = (endYear - beginYear) * 12 + endMonth - beginMonth;
                     // Months 3 to 5 give three columns, keyed "0" to "2", with text "yyyy-03" to
                     // "yyyy-05". That text must equal c_date for cells to match.
-                    for (int j = 0; j <= endMonth - beginMonth; j++)
+                    for (int j = 0; j <= monthCount; j++)
                     {
+                        DateTime month = new DateTime(beginYear, beginMonth, 1).AddMonths(j);
                         listView1.Columns.Insert(
                             j + 4,
                             j.ToString(),
-                            beginYear.ToString() + "-" + ((beginMonth + j).ToString("00")),
+                            month.Year.ToString() + "-" + (month.Month.ToString("00")),
                             80,
                             HorizontalAlignment.Right,
                             1
