@@ -501,11 +501,6 @@ namespace GALDETO.Stock.IN
                         s_job_m.Sheet_Kind = "5";
                     s_job_m.Sheet_Emp = req_cret_m.Req_Emp;
                     s_job_m.Sheet_No = req_cret_m.Req_No;
-
-                    // The return is marked confirmed before the job header is written, and this
-                    // update does not go through ora.
-                    req_cret_m.Confirm_Mark = "Y";
-                    Req_Cret_M.Update_Fei(req_cret_m);
                 }
                 s_job_m.Remark = textBox_remark.Text;
                 s_job_m.Job_Emp = MainForm.userno;
@@ -550,6 +545,13 @@ namespace GALDETO.Stock.IN
                         // On success the connection is closed, and then the chosen inspector is
                         // notified with the job number.
                         ora.CloseConnection();
+                        // The return is marked confirmed only once the job has been written. This
+                        // update does not go through ora.
+                        if (radioButton5.Checked)
+                        {
+                            req_cret_m.Confirm_Mark = "Y";
+                            Req_Cret_M.Update_Fei(req_cret_m);
+                        }
                         Components.Function.Evvetia_Fun.Infotable_Insert("入库检验", s_job_m.Job_No, comboBox_sendemp.SelectedValue.ToString(), MainForm.usernm, "派工上架");
                         MessageBox.Show("收货派工成功！派工单号为《" + s_job_m.Job_No + "》", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         // Reloading the document list also clears the rows and the entry boxes
@@ -574,6 +576,10 @@ namespace GALDETO.Stock.IN
                 // ora's error text is shown first, then the exception message.
                 MessageBox.Show(ora.Err_Mess);
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                ora.RollbackConnection();
             }
         }
 
