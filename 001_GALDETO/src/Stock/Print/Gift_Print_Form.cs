@@ -325,9 +325,9 @@ namespace GALDETO.Stock.Print
                 // Recomputed on every page from the current list.
                 totalCount = list.Count;
                 // Page count: up to 16 items fit on one page with the totals. Otherwise it is
-                // ceil(items / 25), plus one page when that leaves fewer than 16 free rows.
-                // Example: 20 items gives 1, then 25 < 36 adds one, so 2; 40 items gives 2, then
-                // 50 < 56 adds one, so 3.
+                // ceil(items / 25), plus one page when that leaves fewer than 3 free rows.
+                // Example: 20 items gives 1, and 25 < 23 is false, so 1; 48 items gives 2, then
+                // 50 < 51 adds one, so 3.
                 if (totalCount <= 16)
                 {
                     pageCount = 1;
@@ -339,7 +339,7 @@ namespace GALDETO.Stock.Print
                     {
                         pageCount++;
                     }
-                    if (pageCount * 25 < totalCount + 16)
+                    if (pageCount * 25 < totalCount + 3)
                     {
                         pageCount++;
                     }
