@@ -221,16 +221,17 @@ namespace GALDETO.Stock.Print.Process {
                 format1.Alignment=StringAlignment.Near;
                 totalCount=this.list.Count;
                 // Page count, worked: 16 rows or fewer fit on one page. Otherwise divide by 25
-                // rows and round up, then add a page when the last page would leave fewer than 16
-                // rows free. 17 rows gives 1, then 2, since 25 < 33. 30 rows gives 2, since 50 >=
-                // 46. 40 rows gives 2, then 3, since 50 < 56.
+                // rows and round up, then add a page when the last page would leave fewer than 3
+                // rows free, as the break rule below then moves the totals to a page of their own.
+                // 17 rows gives 1, since 25 > 19. 40 rows gives 2, since 50 > 42. 24 rows gives
+                // 1, then 2, since 25 <= 26.
                 if(totalCount<=minRowCount)
                     pageCount=1;
                 else {
                     pageCount=totalCount/(pageRowCount);
                     if(totalCount%(pageRowCount)>0)
                         pageCount++;
-                    if((pageCount*(pageRowCount)<(totalCount+minRowCount)))
+                    if((pageCount*(pageRowCount)<=(totalCount+2)))
                         pageCount++;
                 }
                 // PrintPage runs once per page and keeps its place in fields. CurrentPage,
