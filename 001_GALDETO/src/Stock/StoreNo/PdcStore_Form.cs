@@ -338,15 +338,14 @@ namespace GALDETO.Stock.StoreNo
                         ICell old_store = sheet.GetRow(row).GetCell(8);
                         ICell new_store = sheet.GetRow(row).GetCell(9);
 
-                        // A row missing any of the nine cells ends the import, and later rows are
-                        // ignored even if complete. Rows that do not exist at all are skipped
-                        // without stopping.
+                        // A row missing any of the nine cells, such as one whose new location was
+                        // left blank, is skipped, and later complete rows are still read. Rows that
+                        // do not exist at all are skipped too.
                         if (pdc0 != null && pdc1 != null && pdc2 != null && pdc3 != null && pdc4 != null && fin_no != null && qty != null && old_store != null  && new_store != null)
                         {
                             // 将数据添加到ListView中
                             Items_Add(pdc0.ToString(), pdc1.ToString(), pdc2.ToString(), pdc3.ToString(), pdc4.ToString(), fin_no.ToString(), qty.ToString(), old_store.ToString(), new_store.ToString());
                         }
-                        else { break;}
                     }
                 }
             }
