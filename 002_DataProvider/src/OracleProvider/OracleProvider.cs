@@ -146,30 +146,45 @@ namespace DataProvider.OracleProvider
             // Opens and closes the connection itself, so the connection must be closed when this
             // is called. Parameters stay on the command for the next call.
             conn.Open();
-
-            insertResult = cmd.ExecuteNonQuery();
-            conn.Close();
+            try
+            {
+                insertResult = cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                conn.Close();
+            }
             return insertResult;
         }
 
         public object ExecuteScalar()
         {
             conn.Open();
-            object value = cmd.ExecuteScalar();
-            conn.Close();
+            object value;
+            try
+            {
+                value = cmd.ExecuteScalar();
+            }
+            finally
+            {
+                conn.Close();
+            }
             return value;
         }
 
         public void ExecuteReader(ReadData dr)
         {
-            // The using disposes the shared connection, so the callback must finish reading before
+            // The shared connection is closed afterwards, so the callback must finish reading before
             // it returns.
-            using (conn)
+            try
             {
                 conn.Open();
 
                 OracleDataReader dataReader = cmd.ExecuteReader();
                 dr(dataReader);
+            }
+            finally
+            {
                 conn.Close();
             }
         }
@@ -178,7 +193,7 @@ namespace DataProvider.OracleProvider
         public DataSet ExecuteDataSet()
         {
             DataSet DS = new DataSet();
-            using (conn)
+            try
             {
                 OracleDataAdapter dataAdapter = new OracleDataAdapter();
                 dataAdapter.SelectCommand = cmd;
@@ -187,6 +202,9 @@ namespace DataProvider.OracleProvider
 
                 // Each result set becomes one table in the data set.
                 dataAdapter.Fill(DS);
+            }
+            finally
+            {
                 conn.Close();
             }
             return DS;
@@ -207,13 +225,16 @@ namespace DataProvider.OracleProvider
         {
             DataTable DT = new DataTable();
 
-            using (conn)
+            try
             {
                 OracleDataAdapter dataAdapter = new OracleDataAdapter(cmd);
 
                 conn.Open();
 
                 dataAdapter.Fill(DT);
+            }
+            finally
+            {
                 conn.Close();
             }
             return DT;
