@@ -66,7 +66,7 @@ namespace GALDETO.JT_Components
             // asm_plan_d and asm_plan_m rows.
             b = b + " delete asm_plan_d where plan_id = " + Lit(pm.Plan_Id) + ";";
             b = b + " delete asm_plan_m where plan_id = " + Lit(pm.Plan_Id) + ";";
-            b = b + "insert into asm_plan_m(plan_id,barcode,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,remark,qty,plan_emp,plan_date,edit_emp,edit_date,pdc_name,cost) values(" + Lit(pm.Plan_Id) + "," + Lit(pm.Barcode) + "," + Lit(pm.Pdc_0) + "," + Lit(pm.Pdc_1) + "," + Lit(pm.Pdc_2) + "," + Lit(pm.Pdc_3) + "," + Lit(pm.Pdc_4) + "," + Lit(pm.Fin_No) + "," + Lit(pm.Remark) + "," + pm.Qty.ToString() + "," + Lit(pm.Plan_Emp) + ",TO_DATE('" + pm.Plan_Date.ToString("yyyy/MM/dd") + "','YYYY-MM-DD')," + Lit(pm.Edit_Emp) + ",kimdate," + Lit(pm.Pdc_Name) + "," + pm.Cost.ToString()+ ");";
+            b = b + "insert into asm_plan_m(plan_id,barcode,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,remark,qty,plan_emp,plan_date,edit_emp,edit_date,pdc_name,cost) values(" + Lit(pm.Plan_Id) + "," + Lit(pm.Barcode) + "," + Lit(pm.Pdc_0) + "," + Lit(pm.Pdc_1) + "," + Lit(pm.Pdc_2) + "," + Lit(pm.Pdc_3) + "," + Lit(pm.Pdc_4) + "," + Lit(pm.Fin_No) + "," + Lit(pm.Remark) + "," + pm.Qty.ToString(CultureInfo.InvariantCulture) + "," + Lit(pm.Plan_Emp) + ",TO_DATE('" + pm.Plan_Date.ToString("yyyy/MM/dd") + "','YYYY-MM-DD')," + Lit(pm.Edit_Emp) + ",kimdate," + Lit(pm.Pdc_Name) + "," + pm.Cost.ToString(CultureInfo.InvariantCulture)+ ");";
             // An empty list still writes the header. Each item needs at least 11 sub-items or
             // indexing throws.
             for (int i = 0; i <= list.Count - 1; i++)

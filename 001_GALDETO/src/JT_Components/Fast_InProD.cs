@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using Components;
 using Components.Business;
 using DataProvider;
@@ -49,10 +50,10 @@ namespace GALDETO.JT_Components
             b = b + "insert into in_pro_m(in_no,in_date,ven_no,dlv_no,remark) values(" + Lit(ism.In_No) + ",kimdate," + Lit(ism.ven_mast.Ven_No) + "," + Lit(ism.out_pro_m.Dlv_No) + "," + Lit(ism.Remark) + ");";
             for (int i = 0; i <= fid.Count - 1; i++)
             {
-                b = b + " insert into in_pro_d(in_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,store_no,qty,amount,cost_amt) values(" + Lit(fid[i].In_No) + "," + Lit(fid[i].Pdc_0) + "," + Lit(fid[i].Pdc_1) + "," + Lit(fid[i].Pdc_2) + "," + Lit(fid[i].Pdc_3) + "," + Lit(fid[i].Pdc_4) + "," + Lit(fid[i].Fin_No) + "," + Lit(fid[i].Store_No) + "," + fid[i].Qty.ToString() + "," + fid[i].Amount.ToString() + "," + fid[i].Cost_Amt.ToString() + ");";
+                b = b + " insert into in_pro_d(in_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,store_no,qty,amount,cost_amt) values(" + Lit(fid[i].In_No) + "," + Lit(fid[i].Pdc_0) + "," + Lit(fid[i].Pdc_1) + "," + Lit(fid[i].Pdc_2) + "," + Lit(fid[i].Pdc_3) + "," + Lit(fid[i].Pdc_4) + "," + Lit(fid[i].Fin_No) + "," + Lit(fid[i].Store_No) + "," + fid[i].Qty.ToString(CultureInfo.InvariantCulture) + "," + fid[i].Amount.ToString(CultureInfo.InvariantCulture) + "," + fid[i].Cost_Amt.ToString(CultureInfo.InvariantCulture) + ");";
                 // The stk_up_d line must match on all six item fields. A received line with no
                 // match is still inserted but updates nothing here.
-                b = b + " update stk_up_d set real_qty = " + fid[i].Qty.ToString() + ", status = 'Y'  where up_no = " + Lit(upno) + " and pdc_0 = " + Lit(fid[i].Pdc_0) + " and pdc_1 = " + Lit(fid[i].Pdc_1) + " and pdc_2 = " + Lit(fid[i].Pdc_2) + "  and pdc_3 = " + Lit(fid[i].Pdc_3) + " and pdc_4 = " + Lit(fid[i].Pdc_4) + " and fin_no = " + Lit(fid[i].Fin_No) + ";";
+                b = b + " update stk_up_d set real_qty = " + fid[i].Qty.ToString(CultureInfo.InvariantCulture) + ", status = 'Y'  where up_no = " + Lit(upno) + " and pdc_0 = " + Lit(fid[i].Pdc_0) + " and pdc_1 = " + Lit(fid[i].Pdc_1) + " and pdc_2 = " + Lit(fid[i].Pdc_2) + "  and pdc_3 = " + Lit(fid[i].Pdc_3) + " and pdc_4 = " + Lit(fid[i].Pdc_4) + " and fin_no = " + Lit(fid[i].Fin_No) + ";";
             }
             // Links the whole stock-up to this receipt after its lines are updated.
             b = b + " update stk_up_m set in_no = " + Lit(ism.In_No) + " where up_no = " + Lit(upno) + ";";

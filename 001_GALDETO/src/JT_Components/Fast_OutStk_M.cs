@@ -213,7 +213,7 @@ namespace GALDETO.JT_Components
                 decimal _amount = decimal.Parse(prd[7]) * decimal.Parse(prd[9]);
                 decimal _costamount = decimal.Parse(prd[7]) * decimal.Parse(prd[8]);
 
-                _sql2 += " insert into out_stk_d(dlv_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,store_no,qty,price,amount,cost,cost_amt) values('" + Lit(osm.Dlv_No) + "','"+ Lit(prd[0]) + "','" + Lit(prd[1]) + "','" + Lit(prd[2]) + "','" + Lit(prd[3]) + "','" + Lit(prd[4]) + "','" + Lit(prd[5]) + "','"+ Lit(prd[6]) + "'," + Num(prd[7]) + "," + Num(prd[9]) + "," + _amount.ToString() + ","+ Num(prd[8]) + "," + _costamount.ToString() + ");";
+                _sql2 += " insert into out_stk_d(dlv_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,store_no,qty,price,amount,cost,cost_amt) values('" + Lit(osm.Dlv_No) + "','"+ Lit(prd[0]) + "','" + Lit(prd[1]) + "','" + Lit(prd[2]) + "','" + Lit(prd[3]) + "','" + Lit(prd[4]) + "','" + Lit(prd[5]) + "','"+ Lit(prd[6]) + "'," + Num(prd[7]) + "," + Num(prd[9]) + "," + _amount.ToString(CultureInfo.InvariantCulture) + ","+ Num(prd[8]) + "," + _costamount.ToString(CultureInfo.InvariantCulture) + ");";
             }
 
             // The out_stk_c row is written last, after every line of the dispatch.
@@ -242,7 +242,7 @@ namespace GALDETO.JT_Components
                 decimal _amount = decimal.Parse(list[i].SubItems[8].Text) * decimal.Parse(list[i].SubItems[13].Text);
                 decimal _costamount = decimal.Parse(list[i].SubItems[8].Text) * decimal.Parse(list[i].SubItems[12].Text);
 
-                _sql2 += " insert into out_stk_d(dlv_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,store_no,qty,price,amount,cost,cost_amt) values('" + Lit(osm.Dlv_No)+ "','" + Lit(list[i].SubItems[1].Text) + "','" + Lit(list[i].SubItems[2].Text) + "','" + Lit(list[i].SubItems[3].Text) + "','" + Lit(list[i].SubItems[4].Text) + "','" + Lit(list[i].SubItems[5].Text) + "','" + Lit(list[i].SubItems[6].Text) + "','" + Lit(list[i].SubItems[9].Text) + "'," + Num(list[i].SubItems[8].Text) + "," + Num(list[i].SubItems[13].Text) + "," + _amount.ToString() + "," + Num(list[i].SubItems[12].Text) + "," + _costamount.ToString() + ");";
+                _sql2 += " insert into out_stk_d(dlv_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,store_no,qty,price,amount,cost,cost_amt) values('" + Lit(osm.Dlv_No)+ "','" + Lit(list[i].SubItems[1].Text) + "','" + Lit(list[i].SubItems[2].Text) + "','" + Lit(list[i].SubItems[3].Text) + "','" + Lit(list[i].SubItems[4].Text) + "','" + Lit(list[i].SubItems[5].Text) + "','" + Lit(list[i].SubItems[6].Text) + "','" + Lit(list[i].SubItems[9].Text) + "'," + Num(list[i].SubItems[8].Text) + "," + Num(list[i].SubItems[13].Text) + "," + _amount.ToString(CultureInfo.InvariantCulture) + "," + Num(list[i].SubItems[12].Text) + "," + _costamount.ToString(CultureInfo.InvariantCulture) + ");";
             }
             _sql2 += "insert into out_stk_c(dlv_no,process,dlv_date) values('" + Lit(osm.Dlv_No) + "','Y',kimdate);";
             _sql2 += " end;";

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using Components;
 using DataProvider.Entity;
@@ -101,7 +102,7 @@ namespace GALDETO.JT_Components
             string sql =
                 "begin " +
                 "insert into out_asm_m(dlv_no,dlv_date,destination,sheet_no,req_no,qty,remarks) " +
-                "values('" + Esc(osm.Dlv_No) + "',kimdate,'" + Esc(osm.Destination) + "','" + Esc(osm.Sheet_No) + "','" + Esc(osm.Req_No) + "'," + osm.Qty.ToString() + ",'" + Esc(osm.Remarks) + "');";
+                "values('" + Esc(osm.Dlv_No) + "',kimdate,'" + Esc(osm.Destination) + "','" + Esc(osm.Sheet_No) + "','" + Esc(osm.Req_No) + "'," + osm.Qty.ToString(CultureInfo.InvariantCulture) + ",'" + Esc(osm.Remarks) + "');";
 
             for (int q = 0; q <= list_sqd.Count - 1; q++)
             {
@@ -117,7 +118,7 @@ namespace GALDETO.JT_Components
                 // again for the test. With req 10 and prepared 6, adding 4 gives 'Y' and adding 3
                 // gives 'S'.
                 sql = sql +
-                          "update stk_req_d set prepare_qty = prepare_qty + " + qty.ToString() + ",status = case when req_qty <= prepare_qty +" + qty.ToString() + " then 'Y' else 'S' end " +
+                          "update stk_req_d set prepare_qty = prepare_qty + " + qty.ToString(CultureInfo.InvariantCulture) + ",status = case when req_qty <= prepare_qty +" + qty.ToString(CultureInfo.InvariantCulture) + " then 'Y' else 'S' end " +
                           " where req_no = '" + Esc(osm.Req_No) + "' and " +
                           "   pdc_0 = '" + Esc(str[0]) + "' and " +
                           "   pdc_1 = '" + Esc(str[1]) + "' and " +
@@ -132,7 +133,7 @@ namespace GALDETO.JT_Components
 
                 sql = sql +
                           " insert into out_asm_d(dlv_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,store_no,dlvd_qty,cost,cost_amt) " +
-                          "values('" + Esc(osm.Dlv_No) + "','" + Esc(str[0]) + "','" + Esc(str[1]) + "','" + Esc(str[2]) + "','" + Esc(str[3]) + "','" + Esc(str[4]) + "','" + Esc(str[5]) + "','" + Esc(str[6]) + "'," + qty.ToString() + "," + cost.ToString() + "" + "," + amt.ToString() + ");";
+                          "values('" + Esc(osm.Dlv_No) + "','" + Esc(str[0]) + "','" + Esc(str[1]) + "','" + Esc(str[2]) + "','" + Esc(str[3]) + "','" + Esc(str[4]) + "','" + Esc(str[5]) + "','" + Esc(str[6]) + "'," + qty.ToString(CultureInfo.InvariantCulture) + "," + cost.ToString(CultureInfo.InvariantCulture) + "" + "," + amt.ToString(CultureInfo.InvariantCulture) + ");";
             }
 
             sql = sql + "insert into out_asm_c(dlv_no,process,dlv_date) " +
@@ -153,7 +154,7 @@ namespace GALDETO.JT_Components
             string sql =
                 "begin " +
                 "insert into out_asm_m(dlv_no,dlv_date,destination,sheet_no,req_no,qty,remarks) " +
-                "values('" + Esc(osm.Dlv_No) + "',kimdate,'" + Esc(osm.Destination) + "','" + Esc(osm.Sheet_No) + "','" + Esc(osm.Req_No) + "'," + osm.Qty.ToString() + ",'" + Esc(osm.Remarks) + "');";
+                "values('" + Esc(osm.Dlv_No) + "',kimdate,'" + Esc(osm.Destination) + "','" + Esc(osm.Sheet_No) + "','" + Esc(osm.Req_No) + "'," + osm.Qty.ToString(CultureInfo.InvariantCulture) + ",'" + Esc(osm.Remarks) + "');";
 
             for (int q = 0; q <= list_sqd.Count - 1; q++)
             {
@@ -164,7 +165,7 @@ namespace GALDETO.JT_Components
                 // The request is raised by the prepare quantity, not the delivered quantity, so
                 // the two columns can differ.
                 sql = sql +
-                          "update stk_req_d set prepare_qty = prepare_qty + " + prepareQty.ToString() + ",status = case when req_qty <= prepare_qty +" + prepareQty.ToString() + " then 'Y' else 'S' end " +
+                          "update stk_req_d set prepare_qty = prepare_qty + " + prepareQty.ToString(CultureInfo.InvariantCulture) + ",status = case when req_qty <= prepare_qty +" + prepareQty.ToString(CultureInfo.InvariantCulture) + " then 'Y' else 'S' end " +
                           " where req_no = '" + Esc(osm.Req_No) + "' and " +
                           "   pdc_0 = '" + Esc(list_sqd[q].SubItems[1].Text) + "' and " +
                           "   pdc_1 = '" + Esc(list_sqd[q].SubItems[2].Text) + "' and " +
@@ -179,7 +180,7 @@ namespace GALDETO.JT_Components
 
                 sql = sql +
                           " insert into out_asm_d(dlv_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,store_no,dlvd_qty,cost,cost_amt) " +
-                          "values('" + Esc(osm.Dlv_No) + "','" + Esc(list_sqd[q].SubItems[1].Text) + "','" + Esc(list_sqd[q].SubItems[2].Text) + "','" + Esc(list_sqd[q].SubItems[3].Text) + "','" + Esc(list_sqd[q].SubItems[4].Text) + "','" + Esc(list_sqd[q].SubItems[5].Text) + "','" + Esc(list_sqd[q].SubItems[6].Text) + "','" + Esc(list_sqd[q].SubItems[9].Text) + "'," + dlvdQty.ToString() + "," + cost.ToString() + "" + "," + amt.ToString() + ");";
+                          "values('" + Esc(osm.Dlv_No) + "','" + Esc(list_sqd[q].SubItems[1].Text) + "','" + Esc(list_sqd[q].SubItems[2].Text) + "','" + Esc(list_sqd[q].SubItems[3].Text) + "','" + Esc(list_sqd[q].SubItems[4].Text) + "','" + Esc(list_sqd[q].SubItems[5].Text) + "','" + Esc(list_sqd[q].SubItems[6].Text) + "','" + Esc(list_sqd[q].SubItems[9].Text) + "'," + dlvdQty.ToString(CultureInfo.InvariantCulture) + "," + cost.ToString(CultureInfo.InvariantCulture) + "" + "," + amt.ToString(CultureInfo.InvariantCulture) + ");";
             }
 
             sql = sql + "insert into out_asm_c(dlv_no,process,dlv_date) " +

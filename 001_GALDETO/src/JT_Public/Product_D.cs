@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Data;
 using Interface;
 using Components;
@@ -109,7 +110,7 @@ namespace GALDETO.JT_Public
             //删除完成后，再执行insert
             //借用了卡纸加工的Table名
 
-            str = str + "insert into product_m(pro_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,remark,edit_emp,edit_date,pdc_name,cost) values(:pro_no,:pdc_0,:pdc_1,:pdc_2,:pdc_3,:pdc_4,:fin_no,:remark,:edit_emp,kimdate,:pdc_name," + pm.Cost.ToString() + ");";
+            str = str + "insert into product_m(pro_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,remark,edit_emp,edit_date,pdc_name,cost) values(:pro_no,:pdc_0,:pdc_1,:pdc_2,:pdc_3,:pdc_4,:fin_no,:remark,:edit_emp,kimdate,:pdc_name," + pm.Cost.ToString(CultureInfo.InvariantCulture) + ");";
 
             // Everything runs as one anonymous PL/SQL block: the detail rows and the master row for
             // pro_no are deleted, the master row is reinserted, then one detail insert follows per
