@@ -76,10 +76,11 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static bool Insert_All_Rool(IDataProvider ora, Loc_Orde_M lom, List<System.Windows.Forms.ListViewItem> list)
         {
-            // The existing loc_orde_m row with this order number is deleted first and then
-            // inserted again. Saving an order that already has a header therefore replaces it
-            // rather than adding a second row.
+            // The existing loc_orde_d and loc_orde_m rows with this order number are deleted
+            // first and then inserted again. Saving an order that already has them therefore
+            // replaces them rather than adding second rows.
             string sNo2 = "begin ";
+            sNo2 = sNo2 + " delete loc_orde_d where order_no = :del_order_no;";
             sNo2 = sNo2 + " delete loc_orde_m where order_no = :del_order_no;";
             // ord_date and dlv_date are both set to trunc(kimdate), the date without its time
             // part, while edit_date takes kimdate unchanged. kimdate is part of the SQL text, not

@@ -141,13 +141,14 @@ namespace GALDETO.JT_Components {
 
         #region 方法
         /// <summary>
-        /// Saves a processing order as one block. The header row is deleted and inserted again,
-        /// then each list row becomes a process_d line.
+        /// Saves a processing order as one block. Its lines and header row are deleted, the header
+        /// is inserted again, then each list row becomes a process_d line.
         /// </summary>
         public static bool Insert_All_Rool(IDataProvider ora,Fast_Process_M lom,List<ListViewItem> list)
         {
             string _sql2 = "begin ";
 
+            _sql2 += " delete process_d where pro_no = '" + Lit(lom.Pro_No) + "';";
             _sql2 += " delete process_m where pro_no = '" + Lit(lom.Pro_No) + "';";
 
             _sql2 += "insert into process_m(pro_no,ven_no,pro_emp,pro_date,dlvd_addr,retn_addr,retn_date,remarks,edit_emp,edit_date) values('" + Lit(lom.Pro_No) + "','" + Lit(lom.ven_mast.Ven_No) + "','" + Lit(lom.Pro_Emp) + "',kimdate,'" + Lit(lom.Dlvd_Addr) + "','" + Lit(lom.Retn_Addr) + "',TO_DATE('" + lom.Retn_Date.ToString("yyyy/MM/dd") + "','YYYY-MM-DD'),'" + Lit(lom.Remarks) + "','" + Lit(lom.Edit_Emp) + "',kimdate);";

@@ -124,13 +124,14 @@ namespace GALDETO.JT_Components
         #endregion
         #region 方法
         /// <summary>
-        /// Saves a purchase order as one block. The header is deleted and inserted again, then each
-        /// list row becomes a purchase_d line.
+        /// Saves a purchase order as one block. Its lines and header are deleted, the header is
+        /// inserted again, then each list row becomes a purchase_d line.
         /// </summary>
         public static bool Insert_All_Rool(IDataProvider ora , Fast_Purchase_M pm , List<ListViewItem> list)
         {
             string _sql2 = "begin ";
 
+            _sql2 += " delete purchase_d where pur_no = '" + Lit(pm.Pur_No) + "';";
             _sql2 += " delete purchase_m where pur_no = '" + Lit(pm.Pur_No) + "';";
 
             _sql2 += "insert into purchase_m(pur_no,ven_no,dlv_date,pay_ways,dlv_addr,remark,curr_no,edit_emp,edit_date,confirm_mark, pur_emp,pur_date,deli_method,deli_fee,qc_yn) values('" + Lit(pm.Pur_No) + "','" + Lit(pm.ven_mast.Ven_No) + "',TO_DATE('" + pm.Dlv_date.ToString("yyyy/MM/dd") + "','YYYY-MM-DD'),'" + Lit(pm.Pay_Ways) + "','" + Lit(pm.Dlv_Addr) + "','" + Lit(pm.Remark) + "','" + Lit(pm.Curr_No) + "','" + Lit(pm.Edit_Emp) + "',kimdate,'" + Lit(pm.Confirm_Mark) + "','" + Lit(pm.Pur_Emp) + "',kimdate,'" + Lit(pm.Deli_Method) + "','" + Lit(pm.Deli_Fee) + "','" + Lit(pm.Qc_Yn) + "');";
