@@ -155,7 +155,7 @@ namespace GALDETO.Sale.Complain
                     if (list.Count == 0)
                         return;
 
-                    // Binding selects the first request, so the combo text already holds its
+                    // Binding selects the first request, so the combo's value already holds its
                     // Req_No.
                     comboBox_reqno.DataSource = list;
                     comboBox_reqno.DisplayMember = nameof(Components.Business.Req_Cret_M.Req_No);
@@ -179,7 +179,7 @@ namespace GALDETO.Sale.Complain
             // set.
             clear();
 
-            req_cret_m = Components.Business.Req_Cret_M.SelectByReqNo(comboBox_reqno.Text);
+            req_cret_m = Components.Business.Req_Cret_M.SelectByReqNo(Convert.ToString(comboBox_reqno.SelectedValue));
 
             // Any other mark leaves the status label blank.
             if(req_cret_m.Confirm_Mark == "N")

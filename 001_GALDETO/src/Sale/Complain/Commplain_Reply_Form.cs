@@ -96,7 +96,7 @@ namespace GALDETO.Sale.Complain
             try
             {
                 myListView1.Items.Clear();
-                req_cret_m = Req_Cret_M.SelectByReqNo(comboBox_reqno.Text);
+                req_cret_m = Req_Cret_M.SelectByReqNo(Convert.ToString(comboBox_reqno.SelectedValue));
                 label_orderno.Text = req_cret_m.out_stk_m.Order_No;
                 label_cstname.Text = req_cret_m.out_stk_m.cst_mast.Cst_Abbr;
                 label_saleman.Text = Users.SelectByEmpNo(req_cret_m.out_stk_m.cst_mast.Sales_Emp).EMPNM;
