@@ -350,9 +350,10 @@ namespace SHG_FORMS
 
         private void button_save_Click(object sender, System.EventArgs e)
         {
+            IDataProvider DataAccess = null;
             try
             {
-                IDataProvider DataAccess = Components.Function.Evvetia_Fun.OpenOracleProvider();
+                DataAccess = Components.Function.Evvetia_Fun.OpenOracleProvider();
                 string loginname = this.textBox_login.Text;
                 Components.Dictionary.Users user = Components.Dictionary.Users.SelectByLoginName(loginname);
                 string empno = this.label_codetext.Text;
@@ -479,6 +480,11 @@ namespace SHG_FORMS
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                if (DataAccess != null)
+                    DataAccess.RollbackConnection();
             }
         }
 

@@ -234,6 +234,7 @@ namespace GALDETO.Sale.Quote
         private void button_confrim_Click(object sender, EventArgs e)
         {
             {
+                IDataProvider ipr = null;
                 try
                 {
                     // SelectedValue stays null until a buyer is picked, because the load handler
@@ -245,7 +246,7 @@ namespace GALDETO.Sale.Quote
                     }
                     // The header, every line and the notice all go through this one provider. Each
                     // step runs only while bl is still true.
-                    IDataProvider ipr = Evvetia_Fun.OpenOracleProvider();
+                    ipr = Evvetia_Fun.OpenOracleProvider();
                     bool bl = false;
 
                     // 2022/06/20 新增加询价主表 Cst_Quote_M
@@ -306,6 +307,11 @@ namespace GALDETO.Sale.Quote
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                }
+                finally
+                {
+                    if (ipr != null)
+                        ipr.RollbackConnection();
                 }
             }
         }

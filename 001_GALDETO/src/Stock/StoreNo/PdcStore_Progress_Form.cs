@@ -34,14 +34,21 @@ namespace GALDETO.Stock.StoreNo
         private void stBackGround_DoWork(object sender, DoWorkEventArgs e)
         {
             IDataProvider dp = Evvetia_Fun.OpenOracleProvider();
-            for (int i = 0; i <= itemsource.Count - 1; i++)
+            try
             {
-                stBackGround.ReportProgress((int)((double)(i + 1) / itemsource.Count * 100));
-                ListViewItem.ListViewSubItemCollection row = itemsource[i].SubItems;
-                score = score && Stk_D.Update_StoreNo_Rool(dp, row[1].Text, row[2].Text, row[3].Text, row[4].Text, row[5].Text, row[6].Text, row[8].Text, row[9].Text);
+                for (int i = 0; i <= itemsource.Count - 1; i++)
+                {
+                    stBackGround.ReportProgress((int)((double)(i + 1) / itemsource.Count * 100));
+                    ListViewItem.ListViewSubItemCollection row = itemsource[i].SubItems;
+                    score = score && Stk_D.Update_StoreNo_Rool(dp, row[1].Text, row[2].Text, row[3].Text, row[4].Text, row[5].Text, row[6].Text, row[8].Text, row[9].Text);
+                }
+                if (score)
+                    dp.CloseConnection();
             }
-            if (score)
-                dp.CloseConnection();
+            finally
+            {
+                dp.RollbackConnection();
+            }
         }
 
         private void stBackGround_ProgressChanged(object sender, ProgressChangedEventArgs e)

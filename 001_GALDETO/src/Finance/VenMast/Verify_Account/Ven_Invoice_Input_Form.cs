@@ -294,9 +294,10 @@ namespace GALDETO.Finance.VenMast.Verify_Account
 
         private void button_save_Click(object sender, EventArgs e)
         {
+            IDataProvider dp = null;
             try
             {
-                IDataProvider dp = Evvetia_Fun.OpenOracleProvider();
+                dp = Evvetia_Fun.OpenOracleProvider();
                 // The single & evaluates both sides. Only an empty amount together with an empty
                 // number returns here. An empty amount alone makes Decimal.Parse throw, and the
                 // catch below reports it.
@@ -422,6 +423,11 @@ namespace GALDETO.Finance.VenMast.Verify_Account
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                if (dp != null)
+                    dp.RollbackConnection();
             }
         }
 
