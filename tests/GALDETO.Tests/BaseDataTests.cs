@@ -186,13 +186,29 @@ namespace GALDETO.Tests
             Ui.Call(form, "button_save_Click");
             Assert.Equal(new[] { "所属部门相关信息必须全选！" }, Ui.Messages);
 
-            Ui.Get<ComboBox>(form, "comboBox_dep").SelectedIndex = 0;
-            Ui.Get<ComboBox>(form, "comboBox_area").SelectedIndex = 0;
-            Ui.Get<ComboBox>(form, "comboBox_team").SelectedIndex = 0;
+            ChooseTeam(form);
             Ui.Call(form, "button_save_Click");
             Assert.Equal("修改成功！", Ui.Messages[1]);
             Assert.Equal("T1", Db.Scalar("select team_no from sale_user where user_no = '00002'"));
             Assert.Equal("Y", Db.Scalar("select sales from users where empno = '00002'"));
+
+            // A new login goes into the team as it is made.
+            Db.Exec("insert into employee (empno, empnm) values ('00003', '赵六')");
+            Type(form, "textBox_login", "ZHAOLIU");
+            Ui.Dialogs.Enqueue(emp => { Pick(emp, "listView_emp", "00003"); Ui.Call(emp, "button_ok_Click"); });
+            Enter(form, "textBox_login_KeyPress");
+            Ui.Get<CheckBox>(form, "checkBox_sale").Checked = true;
+            ChooseTeam(form);
+            Ui.Call(form, "button_save_Click");
+            Assert.Equal("用户赵六已启用，初始密码为《1234》！", Ui.Messages[2]);
+            Assert.Equal("T1", Db.Scalar("select team_no from sale_user where user_no = '00003'"));
+        }
+
+        static void ChooseTeam(Form form)
+        {
+            Ui.Get<ComboBox>(form, "comboBox_dep").SelectedIndex = 0;
+            Ui.Get<ComboBox>(form, "comboBox_area").SelectedIndex = 0;
+            Ui.Get<ComboBox>(form, "comboBox_team").SelectedIndex = 0;
         }
 
         // ---------------------------------------------------------------- 员工资料
@@ -323,6 +339,15 @@ namespace GALDETO.Tests
             Assert.Equal("胶合板", Db.Scalar("select acc_kind_2_name from acc_kind_2 where acc_kind_2_no = 'B01'"));
 
             Pick(form, "listView1", "B01");
+            Ui.Call(form, "button_del_Click");
+            Assert.Equal(0L, Db.Scalar("select count(*) from acc_kind_2"));
+
+            // A parent code of two characters is split off whole.
+            Db.Exec("insert into acc_kind_1 (acc_kind_1_no, acc_kind_1_name) values ('BC', '竹材')");
+            Db.Exec("insert into acc_kind_2 (acc_kind_2_no, acc_kind_2_name, acc_kind_1_no) values ('BC01', '竹板', 'BC')");
+            Ui.Call(form, "Kind2Form_Load");
+            Pick(form, "listView1", "BC01");
+            Assert.Equal("01", Ui.Get<TextBox>(form, "textBox_no2").Text);
             Ui.Call(form, "button_del_Click");
             Assert.Equal(0L, Db.Scalar("select count(*) from acc_kind_2"));
             Assert.Empty(Ui.Messages);

@@ -426,6 +426,7 @@ namespace GALDETO.Tests
             row = Ui.Get<ListView>(form, "listView1").Items[0];
             Assert.Equal(new[] { "甲公司", DateTime.Today.ToShortDateString(), "SHE00001", "11700" },
                 new[] { row.SubItems[1].Text, row.SubItems[2].Text, row.SubItems[3].Text, row.SubItems[4].Text });
+            Assert.Single(StockTests.Preview(form, "button1_Click"));
             Assert.Empty(Ui.Messages);
         }
 

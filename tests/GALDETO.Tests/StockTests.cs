@@ -103,12 +103,13 @@ namespace GALDETO.Tests
         }
 
         /// <summary>
-        /// Runs a print button with the preview it opens laid out (its pages kept) and closed.
+        /// Runs a print button with the preview it opens laid out (its pages kept) and closed. The
+        /// layout runs after the dialog timer's tick, so a message box that it shows is answered.
         /// </summary>
         internal static System.Drawing.Printing.PreviewPageInfo[] Preview(Form form, string handler)
         {
             System.Drawing.Printing.PreviewPageInfo[] pages = null;
-            Ui.Dialogs.Enqueue(f =>
+            Ui.Dialogs.Enqueue(f => f.BeginInvoke((Action)delegate
             {
                 System.Drawing.Printing.PrintDocument document = ((PrintPreviewDialog)f).Document;
                 System.Drawing.Printing.PreviewPrintController preview = new System.Drawing.Printing.PreviewPrintController();
@@ -116,7 +117,7 @@ namespace GALDETO.Tests
                 document.Print();
                 pages = preview.GetPreviewPageInfo();
                 f.Close();
-            });
+            }));
             Ui.Call(form, handler);
             return pages;
         }
@@ -196,6 +197,8 @@ namespace GALDETO.Tests
             Ui.Call(form, "button_find_Click");
             ListView list = Ui.Get<ListView>(form, "listView1");
             Assert.Equal(new[] { "A1", "P1", "R1" }, Column(list, 2));
+            Assert.Single(Preview(form, "button1_Click"));
+            Assert.Empty(Ui.Messages);
 
             ISheet sheet = Excel(form, "button_dao_Click");
             Assert.Equal("<发票出账报表>", Cell(sheet, 0, 0));
@@ -226,8 +229,13 @@ namespace GALDETO.Tests
             Assert.Equal("新库位号", Cell(sheet, 4, 9));
             AssertHolds(sheet, 5, list);
 
-            sheet.GetRow(5).CreateCell(9).SetCellValue("C-01");
+            // A row left without a new location is passed over, and the rows after it are read.
             sheet.GetRow(6).CreateCell(9).SetCellValue("C-02");
+            ChooseFile(Save(sheet.Workbook));
+            Ui.Call(form, "button_daoru_Click");
+            Assert.Equal(new[] { "C-02" }, Column(list, 9));
+
+            sheet.GetRow(5).CreateCell(9).SetCellValue("C-01");
             ChooseFile(Save(sheet.Workbook));
             Ui.Call(form, "button_daoru_Click");
             Assert.Equal(new[] { "C-01", "C-02" }, Column(list, 9));
