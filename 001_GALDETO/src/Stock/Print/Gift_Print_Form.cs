@@ -43,8 +43,7 @@ namespace GALDETO.Stock.Print
         private int pageCount = 0;
 
         /// <summary>
-        /// These hold the same values as the literals 25 and 16 in MyDocument_PrintPage. The code
-        /// uses the literals, so changing only these constants changes nothing.
+        /// Rows on a page, and the most items that fit on one page with the totals.
         /// </summary>
         private const int pageRowCount = 25;
 
@@ -318,28 +317,28 @@ namespace GALDETO.Stock.Print
                 // Dash-dot is used for the separators between rows. The last item gets a solid
                 // line instead.
                 line.DashStyle = DashStyle.DashDot;
-                StringFormat stringFormat = new StringFormat();
-                stringFormat.Alignment = StringAlignment.Center;
-                StringFormat stringFormat2 = new StringFormat();
-                stringFormat2.Alignment = StringAlignment.Near;
+                StringFormat centerFormat = new StringFormat();
+                centerFormat.Alignment = StringAlignment.Center;
+                StringFormat leftFormat = new StringFormat();
+                leftFormat.Alignment = StringAlignment.Near;
                 // Recomputed on every page from the current list.
                 totalCount = list.Count;
                 // Page count: up to 16 items fit on one page with the totals. Otherwise it is
                 // ceil(items / 25), plus one page when that leaves fewer than 3 free rows.
                 // Example: 20 items gives 1, and 25 < 23 is false, so 1; 48 items gives 2, then
                 // 50 < 51 adds one, so 3.
-                if (totalCount <= 16)
+                if (totalCount <= minRowCount)
                 {
                     pageCount = 1;
                 }
                 else
                 {
-                    pageCount = totalCount / 25;
-                    if (totalCount % 25 > 0)
+                    pageCount = totalCount / pageRowCount;
+                    if (totalCount % pageRowCount > 0)
                     {
                         pageCount++;
                     }
-                    if (pageCount * 25 < totalCount + 3)
+                    if (pageCount * pageRowCount < totalCount + 3)
                     {
                         pageCount++;
                     }
@@ -348,47 +347,47 @@ namespace GALDETO.Stock.Print
                 CurrentPage++;
                 // Branch name and contact details come from the static MainForm.branch_dlv.
                 Branch_DlvAddr branch_DlvAddr = MainForm.branch_dlv;
-                e.Graphics.DrawString(branch_DlvAddr.branch.Copnm + "样品发货清单", headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, 20), stringFormat);
-                e.Graphics.DrawString("地址：" + branch_DlvAddr.CopAddr + " 电话：" + branch_DlvAddr.Coptel + " 传真：" + branch_DlvAddr.CopFax + "  邮编：" + branch_DlvAddr.CopZip, type_font, Brushes.Black, new Point(20, 65), stringFormat2);
+                e.Graphics.DrawString(branch_DlvAddr.branch.Copnm + "样品发货清单", headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, 20), centerFormat);
+                e.Graphics.DrawString("地址：" + branch_DlvAddr.CopAddr + " 电话：" + branch_DlvAddr.Coptel + " 传真：" + branch_DlvAddr.CopFax + "  邮编：" + branch_DlvAddr.CopZip, type_font, Brushes.Black, new Point(20, 65), leftFormat);
                 e.Graphics.DrawLine(Pens.Black, new Point(20, 85), new Point(e.PageBounds.Width, 85));
-                int num = 90;
-                int num2 = 20;
-                e.Graphics.DrawString("申请对象：", lieFont, Brushes.Black, new Point(40, num + num2), stringFormat2);
-                e.Graphics.DrawString(label_cst.Text, font, Brushes.Black, new Point(140, num + num2), stringFormat2);
-                e.Graphics.DrawString("打印日期：", lieFont, Brushes.Black, new Point(550, num + num2), stringFormat2);
-                e.Graphics.DrawString(DateTime.Now.ToString(), lieFont, Brushes.Black, new Point(650, num + num2), stringFormat2);
-                e.Graphics.DrawString("指送地址：", lieFont, Brushes.Black, new Point(40, num + num2 * 2), stringFormat2);
-                e.Graphics.DrawString(label_address.Text, lieFont, Brushes.Black, new Point(140, num + num2 * 2), stringFormat2);
-                e.Graphics.DrawString("联系人：", lieFont, Brushes.Black, new Point(330, num + num2 * 3), stringFormat2);
-                e.Graphics.DrawString(label_contactman.Text, lieFont, Brushes.Black, new Point(410, num + num2 * 3), stringFormat2);
-                e.Graphics.DrawString("联系电话：", lieFont, Brushes.Black, new Point(550, num + num2 * 3), stringFormat2);
-                e.Graphics.DrawString(label_contel.Text, lieFont, Brushes.Black, new Point(650, num + num2 * 3), stringFormat2);
-                e.Graphics.DrawString("运费承担：", lieFont, Brushes.Black, new Point(40, num + num2 * 4), stringFormat2);
-                e.Graphics.DrawString(label_delifee.Text, lieFont, Brushes.Black, new Point(140, num + num2 * 4), stringFormat2);
-                e.Graphics.DrawString("申请人员：", lieFont, Brushes.Black, new Point(330, num + num2 * 4), stringFormat2);
-                e.Graphics.DrawString(label_reqemp.Text, lieFont, Brushes.Black, new Point(410, num + num2 * 4), stringFormat2);
-                e.Graphics.DrawString("申请日期：", lieFont, Brushes.Black, new Point(550, num + num2 * 4), stringFormat2);
-                e.Graphics.DrawString(label_reqdate.Text, lieFont, Brushes.Black, new Point(650, num + num2 * 4), stringFormat2);
-                e.Graphics.DrawString("发货单号：", lieFont, Brushes.Black, new Point(40, num + num2 * 5), stringFormat2);
-                e.Graphics.DrawString(comboBox_dlvno.Text, lieFont, Brushes.Black, new Point(140, num + num2 * 5), stringFormat2);
-                e.Graphics.DrawString("发货日期：", lieFont, Brushes.Black, new Point(330, num + num2 * 5), stringFormat2);
-                e.Graphics.DrawString(label_dlvdate.Text, lieFont, Brushes.Black, new Point(410, num + num2 * 5), stringFormat2);
-                e.Graphics.DrawString("共 " + pageCount + " 页  第 " + CurrentPage + " 页", lieFont, Brushes.Black, new Point(650, num + num2 * 5), stringFormat2);
+                int infoTop = 90;
+                int infoLineHeight = 20;
+                e.Graphics.DrawString("申请对象：", lieFont, Brushes.Black, new Point(40, infoTop + infoLineHeight), leftFormat);
+                e.Graphics.DrawString(label_cst.Text, font, Brushes.Black, new Point(140, infoTop + infoLineHeight), leftFormat);
+                e.Graphics.DrawString("打印日期：", lieFont, Brushes.Black, new Point(550, infoTop + infoLineHeight), leftFormat);
+                e.Graphics.DrawString(DateTime.Now.ToString(), lieFont, Brushes.Black, new Point(650, infoTop + infoLineHeight), leftFormat);
+                e.Graphics.DrawString("指送地址：", lieFont, Brushes.Black, new Point(40, infoTop + infoLineHeight * 2), leftFormat);
+                e.Graphics.DrawString(label_address.Text, lieFont, Brushes.Black, new Point(140, infoTop + infoLineHeight * 2), leftFormat);
+                e.Graphics.DrawString("联系人：", lieFont, Brushes.Black, new Point(330, infoTop + infoLineHeight * 3), leftFormat);
+                e.Graphics.DrawString(label_contactman.Text, lieFont, Brushes.Black, new Point(410, infoTop + infoLineHeight * 3), leftFormat);
+                e.Graphics.DrawString("联系电话：", lieFont, Brushes.Black, new Point(550, infoTop + infoLineHeight * 3), leftFormat);
+                e.Graphics.DrawString(label_contel.Text, lieFont, Brushes.Black, new Point(650, infoTop + infoLineHeight * 3), leftFormat);
+                e.Graphics.DrawString("运费承担：", lieFont, Brushes.Black, new Point(40, infoTop + infoLineHeight * 4), leftFormat);
+                e.Graphics.DrawString(label_delifee.Text, lieFont, Brushes.Black, new Point(140, infoTop + infoLineHeight * 4), leftFormat);
+                e.Graphics.DrawString("申请人员：", lieFont, Brushes.Black, new Point(330, infoTop + infoLineHeight * 4), leftFormat);
+                e.Graphics.DrawString(label_reqemp.Text, lieFont, Brushes.Black, new Point(410, infoTop + infoLineHeight * 4), leftFormat);
+                e.Graphics.DrawString("申请日期：", lieFont, Brushes.Black, new Point(550, infoTop + infoLineHeight * 4), leftFormat);
+                e.Graphics.DrawString(label_reqdate.Text, lieFont, Brushes.Black, new Point(650, infoTop + infoLineHeight * 4), leftFormat);
+                e.Graphics.DrawString("发货单号：", lieFont, Brushes.Black, new Point(40, infoTop + infoLineHeight * 5), leftFormat);
+                e.Graphics.DrawString(comboBox_dlvno.Text, lieFont, Brushes.Black, new Point(140, infoTop + infoLineHeight * 5), leftFormat);
+                e.Graphics.DrawString("发货日期：", lieFont, Brushes.Black, new Point(330, infoTop + infoLineHeight * 5), leftFormat);
+                e.Graphics.DrawString(label_dlvdate.Text, lieFont, Brushes.Black, new Point(410, infoTop + infoLineHeight * 5), leftFormat);
+                e.Graphics.DrawString("共 " + pageCount + " 页  第 " + CurrentPage + " 页", lieFont, Brushes.Black, new Point(650, infoTop + infoLineHeight * 5), leftFormat);
                 // The column header band starts at 90 + 20 × 6 = 210, below the six info lines.
-                int num3 = num + num2 * 6;
-                e.Graphics.DrawLine(Pens.Black, new Point(10, num3), new Point(e.PageBounds.Width - 40, num3));
-                e.Graphics.DrawString("材    质：", type_font, Brushes.Black, new Point(30, num3 + 5), stringFormat2);
-                e.Graphics.DrawString("产品名称：", type_font, Brushes.Black, new Point(160, num3 + 5), stringFormat2);
-                e.Graphics.DrawString("镀别说明：", type_font, Brushes.Black, new Point(290, num3 + 5), stringFormat2);
-                e.Graphics.DrawString("等 级：", type_font, Brushes.Black, new Point(380, num3 + 5), stringFormat2);
-                e.Graphics.DrawString("规格说明：", type_font, Brushes.Black, new Point(440, num3 + 5), stringFormat2);
-                e.Graphics.DrawString("重量(千克)", type_font, Brushes.Black, new Point(590, num3 + 5), stringFormat2);
-                e.Graphics.DrawString("数量(千支)", type_font, Brushes.Black, new Point(710, num3 + 5), stringFormat);
-                e.Graphics.DrawLine(Pens.Black, new Point(10, num3 + 25), new Point(e.PageBounds.Width - 40, num3 + 25));
-                int num4 = 1;
-                int num5 = 0;
-                int num6 = num3 + 20;
-                int num7 = num6;
+                int headerTop = infoTop + infoLineHeight * 6;
+                e.Graphics.DrawLine(Pens.Black, new Point(10, headerTop), new Point(e.PageBounds.Width - 40, headerTop));
+                e.Graphics.DrawString("材    质：", type_font, Brushes.Black, new Point(30, headerTop + 5), leftFormat);
+                e.Graphics.DrawString("产品名称：", type_font, Brushes.Black, new Point(160, headerTop + 5), leftFormat);
+                e.Graphics.DrawString("镀别说明：", type_font, Brushes.Black, new Point(290, headerTop + 5), leftFormat);
+                e.Graphics.DrawString("等 级：", type_font, Brushes.Black, new Point(380, headerTop + 5), leftFormat);
+                e.Graphics.DrawString("规格说明：", type_font, Brushes.Black, new Point(440, headerTop + 5), leftFormat);
+                e.Graphics.DrawString("重量(千克)", type_font, Brushes.Black, new Point(590, headerTop + 5), leftFormat);
+                e.Graphics.DrawString("数量(千支)", type_font, Brushes.Black, new Point(710, headerTop + 5), centerFormat);
+                e.Graphics.DrawLine(Pens.Black, new Point(10, headerTop + 25), new Point(e.PageBounds.Width - 40, headerTop + 25));
+                int pageRow = 1;
+                int rowPad = 0;
+                int rowY = headerTop + 20;
+                int listTop = rowY;
                 for (int i = rowCount; i <= list.Count - 1; i++)
                 {
                     Pdc_Info pdc_Info = Pdc_Info.SelectByPdc123456(list[i].Pdc_0, list[i].Pdc_1, list[i].Pdc_2, list[i].Pdc_3, list[i].Pdc_4, list[i].Fin_No);
@@ -399,44 +398,45 @@ namespace GALDETO.Stock.Print
                     // pieces and weight in kg, so 2.5 × 1.2 prints 3.000.
                     All_weight += list[i].Qty * pdc_Info.R_Pdc_1000_Wt;
                     // Row y uses the start of the list area plus one rowGap per row on this page.
-                    // num5 is 0 only for the first row, so later rows get 15 more. Example: num7 =
-                    // 230 puts row 1 at 257 and row 2 at 297, and after that rows are 25 apart.
-                    num6 = num7 + rowGap * num4 + 2 + num5;
+                    // rowPad is 0 only for the first row, so later rows get 15 more. Example:
+                    // listTop = 230 puts row 1 at 257 and row 2 at 297, and after that rows are 25
+                    // apart.
+                    rowY = listTop + rowGap * pageRow + 2 + rowPad;
                     // Material, name, finish and grade are drawn only when Pdc_0, Pdc_1 or Fin_No
                     // differs from the previous item in the list. This relies on items with the
                     // same values being adjacent.
                     if (i == 0 || list[i].Pdc_0 != list[i - 1].Pdc_0 || list[i].Pdc_1 != list[i - 1].Pdc_1 || list[i].Fin_No != list[i - 1].Fin_No)
                     {
-                        e.Graphics.DrawString(pdc_Info.wir_kind.Kind_Name, font, Brushes.Black, new Point(20, num6), stringFormat2);
-                        e.Graphics.DrawString(pdc_Info.pdc_kind.Pdc_Name_C, font, Brushes.Black, new Point(140, num6), stringFormat2);
-                        e.Graphics.DrawString(pdc_Info.fin_mast.Fin_Name_C, font, Brushes.Black, new Point(295, num6), stringFormat2);
-                        e.Graphics.DrawString(pdc_Info.wir_kind.Kind_Grade, font, Brushes.Black, new Point(380, num6), stringFormat2);
+                        e.Graphics.DrawString(pdc_Info.wir_kind.Kind_Name, font, Brushes.Black, new Point(20, rowY), leftFormat);
+                        e.Graphics.DrawString(pdc_Info.pdc_kind.Pdc_Name_C, font, Brushes.Black, new Point(140, rowY), leftFormat);
+                        e.Graphics.DrawString(pdc_Info.fin_mast.Fin_Name_C, font, Brushes.Black, new Point(295, rowY), leftFormat);
+                        e.Graphics.DrawString(pdc_Info.wir_kind.Kind_Grade, font, Brushes.Black, new Point(380, rowY), leftFormat);
                     }
-                    e.Graphics.DrawString(pdc_Info.pdc_size.Pdc_Size, font, Brushes.Black, new Point(440, num6), stringFormat2);
-                    e.Graphics.DrawString((list[i].Qty * pdc_Info.R_Pdc_1000_Wt).ToString("0.000"), font, Brushes.Black, new Point(550, num6), stringFormat2);
-                    e.Graphics.DrawString(list[i].Qty.ToString("0.000"), font, Brushes.Black, new Point(640, num6), stringFormat2);
-                    num5 = 15;
+                    e.Graphics.DrawString(pdc_Info.pdc_size.Pdc_Size, font, Brushes.Black, new Point(440, rowY), leftFormat);
+                    e.Graphics.DrawString((list[i].Qty * pdc_Info.R_Pdc_1000_Wt).ToString("0.000"), font, Brushes.Black, new Point(550, rowY), leftFormat);
+                    e.Graphics.DrawString(list[i].Qty.ToString("0.000"), font, Brushes.Black, new Point(640, rowY), leftFormat);
+                    rowPad = 15;
                     if (i == list.Count - 1)
                     {
-                        e.Graphics.DrawLine(Pens.Black, new Point(20, num6 + num5), new Point(e.PageBounds.Width - 40, num6 + num5));
+                        e.Graphics.DrawLine(Pens.Black, new Point(20, rowY + rowPad), new Point(e.PageBounds.Width - 40, rowY + rowPad));
                     }
                     else
                     {
-                        e.Graphics.DrawLine(line, new Point(20, num6 + num5), new Point(e.PageBounds.Width - 40, num6 + num5));
+                        e.Graphics.DrawLine(line, new Point(20, rowY + rowPad), new Point(e.PageBounds.Width - 40, rowY + rowPad));
                     }
-                    num4++;
+                    pageRow++;
                     row_no++;
                     // Break after 25 rows per page (row_no starts at 1), or on the last item when
                     // fewer than 2 rows are left on the page. The totals then go on the next page.
                     // Example: 24 items leave row_no at 25, and 25 - 25 = 0 < 2, so the totals
                     // print on page 2.
-                    if (row_no > 25 * CurrentPage || (i == list.Count - 1 && 25 * CurrentPage - row_no < 2))
+                    if (row_no > pageRowCount * CurrentPage || (i == list.Count - 1 && pageRowCount * CurrentPage - row_no < 2))
                     {
                         // PrintDocument coordinates are in hundredths of an inch. A4 portrait is
                         // about 827 × 1169, so the page footer at y 1130 sits near the bottom
                         // edge.
                         e.Graphics.DrawLine(Pens.Black, new Point(0, 1130), new Point(e.PageBounds.Width, 1130));
-                        e.Graphics.DrawString(CurrentPage + "/" + pageCount, headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, 1132), stringFormat);
+                        e.Graphics.DrawString(CurrentPage + "/" + pageCount, headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, 1132), centerFormat);
                         // The next PrintPage call starts from the item after the last one drawn
                         // here.
                         rowCount = i + 1;
@@ -447,11 +447,11 @@ namespace GALDETO.Stock.Print
                     // without a page break.
                     e.HasMorePages = false;
                 }
-                e.Graphics.DrawString("合计 ", titleFont, Brushes.Black, new Point(450, num6 + 30), stringFormat);
-                e.Graphics.DrawString(All_weight.ToString("0.000") + "千克", titleFont, Brushes.Black, new Point(550, num6 + 30), stringFormat);
-                e.Graphics.DrawString(All_qty.ToString("0.000") + "千支", titleFont, Brushes.Black, new Point(670, num6 + 30), stringFormat);
+                e.Graphics.DrawString("合计 ", titleFont, Brushes.Black, new Point(450, rowY + 30), centerFormat);
+                e.Graphics.DrawString(All_weight.ToString("0.000") + "千克", titleFont, Brushes.Black, new Point(550, rowY + 30), centerFormat);
+                e.Graphics.DrawString(All_qty.ToString("0.000") + "千支", titleFont, Brushes.Black, new Point(670, rowY + 30), centerFormat);
                 e.Graphics.DrawLine(Pens.Black, new Point(0, 1130), new Point(e.PageBounds.Width, 1130));
-                e.Graphics.DrawString(CurrentPage + "/" + pageCount, headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, 1132), stringFormat);
+                e.Graphics.DrawString(CurrentPage + "/" + pageCount, headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, 1132), centerFormat);
                 // Reset so the next preview or print starts again from page 1 with zero totals.
                 CurrentPage = 0;
                 rowCount = 0;
