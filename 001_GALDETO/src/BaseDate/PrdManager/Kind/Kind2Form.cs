@@ -78,13 +78,13 @@ namespace GALDETO.BaseDate.PrdManager.Kind
                 button_del.Enabled = true;
                 // Uses the full stored code. The result and its kind_1 must exist for the lines
                 // below.
-                Acc_Kind_2 index2 = Acc_Kind_2.SelectByKindNo(listView1.Items[index].SubItems[1].Text);
+                Acc_Kind_2 selectedKind = Acc_Kind_2.SelectByKindNo(listView1.Items[index].SubItems[1].Text);
                 // Setting Text in code does not raise SelectionChangeCommitted, so the fields
                 // filled above stay.
-                comboBox_name.Text = index2.kind_1.Acc_Kind_1_Name;
-                textBox_no.Text = index2.kind_1.Acc_Kind_1_No;
+                comboBox_name.Text = selectedKind.kind_1.Acc_Kind_1_Name;
+                textBox_no.Text = selectedKind.kind_1.Acc_Kind_1_No;
                 // Drops the parent code from the front, e.g. "A01" gives "01".
-                textBox_no2.Text = listView1.Items[index].SubItems[1].Text.Substring(index2.kind_1.Acc_Kind_1_No.Length);
+                textBox_no2.Text = listView1.Items[index].SubItems[1].Text.Substring(selectedKind.kind_1.Acc_Kind_1_No.Length);
 
             }
         }

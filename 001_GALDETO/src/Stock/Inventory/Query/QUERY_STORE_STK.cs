@@ -174,14 +174,11 @@ namespace GALDETO.Stock.Inventory.Query
                     label1.Text = pDC.pdc_size.Pdc_Size;
                     label_finno.Text = pDC.fin_mast.Fin_Name_C;
 
-                    // The variable names do not match the panels they fill. The 残 rows go to the
-                    // defective list and the 委出收入 rows go to the status list, which is the same
-                    // mapping the store search uses in button_find.
                     List<Stk_D> ReturnDs = Stk_D.SelectByStore_Qty(pDC,"退");
-                    List<Stk_D> StatusDs = Stk_D.SelectByStore_Qty(pDC, "残");
+                    List<Stk_D> FailDs = Stk_D.SelectByStore_Qty(pDC, "残");
 
                     List<Stk_D> ProDs = Stk_D.SelectByStore_Qty(pDC, "加返"); 
-                    List<Stk_D> FailDs = Stk_D.SelectByStore_Qty(pDC, "委出收入");
+                    List<Stk_D> StatusDs = Stk_D.SelectByStore_Qty(pDC, "委出收入");
                     List<Stk_D> PduDs = Stk_D.SelectByPrdUse_Status(pDC);
 
 
@@ -204,15 +201,15 @@ namespace GALDETO.Stock.Inventory.Query
                         label_return_qty.Text = Qty.ToString("0.000");
                     }
                     //残次库位
-                    if (StatusDs.Count > 0)
+                    if (FailDs.Count > 0)
                     {
                         Qty = 0;
-                        for (int i = 0; i <= StatusDs.Count - 1; i++)
+                        for (int i = 0; i <= FailDs.Count - 1; i++)
                         {
-                            ListViewItem lit = new ListViewItem(StatusDs[i].Store_No);
-                            lit.SubItems.Add(StatusDs[i].Qty.ToString("0.000"));
+                            ListViewItem lit = new ListViewItem(FailDs[i].Store_No);
+                            lit.SubItems.Add(FailDs[i].Qty.ToString("0.000"));
                             listView_fail.Items.Add(lit);
-                            Qty = Qty + StatusDs[i].Qty;
+                            Qty = Qty + FailDs[i].Qty;
 
                         }
                         label_faill_qty.Text = Qty.ToString("0.000");
@@ -232,15 +229,15 @@ namespace GALDETO.Stock.Inventory.Query
                         label_pro_qty.Text = Qty.ToString("0.000");
                     }
                     //状态库位
-                    if (FailDs.Count > 0)
+                    if (StatusDs.Count > 0)
                     {
                         Qty = 0;
-                        for (int i = 0; i <= FailDs.Count - 1; i++)
+                        for (int i = 0; i <= StatusDs.Count - 1; i++)
                         {
-                            ListViewItem lit = new ListViewItem(FailDs[i].Store_No);
-                            lit.SubItems.Add(FailDs[i].Qty.ToString("0.000"));
+                            ListViewItem lit = new ListViewItem(StatusDs[i].Store_No);
+                            lit.SubItems.Add(StatusDs[i].Qty.ToString("0.000"));
                             listView_staus.Items.Add(lit);
-                            Qty = Qty + FailDs[i].Qty;
+                            Qty = Qty + StatusDs[i].Qty;
                         }
                         label_status_qty.Text = Qty.ToString("0.000");
 
