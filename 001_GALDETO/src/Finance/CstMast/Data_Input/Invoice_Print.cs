@@ -33,8 +33,8 @@ namespace GALDETO.Finance.CstMast.Data_Input
         decimal tax_amount = 0;
         decimal qty = 0;
         string voucher_no = string.Empty;
-        int A = 0;
-        int C = 0;
+        int suppressTotals = 0;
+        int allowCheck = 0;
         decimal a_amount = 0;
         decimal a_tax_amount = 0;
         decimal a_qty = 0;
@@ -186,12 +186,12 @@ namespace GALDETO.Finance.CstMast.Data_Input
                 MessageBox.Show("不能全选，开票金额已超过一万！", "注意", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            // A and C stay 1 through the loop: C lets each check through listView1_ItemCheck, and
-            // A stops listView1_ItemChecked from adding rows one by one. The totals are copied
-            // from the precomputed a_ sums.
+            // suppressTotals and allowCheck stay 1 through the loop: allowCheck lets each check
+            // through listView1_ItemCheck, and suppressTotals stops listView1_ItemChecked from
+            // adding rows one by one. The totals are copied from the precomputed a_ sums.
             for (int i = 0; i <= this.listView1.Items.Count - 1; i++)
             {
-                A = 1; C = 1;
+                suppressTotals = 1; allowCheck = 1;
                 this.listView1.Items[i].Checked = true;
                 this.listView1.Items[i].BackColor = Color.MistyRose;
                 amount = a_amount;
@@ -200,14 +200,14 @@ namespace GALDETO.Finance.CstMast.Data_Input
             }
             display("1");
             this.button_save_change(true);
-            A = 0;
-            C = 0;
+            suppressTotals = 0;
+            allowCheck = 0;
             this.checkBox2.Checked = false;
         }
 
         /// <summary>
-        /// clear() runs afterwards and zeroes the totals and resets A and C, so the per-row
-        /// subtractions made while unchecking do not matter.
+        /// clear() runs afterwards and zeroes the totals and resets suppressTotals and allowCheck,
+        /// so the per-row subtractions made while unchecking do not matter.
         /// </summary>
         private void checkBox2_Click(object sender, EventArgs e)                       //清空
         {
@@ -215,7 +215,7 @@ namespace GALDETO.Finance.CstMast.Data_Input
             {
                 if (this.listView1.Items[i].Checked)
                 {
-                    C = 1;
+                    allowCheck = 1;
                     this.listView1.Items[i].Checked = false;
                     this.listView1.Items[i].BackColor = Color.LightCyan;
                 }
@@ -256,8 +256,8 @@ namespace GALDETO.Finance.CstMast.Data_Input
             amount = 0;
             tax_amount = 0;
             qty = 0;
-            A = 0;
-            C = 0;
+            suppressTotals = 0;
+            allowCheck = 0;
         }
 
         /// <summary>
@@ -423,9 +423,9 @@ namespace GALDETO.Finance.CstMast.Data_Input
                 }
                 else
                 {
-                    // A is raised while rows are added so listView1_ItemChecked does not count
-                    // them.
-                    A = 1;
+                    // suppressTotals is raised while rows are added so listView1_ItemChecked does
+                    // not count them.
+                    suppressTotals = 1;
                     this.Cursor = Cursors.WaitCursor;
                     this.listView1.Items.Clear();
                     this.checkBox1.Checked = false;
@@ -452,37 +452,37 @@ namespace GALDETO.Finance.CstMast.Data_Input
 
                     // Every sheet sharing this sheet's voucher is listed, so one invoice can cover
                     // several delivery sheets.
-                    List<Components.Business.Cust_Invoice> AAAA = Cust_Invoice.SelectBySheetNo_Voucher(sheet_no);
+                    List<Components.Business.Cust_Invoice> voucherSheets = Cust_Invoice.SelectBySheetNo_Voucher(sheet_no);
 
-                    for (int y = 0; y <= AAAA.Count - 1; y++)
+                    for (int y = 0; y <= voucherSheets.Count - 1; y++)
                     {
-                        List<Components.Finance.Fin_Stk_D> bbbb = Fin_Stk_D.SelectByDlvNo(AAAA[y].Sheet_No);
+                        List<Components.Finance.Fin_Stk_D> openLines = Fin_Stk_D.SelectByDlvNo(voucherSheets[y].Sheet_No);
 
-                        for (int i = 0; i <= bbbb.Count - 1; i++)
+                        for (int i = 0; i <= openLines.Count - 1; i++)
                         {
                             // The stored price includes 17% tax; times 100/117 gives the net unit
                             // price. Example: price 117, qty 3 gives net price 100, amount 300 and
                             // tax 300 × 0.17 = 51.
-                            decimal price = bbbb[i].Price * 100 / 117;
-                            decimal amt = bbbb[i].Price * 100 / 117 * bbbb[i].Qty;
-                            decimal tax_amt = bbbb[i].Price * 100 / 117 * bbbb[i].Qty * decimal.Parse("0.17");
+                            decimal price = openLines[i].Price * 100 / 117;
+                            decimal amt = openLines[i].Price * 100 / 117 * openLines[i].Qty;
+                            decimal tax_amt = openLines[i].Price * 100 / 117 * openLines[i].Qty * decimal.Parse("0.17");
                             a_tax_amount += tax_amt;
                             a_amount += amt;
-                            a_qty += bbbb[i].Qty;
+                            a_qty += openLines[i].Qty;
                             ListViewItem lv = new ListViewItem("");
-                            lv.SubItems.Add(bbbb[i].Kind_No.ToString());
-                            lv.SubItems.Add(bbbb[i].out_stk_m.Dlv_No);
-                            lv.SubItems.Add(bbbb[i].pdc_info.pdc_kind.Pdc_Name_C + bbbb[i].pdc_info.wir_kind.Kind_Grade);
-                            lv.SubItems.Add(bbbb[i].pdc_info.pdc_size.Pdc_Size);
-                            lv.SubItems.Add(bbbb[i].pdc_info.Unit);
-                            lv.SubItems.Add(bbbb[i].Qty.ToString());
+                            lv.SubItems.Add(openLines[i].Kind_No.ToString());
+                            lv.SubItems.Add(openLines[i].out_stk_m.Dlv_No);
+                            lv.SubItems.Add(openLines[i].pdc_info.pdc_kind.Pdc_Name_C + openLines[i].pdc_info.wir_kind.Kind_Grade);
+                            lv.SubItems.Add(openLines[i].pdc_info.pdc_size.Pdc_Size);
+                            lv.SubItems.Add(openLines[i].pdc_info.Unit);
+                            lv.SubItems.Add(openLines[i].Qty.ToString());
                             lv.SubItems.Add(price.ToString("0.00"));
                             lv.SubItems.Add(amt.ToString("0.00"));
                             lv.SubItems.Add("17%");
                             lv.SubItems.Add(tax_amt.ToString("0.00"));
                             this.listView1.Items.Add(lv);
                         }
-                        A = 0;
+                        suppressTotals = 0;
                     }
                     this.Cursor = Cursors.Arrow;
                 }
@@ -508,28 +508,28 @@ namespace GALDETO.Finance.CstMast.Data_Input
             string fadai = string.Empty;
             string invoice_no = this.comboBox_inv.SelectedValue.ToString();
             this.Cursor = Cursors.WaitCursor;
-            List<Components.Finance.Fin_Stk_Y> STAQQ = Fin_Stk_Y.SelectByInvoiceNo(invoice_no);
-            for (int i = 0; i <= STAQQ.Count - 1; i++)
+            List<Components.Finance.Fin_Stk_Y> invoiceLines = Fin_Stk_Y.SelectByInvoiceNo(invoice_no);
+            for (int i = 0; i <= invoiceLines.Count - 1; i++)
             {
                 // Same 17% net-price split as the unbilled list, so both modes show and print
                 // figures built the same way.
-                decimal price = STAQQ[i].Price * 100 / 117;
-                decimal amt = STAQQ[i].Price * 100 / 117 * STAQQ[i].Qty;
-                decimal tax_amt = STAQQ[i].Price * 100 / 117 * STAQQ[i].Qty * decimal.Parse("0.17");
+                decimal price = invoiceLines[i].Price * 100 / 117;
+                decimal amt = invoiceLines[i].Price * 100 / 117 * invoiceLines[i].Qty;
+                decimal tax_amt = invoiceLines[i].Price * 100 / 117 * invoiceLines[i].Qty * decimal.Parse("0.17");
                 amount += amt;
                 tax_amount += tax_amt;
-                qty += STAQQ[i].Qty;
+                qty += invoiceLines[i].Qty;
                 // Every line of one invoice has the same number and code, so keeping the last
                 // row's values is enough.
-                fapiao = STAQQ[i].Invoice_No;
-                fadai = STAQQ[i].Invoice_Code;
+                fapiao = invoiceLines[i].Invoice_No;
+                fadai = invoiceLines[i].Invoice_Code;
                 ListViewItem lv = new ListViewItem("");
-                lv.SubItems.Add(STAQQ[i].Kind_No.ToString());
-                lv.SubItems.Add(STAQQ[i].out_stk_m.Dlv_No);
-                lv.SubItems.Add(STAQQ[i].pdc_info.pdc_kind.Pdc_Name_C + STAQQ[i].pdc_info.wir_kind.Kind_Grade);
-                lv.SubItems.Add(STAQQ[i].pdc_info.pdc_size.Pdc_Size);
-                lv.SubItems.Add(STAQQ[i].pdc_info.Unit);
-                lv.SubItems.Add(STAQQ[i].Qty.ToString());
+                lv.SubItems.Add(invoiceLines[i].Kind_No.ToString());
+                lv.SubItems.Add(invoiceLines[i].out_stk_m.Dlv_No);
+                lv.SubItems.Add(invoiceLines[i].pdc_info.pdc_kind.Pdc_Name_C + invoiceLines[i].pdc_info.wir_kind.Kind_Grade);
+                lv.SubItems.Add(invoiceLines[i].pdc_info.pdc_size.Pdc_Size);
+                lv.SubItems.Add(invoiceLines[i].pdc_info.Unit);
+                lv.SubItems.Add(invoiceLines[i].Qty.ToString());
                 lv.SubItems.Add(price.ToString("0.00"));
                 lv.SubItems.Add(amt.ToString("0.00"));
                 lv.SubItems.Add("17%");
@@ -581,9 +581,9 @@ namespace GALDETO.Finance.CstMast.Data_Input
         private void listView1_ItemChecked(object sender, ItemCheckedEventArgs e)       //选择开票信息
         {
 
-            // A is 1 while rows are being filled or bulk-checked. The running totals are then set
-            // in bulk, so per-row additions here are skipped.
-            if (A == 1) return;
+            // suppressTotals is 1 while rows are being filled or bulk-checked. The running totals
+            // are then set in bulk, so per-row additions here are skipped.
+            if (suppressTotals == 1) return;
             // This works on the selected row, not e.Item. It relies on
             // listView1_SelectedIndexChanged toggling the check of the row just selected.
             if (this.Index > -1)
@@ -636,14 +636,14 @@ namespace GALDETO.Finance.CstMast.Data_Input
         }
 
         /// <summary>
-        /// Only in unbilled mode does clicking a row toggle its check. C is held at 1 just for the
-        /// toggle so listView1_ItemCheck lets it through.
+        /// Only in unbilled mode does clicking a row toggle its check. allowCheck is held at 1 just
+        /// for the toggle so listView1_ItemCheck lets it through.
         /// </summary>
         private void listView1_SelectedIndexChanged(object sender, EventArgs e)         //选择listview后的变色
         {
             if (radioButton1.Checked)
             {
-                C = 1;
+                allowCheck = 1;
                 if (this.Index > -1)
                 {
                     if (!this.listView1.Items[this.Index].Checked)
@@ -655,16 +655,16 @@ namespace GALDETO.Finance.CstMast.Data_Input
                         this.listView1.Items[this.Index].Checked = false;
                     }
                 }
-                C = 0;
+                allowCheck = 0;
             }
         }
 
         private void listView1_ItemCheck(object sender, ItemCheckEventArgs e)           //防止改变列表的check
         {
-            // Check changes made directly on a checkbox are undone unless C is 1. Only the
-            // row-click toggle, select-all and clear-all set C to 1, so ticking always runs
-            // through those paths.
-            if (C == 0) e.NewValue = e.CurrentValue;
+            // Check changes made directly on a checkbox are undone unless allowCheck is 1. Only the
+            // row-click toggle, select-all and clear-all set allowCheck to 1, so ticking always
+            // runs through those paths.
+            if (allowCheck == 0) e.NewValue = e.CurrentValue;
         }
 
         /// <summary>
@@ -724,21 +724,21 @@ namespace GALDETO.Finance.CstMast.Data_Input
                 }
 
                 string voucher_No = this.label_voucher.Text;
-                List<Cust_Invoice> LNN = Cust_Invoice.SelectByVoucherNo(voucher_No);
+                List<Cust_Invoice> voucherSheets = Cust_Invoice.SelectByVoucherNo(voucher_No);
                 // A sheet with no lines left in Fin_Stk_D is fully invoiced ("Y"). One that still
                 // has lines but already has some in Fin_Stk_Y is partly invoiced ("S"). One with
                 // neither keeps its status.
-                for (int i = 0; i <= LNN.Count - 1; i++)
+                for (int i = 0; i <= voucherSheets.Count - 1; i++)
                 {
-                    if (Fin_Stk_D.SelectByDlvNo(LNN[i].Sheet_No).Count == 0)
+                    if (Fin_Stk_D.SelectByDlvNo(voucherSheets[i].Sheet_No).Count == 0)
                     {
-                        Cust_Invoice.Update_Sheet(LNN[i].Sheet_No, "Y");
+                        Cust_Invoice.Update_Sheet(voucherSheets[i].Sheet_No, "Y");
                     }
                     else
                     {
-                        if (Fin_Stk_Y.SelectByDlvNo(LNN[i].Sheet_No).Count > 0)
+                        if (Fin_Stk_Y.SelectByDlvNo(voucherSheets[i].Sheet_No).Count > 0)
                         {
-                            Cust_Invoice.Update_Sheet(LNN[i].Sheet_No, "S");
+                            Cust_Invoice.Update_Sheet(voucherSheets[i].Sheet_No, "S");
                         }
                     }
                 }
@@ -824,10 +824,10 @@ namespace GALDETO.Finance.CstMast.Data_Input
         {
             try
             {
-                StringFormat hhhh = new StringFormat();
-                hhhh.Alignment = StringAlignment.Center;
-                StringFormat ss = new StringFormat();
-                ss.Alignment = StringAlignment.Near;
+                StringFormat centerFormat = new StringFormat();
+                centerFormat.Alignment = StringAlignment.Center;
+                StringFormat leftFormat = new StringFormat();
+                leftFormat.Alignment = StringAlignment.Near;
 
                 decimal _qty, _amount, _tax;
                 _qty = 0;
@@ -854,21 +854,21 @@ namespace GALDETO.Finance.CstMast.Data_Input
                 // Mono's print controllers ignore. leftMargin and topMargin are negative: drawing
                 // starts at the margin, and negative offsets move text back into it.
                 e.Graphics.TranslateTransform(e.MarginBounds.Left, e.MarginBounds.Top);
-                e.Graphics.DrawString("增值税应税货物或劳务销货清单", headerFont, Brushes.Black, new Point((e.PageBounds.Width - 100) / 2, topMargin), hhhh);
+                e.Graphics.DrawString("增值税应税货物或劳务销货清单", headerFont, Brushes.Black, new Point((e.PageBounds.Width - 100) / 2, topMargin), centerFormat);
 
 
-                e.Graphics.DrawString("购货单位名称：", titleFont, Brushes.Black, new Point(leftMargin, topMargin + 60), ss);
-                e.Graphics.DrawString(cst_mast.Cst_Name, titleFont, Brushes.Black, new Point(190, topMargin + 60), ss);
+                e.Graphics.DrawString("购货单位名称：", titleFont, Brushes.Black, new Point(leftMargin, topMargin + 60), leftFormat);
+                e.Graphics.DrawString(cst_mast.Cst_Name, titleFont, Brushes.Black, new Point(190, topMargin + 60), leftFormat);
 
-                e.Graphics.DrawString("销货单位名称：", titleFont, Brushes.Black, new Point(leftMargin, topMargin + 100), ss);
-                e.Graphics.DrawString(MainForm.branch.Copnm, titleFont, Brushes.Black, new Point(190, topMargin + 100), ss);
+                e.Graphics.DrawString("销货单位名称：", titleFont, Brushes.Black, new Point(leftMargin, topMargin + 100), leftFormat);
+                e.Graphics.DrawString(MainForm.branch.Copnm, titleFont, Brushes.Black, new Point(190, topMargin + 100), leftFormat);
 
-                e.Graphics.DrawString("所属增值税专用发票代码：", titleFont, Brushes.Black, new Point(leftMargin, topMargin + 140), ss);
-                e.Graphics.DrawString(fadai, titleFont, Brushes.Black, new Point(200, topMargin + 140), ss);
-                e.Graphics.DrawString("号码：", titleFont, Brushes.Black, new Point(320, topMargin + 140), ss);
-                e.Graphics.DrawString(fapiao, titleFont, Brushes.Black, new Point(380, topMargin + 140), ss);
+                e.Graphics.DrawString("所属增值税专用发票代码：", titleFont, Brushes.Black, new Point(leftMargin, topMargin + 140), leftFormat);
+                e.Graphics.DrawString(fadai, titleFont, Brushes.Black, new Point(200, topMargin + 140), leftFormat);
+                e.Graphics.DrawString("号码：", titleFont, Brushes.Black, new Point(320, topMargin + 140), leftFormat);
+                e.Graphics.DrawString(fapiao, titleFont, Brushes.Black, new Point(380, topMargin + 140), leftFormat);
 
-                e.Graphics.DrawString("共 " + pageCount.ToString() + " 页  第 " + CurrentPage.ToString() + " 页", titleFont, Brushes.Black, new Point(900, topMargin + 140), ss);
+                e.Graphics.DrawString("共 " + pageCount.ToString() + " 页  第 " + CurrentPage.ToString() + " 页", titleFont, Brushes.Black, new Point(900, topMargin + 140), leftFormat);
 
                 #region 打印标题行线TL条
                 y = leftMargin;//标题行X起点
@@ -893,7 +893,7 @@ namespace GALDETO.Finance.CstMast.Data_Input
                         // -40, and the text is centre-aligned there.
                         int x = (2 * y + listView1.Columns[i].Width + lw) / 2;
 
-                        e.Graphics.DrawString(str, lieFont, Brushes.Black, new Point(x, ly + 2), hhhh);
+                        e.Graphics.DrawString(str, lieFont, Brushes.Black, new Point(x, ly + 2), centerFormat);
                         y += listView1.Columns[i].Width + lw;
                     }
                 }
@@ -932,7 +932,7 @@ namespace GALDETO.Finance.CstMast.Data_Input
                                     lw = 0;
                                 }
                                 int width = (2 * x + listView1.Columns[k].Width + lw) / 2;
-                                e.Graphics.DrawString(field, font, Brushes.Black, new Point(width, ly + rowGap * j + 2), hhhh);
+                                e.Graphics.DrawString(field, font, Brushes.Black, new Point(width, ly + rowGap * j + 2), centerFormat);
                                 x += listView1.Columns[k].Width + lw;
                             }
                         }
@@ -945,7 +945,7 @@ namespace GALDETO.Finance.CstMast.Data_Input
                     {
                         // The grid, subtotal and footer are drawn before leaving, so every page is
                         // complete by itself.
-                        brush_content(sender, e, _qty, _amount, _tax, hhhh);
+                        brush_content(sender, e, _qty, _amount, _tax, centerFormat);
 
                         rowCount = i + 1;
                         e.HasMorePages = row_no <= count;
@@ -955,7 +955,7 @@ namespace GALDETO.Finance.CstMast.Data_Input
                 }
                 // Last page: the grid is still drawn for the full 25 rows even when fewer were
                 // printed.
-                brush_content(sender, e, _qty, _amount, _tax, hhhh);
+                brush_content(sender, e, _qty, _amount, _tax, centerFormat);
             }
             catch (Exception ex)
             {
@@ -968,7 +968,7 @@ namespace GALDETO.Finance.CstMast.Data_Input
         /// subtotal from the passed sums. Row 27 holds the grand total from the form's amount,
         /// tax_amount and qty, which are the same on every page.
         /// </summary>
-        private void brush_content(object sender, System.Drawing.Printing.PrintPageEventArgs e, decimal _qty, decimal _amount, decimal _tax, StringFormat ss)
+        private void brush_content(object sender, System.Drawing.Printing.PrintPageEventArgs e, decimal _qty, decimal _amount, decimal _tax, StringFormat centerFormat)
         {
             int ly0 = 0;
             int width0 = 0;
@@ -991,24 +991,24 @@ namespace GALDETO.Finance.CstMast.Data_Input
                             if (k == 1)
                             {
                                 _field = "小计";
-                                e.Graphics.DrawString(_field, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), ss);
+                                e.Graphics.DrawString(_field, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), centerFormat);
                             }
                             else
                             {
                                 if (k == 6)
                                 {
                                     _field = _qty.ToString("0.000");
-                                    e.Graphics.DrawString(_field, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), ss);
+                                    e.Graphics.DrawString(_field, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), centerFormat);
                                 }
                                 else if (k == 8)
                                 {
                                     _field = _amount.ToString("0.00");
-                                    e.Graphics.DrawString(_field, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), ss);
+                                    e.Graphics.DrawString(_field, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), centerFormat);
                                 }
                                 else if (k == 10)
                                 {
                                     _field = _tax.ToString("0.00");
-                                    e.Graphics.DrawString(_field, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), ss);
+                                    e.Graphics.DrawString(_field, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), centerFormat);
                                 }
                             }
 
@@ -1020,7 +1020,7 @@ namespace GALDETO.Finance.CstMast.Data_Input
                             if (k == 1)
                             {
                                 field1 = "总计";
-                                e.Graphics.DrawString(field1, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), ss);
+                                e.Graphics.DrawString(field1, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), centerFormat);
                             }
                             else
                             {
@@ -1030,17 +1030,17 @@ namespace GALDETO.Finance.CstMast.Data_Input
                                     // unbilled mode that is the checked selection; in invoiced
                                     // mode it is the chosen invoice.
                                     field1 = qty.ToString("0.000");
-                                    e.Graphics.DrawString(field1, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), ss);
+                                    e.Graphics.DrawString(field1, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), centerFormat);
                                 }
                                 else if (k == 8)
                                 {
                                     field1 = amount.ToString("0.00");
-                                    e.Graphics.DrawString(field1, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), ss);
+                                    e.Graphics.DrawString(field1, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), centerFormat);
                                 }
                                 else if (k == 10)
                                 {
                                     field1 = tax_amount.ToString("0.00");
-                                    e.Graphics.DrawString(field1, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), ss);
+                                    e.Graphics.DrawString(field1, font, Brushes.Black, new Point(width, ly0 + rowGap + 2), centerFormat);
                                 }
                             }
                         }
@@ -1068,18 +1068,18 @@ namespace GALDETO.Finance.CstMast.Data_Input
                     }
                 }
             }
-            StringFormat ss2 = new StringFormat();
-            ss2.Alignment = StringAlignment.Near;
+            StringFormat leftFormat = new StringFormat();
+            leftFormat.Alignment = StringAlignment.Near;
             // ly0 is left at the last grid row, so the remark box goes just under the total row.
             e.Graphics.DrawRectangle(Pens.Black, leftMargin, ly0 + rowGap, listView1.Columns[0].Width + lw, rowGap);
-            e.Graphics.DrawString("备注", font, Brushes.Black, new Point(-40, ly0 + rowGap + 2), ss);
+            e.Graphics.DrawString("备注", font, Brushes.Black, new Point(-40, ly0 + rowGap + 2), centerFormat);
             e.Graphics.DrawRectangle(Pens.Black, leftMargin + listView1.Columns[0].Width + lw, ly0 + rowGap, width0 - (listView1.Columns[0].Width + lw), rowGap);
-            e.Graphics.DrawString(textBox_remark.Text, font, Brushes.Black, new Point(100, ly0 + rowGap), ss2);
+            e.Graphics.DrawString(textBox_remark.Text, font, Brushes.Black, new Point(100, ly0 + rowGap), leftFormat);
 
-            e.Graphics.DrawString("销货单位（章）：", font, Brushes.Black, new Point(100, (ly0 + 3 * rowGap + 2)), ss);
+            e.Graphics.DrawString("销货单位（章）：", font, Brushes.Black, new Point(100, (ly0 + 3 * rowGap + 2)), centerFormat);
             // The date is taken when each page is drawn, not when the invoice is saved.
-            e.Graphics.DrawString("开票日期           " + DateTime.Now.ToLongDateString(), font, Brushes.Black, new Point(565, (ly0 + 3 * rowGap + 2)), ss);
-            e.Graphics.DrawString("开票人        王明", font, Brushes.Black, new Point(965, (ly0 + 3 * rowGap + 2)), ss);
+            e.Graphics.DrawString("开票日期           " + DateTime.Now.ToLongDateString(), font, Brushes.Black, new Point(565, (ly0 + 3 * rowGap + 2)), centerFormat);
+            e.Graphics.DrawString("开票人        王明", font, Brushes.Black, new Point(965, (ly0 + 3 * rowGap + 2)), centerFormat);
         }
         #endregion
         #region 窗体设计器生成的代码
