@@ -134,27 +134,27 @@ namespace GALDETO.Finance.VenMast.Verify_Account
             {
                 // Columns: 0 row number (with a "*" prefix when selected), 1 voucher number, 2
                 // sheet number, 3 date, 4 amount, 5 invoice number, 6 invoice date.
-                var listViewItem1 = new ListViewItem((i + 1).ToString());
-                listViewItem1.SubItems.Add("");
-                listViewItem1.SubItems.Add(stk_list[i].In_No);
-                listViewItem1.SubItems.Add(stk_list[i].In_Date.ToShortDateString());
-                listViewItem1.SubItems.Add(stk_list[i].Sum_Amount.ToString("0.00"));
-                listViewItem1.SubItems.Add("");
-                listViewItem1.SubItems.Add("");
-                this.listView1.Items.Add(listViewItem1);
+                var row = new ListViewItem((i + 1).ToString());
+                row.SubItems.Add("");
+                row.SubItems.Add(stk_list[i].In_No);
+                row.SubItems.Add(stk_list[i].In_Date.ToShortDateString());
+                row.SubItems.Add(stk_list[i].Sum_Amount.ToString("0.00"));
+                row.SubItems.Add("");
+                row.SubItems.Add("");
+                this.listView1.Items.Add(row);
             }
             var retn_list = Ven_Retn_M.SelectByUnCheck(ven_no, d1, d2);
             for (var i = 0; i <= retn_list.Count - 1; i++)
             {
-                var listViewItem1 = new ListViewItem((i + 1 + stk_counat).ToString());
-                listViewItem1.SubItems.Add("");
-                listViewItem1.SubItems.Add(retn_list[i].Retn_No);
-                listViewItem1.SubItems.Add(retn_list[i].Retn_Date.ToShortDateString());
+                var row = new ListViewItem((i + 1 + stk_counat).ToString());
+                row.SubItems.Add("");
+                row.SubItems.Add(retn_list[i].Retn_No);
+                row.SubItems.Add(retn_list[i].Retn_Date.ToShortDateString());
                 // Returns are shown negated, so selecting them lowers the selected total.
-                listViewItem1.SubItems.Add((-retn_list[i].Sum_Amount).ToString("0.00"));
-                listViewItem1.SubItems.Add("");
-                listViewItem1.SubItems.Add("");
-                this.listView1.Items.Add(listViewItem1);
+                row.SubItems.Add((-retn_list[i].Sum_Amount).ToString("0.00"));
+                row.SubItems.Add("");
+                row.SubItems.Add("");
+                this.listView1.Items.Add(row);
             }
         }
 
@@ -164,26 +164,26 @@ namespace GALDETO.Finance.VenMast.Verify_Account
             var stk_counat = stk_list.Count;
             for (var i = 0; i <= stk_list.Count - 1; i++)
             {
-                var listViewItem1 = new ListViewItem((i + 1).ToString());
-                listViewItem1.SubItems.Add(stk_list[i].Voucher_No);
-                listViewItem1.SubItems.Add(stk_list[i].In_No);
-                listViewItem1.SubItems.Add(stk_list[i].In_Date.ToShortDateString());
-                listViewItem1.SubItems.Add(stk_list[i].Sum_Amount.ToString("0.00"));
-                listViewItem1.SubItems.Add("");
-                listViewItem1.SubItems.Add("");
-                listView1.Items.Add(listViewItem1);
+                var row = new ListViewItem((i + 1).ToString());
+                row.SubItems.Add(stk_list[i].Voucher_No);
+                row.SubItems.Add(stk_list[i].In_No);
+                row.SubItems.Add(stk_list[i].In_Date.ToShortDateString());
+                row.SubItems.Add(stk_list[i].Sum_Amount.ToString("0.00"));
+                row.SubItems.Add("");
+                row.SubItems.Add("");
+                listView1.Items.Add(row);
             }
             var retn_list = Ven_Retn_M.SelectByCheck_Unvoice(ven_no, d1, d2);
             for (var i = 0; i <= retn_list.Count - 1; i++)
             {
-                var listViewItem1 = new ListViewItem((i + 1 + stk_counat).ToString());
-                listViewItem1.SubItems.Add(retn_list[i].Voucher_No);
-                listViewItem1.SubItems.Add(retn_list[i].Retn_No);
-                listViewItem1.SubItems.Add(retn_list[i].Retn_Date.ToShortDateString());
-                listViewItem1.SubItems.Add((-retn_list[i].Sum_Amount).ToString("0.00"));
-                listViewItem1.SubItems.Add("");
-                listViewItem1.SubItems.Add("");
-                listView1.Items.Add(listViewItem1);
+                var row = new ListViewItem((i + 1 + stk_counat).ToString());
+                row.SubItems.Add(retn_list[i].Voucher_No);
+                row.SubItems.Add(retn_list[i].Retn_No);
+                row.SubItems.Add(retn_list[i].Retn_Date.ToShortDateString());
+                row.SubItems.Add((-retn_list[i].Sum_Amount).ToString("0.00"));
+                row.SubItems.Add("");
+                row.SubItems.Add("");
+                listView1.Items.Add(row);
             }
         }
 
@@ -193,28 +193,28 @@ namespace GALDETO.Finance.VenMast.Verify_Account
             var stk_counat = stk_list.Count;
             for (var i = 0; i <= stk_list.Count - 1; i++)
             {
-                var listViewItem1 = new ListViewItem((i + 1).ToString());
-                listViewItem1.SubItems.Add(stk_list[i].Voucher_No);
-                listViewItem1.SubItems.Add(stk_list[i].In_No);
-                listViewItem1.SubItems.Add(stk_list[i].In_Date.ToShortDateString());
-                listViewItem1.SubItems.Add(stk_list[i].Amount.ToString("0.00"));
-                listViewItem1.SubItems.Add(stk_list[i].Invoice_No);
+                var row = new ListViewItem((i + 1).ToString());
+                row.SubItems.Add(stk_list[i].Voucher_No);
+                row.SubItems.Add(stk_list[i].In_No);
+                row.SubItems.Add(stk_list[i].In_Date.ToShortDateString());
+                row.SubItems.Add(stk_list[i].Amount.ToString("0.00"));
+                row.SubItems.Add(stk_list[i].Invoice_No);
                 // An unset invoice date (DateTime.MinValue) is shown blank. The text match holds
                 // only when the short date pattern renders it as "0001/1/1".
-                listViewItem1.SubItems.Add(stk_list[i].Invoice_Date.ToShortDateString() == "0001/1/1" ? null : stk_list[i].Invoice_Date.ToShortDateString());
-                listView1.Items.Add(listViewItem1);
+                row.SubItems.Add(stk_list[i].Invoice_Date.ToShortDateString() == "0001/1/1" ? null : stk_list[i].Invoice_Date.ToShortDateString());
+                listView1.Items.Add(row);
             }
             var retn_list = Ven_Retn_M.SelectByCheck_Voice(ven_no, d1, d2);
             for (var i = 0; i <= retn_list.Count - 1; i++)
             {
-                var listViewItem1 = new ListViewItem((i + 1 + stk_counat).ToString());
-                listViewItem1.SubItems.Add(retn_list[i].Voucher_No);
-                listViewItem1.SubItems.Add(retn_list[i].Retn_No);
-                listViewItem1.SubItems.Add(retn_list[i].Retn_Date.ToShortDateString());
-                listViewItem1.SubItems.Add(retn_list[i].Amount.ToString("0.00"));
-                listViewItem1.SubItems.Add(retn_list[i].Invoice_No);
-                listViewItem1.SubItems.Add(retn_list[i].Invoice_Date.ToShortDateString() == "0001/1/1" ? null : retn_list[i].Invoice_Date.ToShortDateString());
-                listView1.Items.Add(listViewItem1);
+                var row = new ListViewItem((i + 1 + stk_counat).ToString());
+                row.SubItems.Add(retn_list[i].Voucher_No);
+                row.SubItems.Add(retn_list[i].Retn_No);
+                row.SubItems.Add(retn_list[i].Retn_Date.ToShortDateString());
+                row.SubItems.Add(retn_list[i].Amount.ToString("0.00"));
+                row.SubItems.Add(retn_list[i].Invoice_No);
+                row.SubItems.Add(retn_list[i].Invoice_Date.ToShortDateString() == "0001/1/1" ? null : retn_list[i].Invoice_Date.ToShortDateString());
+                listView1.Items.Add(row);
             }
         }
 

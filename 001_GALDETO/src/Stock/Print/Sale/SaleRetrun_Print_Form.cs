@@ -157,15 +157,15 @@ namespace GALDETO.Stock.Print.Sale
             list = Cst_Retn_D.SelectByRetnNo(retn_no);
             for (int i = 0; i <= list.Count - 1; i++)
             {
-                ListViewItem lt1 = new ListViewItem((i + 1).ToString());
-                lt1.SubItems.Add(list[i].wir_kind.Kind_No);
-                lt1.SubItems.Add(list[i].pdc_kind.Pdc_1);
-                lt1.SubItems.Add(list[i].pdc_size.Pdc_2);
-                lt1.SubItems.Add(list[i].pdc_size.Pdc_3);
-                lt1.SubItems.Add(list[i].pdc_size.Pdc_4);
-                lt1.SubItems.Add(list[i].fin_mast.Fin_No);
-                lt1.SubItems.Add(list[i].Qty.ToString("0.000"));
-                listView1.Items.Add(lt1);
+                ListViewItem row = new ListViewItem((i + 1).ToString());
+                row.SubItems.Add(list[i].wir_kind.Kind_No);
+                row.SubItems.Add(list[i].pdc_kind.Pdc_1);
+                row.SubItems.Add(list[i].pdc_size.Pdc_2);
+                row.SubItems.Add(list[i].pdc_size.Pdc_3);
+                row.SubItems.Add(list[i].pdc_size.Pdc_4);
+                row.SubItems.Add(list[i].fin_mast.Fin_No);
+                row.SubItems.Add(list[i].Qty.ToString("0.000"));
+                listView1.Items.Add(row);
             }
             label_returndate.Text = cst_retn_m.Retn_Date.ToShortDateString();
             label_remark.Text = cst_retn_m.Remarks;
@@ -226,11 +226,11 @@ namespace GALDETO.Stock.Print.Sale
             try
             {
                 line.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDot;
-                StringFormat stringFormat1 = new StringFormat();
-                stringFormat1.Alignment = StringAlignment.Center;
+                StringFormat centerFormat = new StringFormat();
+                centerFormat.Alignment = StringAlignment.Center;
 
-                StringFormat stringFormat2 = new StringFormat();
-                stringFormat2.Alignment = StringAlignment.Near;
+                StringFormat leftFormat = new StringFormat();
+                leftFormat.Alignment = StringAlignment.Near;
 
                 totalCount = list.Count;
                 // k counts the lines used on this page, one per group heading and one per item,
@@ -256,38 +256,38 @@ namespace GALDETO.Stock.Print.Sale
                 CurrentPage = CurrentPage + 1;
                 Components.Dictionary.Branch_DlvAddr branch_dlv = MainForm.branch_dlv;
                 e.Graphics.DrawString(branch_dlv.branch.Copnm + "销售退货清单",
-                    headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, topMargin), stringFormat1);
+                    headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, topMargin), centerFormat);
                 e.Graphics.DrawString("地址：" + branch_dlv.CopAddr + " 电话：" + branch_dlv.Coptel + " 传真：" + branch_dlv.CopFax + "  邮编：" + branch_dlv.CopZip,
-                    type_font, Brushes.Black, new Point(20, 65), stringFormat2);
+                    type_font, Brushes.Black, new Point(20, 65), leftFormat);
                 e.Graphics.DrawLine(Pens.Black, new Point(leftMargin, 85), new Point(e.PageBounds.Width, 85));
 
                 int t = 85 + 5;
                 int tt = 20;
-                e.Graphics.DrawString("客户名称：", lieFont, Brushes.Black, new Point(w1, t + tt), stringFormat2);
-                e.Graphics.DrawString(label_cst.Text, font, Brushes.Black, new Point(w2, t + tt), stringFormat2);
-                e.Graphics.DrawString("打印日期：", lieFont, Brushes.Black, new Point(w5, t + tt), stringFormat2);
-                e.Graphics.DrawString(System.DateTime.Now.ToString(), lieFont, Brushes.Black, new Point(w6, t + tt), stringFormat2);
+                e.Graphics.DrawString("客户名称：", lieFont, Brushes.Black, new Point(w1, t + tt), leftFormat);
+                e.Graphics.DrawString(label_cst.Text, font, Brushes.Black, new Point(w2, t + tt), leftFormat);
+                e.Graphics.DrawString("打印日期：", lieFont, Brushes.Black, new Point(w5, t + tt), leftFormat);
+                e.Graphics.DrawString(System.DateTime.Now.ToString(), lieFont, Brushes.Black, new Point(w6, t + tt), leftFormat);
 
-                e.Graphics.DrawString("销货单号：", lieFont, Brushes.Black, new Point(w1, t + tt * 2), stringFormat2);
-                e.Graphics.DrawString(textBox_dlvno.Text, lieFont, Brushes.Black, new Point(w2, t + tt * 2), stringFormat2);
-                e.Graphics.DrawString("销货日期：", lieFont, Brushes.Black, new Point(w3, t + tt * 2), stringFormat2);
-                e.Graphics.DrawString(label_dlvdate.Text, lieFont, Brushes.Black, new Point(w4, t + tt * 2), stringFormat2);
-                e.Graphics.DrawString("业务人员：", lieFont, Brushes.Black, new Point(w5, t + tt * 2), stringFormat2);
-                e.Graphics.DrawString(label_saleemp.Text, lieFont, Brushes.Black, new Point(w6, t + tt * 2), stringFormat2);
+                e.Graphics.DrawString("销货单号：", lieFont, Brushes.Black, new Point(w1, t + tt * 2), leftFormat);
+                e.Graphics.DrawString(textBox_dlvno.Text, lieFont, Brushes.Black, new Point(w2, t + tt * 2), leftFormat);
+                e.Graphics.DrawString("销货日期：", lieFont, Brushes.Black, new Point(w3, t + tt * 2), leftFormat);
+                e.Graphics.DrawString(label_dlvdate.Text, lieFont, Brushes.Black, new Point(w4, t + tt * 2), leftFormat);
+                e.Graphics.DrawString("业务人员：", lieFont, Brushes.Black, new Point(w5, t + tt * 2), leftFormat);
+                e.Graphics.DrawString(label_saleemp.Text, lieFont, Brushes.Black, new Point(w6, t + tt * 2), leftFormat);
 
-                e.Graphics.DrawString("退货单号：", lieFont, Brushes.Black, new Point(w1, t + tt * 4), stringFormat2);
-                e.Graphics.DrawString(comboBox_inno.Text, lieFont, Brushes.Black, new Point(w2, t + tt * 4), stringFormat2);
-                e.Graphics.DrawString("退货日期：", lieFont, Brushes.Black, new Point(w3, t + tt * 4), stringFormat2);
-                e.Graphics.DrawString(label_returndate.Text, lieFont, Brushes.Black, new Point(w4, t + tt * 4), stringFormat2);
-                e.Graphics.DrawString("共 " + pageCount.ToString() + " 页  第 " + CurrentPage.ToString() + " 页", lieFont, Brushes.Black, new Point(w6, t + tt * 4), stringFormat2);
+                e.Graphics.DrawString("退货单号：", lieFont, Brushes.Black, new Point(w1, t + tt * 4), leftFormat);
+                e.Graphics.DrawString(comboBox_inno.Text, lieFont, Brushes.Black, new Point(w2, t + tt * 4), leftFormat);
+                e.Graphics.DrawString("退货日期：", lieFont, Brushes.Black, new Point(w3, t + tt * 4), leftFormat);
+                e.Graphics.DrawString(label_returndate.Text, lieFont, Brushes.Black, new Point(w4, t + tt * 4), leftFormat);
+                e.Graphics.DrawString("共 " + pageCount.ToString() + " 页  第 " + CurrentPage.ToString() + " 页", lieFont, Brushes.Black, new Point(w6, t + tt * 4), leftFormat);
 
                 int u = t + tt * 5;
                 e.Graphics.DrawLine(Pens.Black, new Point(10, u), new Point(e.PageBounds.Width - 40, u));
-                e.Graphics.DrawString("材    质：", type_font, Brushes.Black, new Point(w1 - 10, u + 5), stringFormat2);
-                e.Graphics.DrawString("产品名称：", type_font, Brushes.Black, new Point(145, u + 5), stringFormat2);
-                e.Graphics.DrawString("数量(千支)", type_font, Brushes.Black, new Point(425, u + 5), stringFormat2);
-                e.Graphics.DrawString("千支单价：", type_font, Brushes.Black, new Point(w5 + 25, u + 5), stringFormat1);
-                e.Graphics.DrawString("金    额：", type_font, Brushes.Black, new Point(w6 - 5, u + 5), stringFormat2);
+                e.Graphics.DrawString("材    质：", type_font, Brushes.Black, new Point(w1 - 10, u + 5), leftFormat);
+                e.Graphics.DrawString("产品名称：", type_font, Brushes.Black, new Point(145, u + 5), leftFormat);
+                e.Graphics.DrawString("数量(千支)", type_font, Brushes.Black, new Point(425, u + 5), leftFormat);
+                e.Graphics.DrawString("千支单价：", type_font, Brushes.Black, new Point(w5 + 25, u + 5), centerFormat);
+                e.Graphics.DrawString("金    额：", type_font, Brushes.Black, new Point(w6 - 5, u + 5), leftFormat);
                 e.Graphics.DrawLine(Pens.Black, new Point(10, u + 25), new Point(e.PageBounds.Width - 40, u + 25));
 
                 int j = 1;
@@ -310,7 +310,7 @@ namespace GALDETO.Stock.Print.Sale
                     {
                         m_t = m_t + 10;
                         e.Graphics.DrawString("**" + list[i].wir_kind.Kind_Name + "--" + list[i].pdc_kind.Pdc_Name_C + "--" + list[i].fin_mast.Fin_Name_C + "--" + list[i].wir_kind.Kind_Grade + "**",
-                            font, Brushes.Black, new Point(25, m_t), stringFormat2);
+                            font, Brushes.Black, new Point(25, m_t), leftFormat);
                         m_switch = 0;
                         k++;
                     }
@@ -319,15 +319,15 @@ namespace GALDETO.Stock.Print.Sale
                     else
                         m_t = m_t + 10;
                     e.Graphics.DrawString(list[i].pdc_size.Pdc_Size,
-                        font, Brushes.Black, new Point(225, m_t), stringFormat2);
+                        font, Brushes.Black, new Point(225, m_t), leftFormat);
                     e.Graphics.DrawString(list[i].Qty.ToString("0.000"),
-                        font, Brushes.Black, new Point(445, m_t), stringFormat2);
+                        font, Brushes.Black, new Point(445, m_t), leftFormat);
 
                     e.Graphics.DrawString(list[i].Price.ToString("0.00"),
-                        font, Brushes.Black, new Point(545, m_t), stringFormat2);
+                        font, Brushes.Black, new Point(545, m_t), leftFormat);
 
                     e.Graphics.DrawString((list[i].Price * list[i].Qty).ToString("0.00"),
-                        font, Brushes.Black, new Point(645, m_t), stringFormat2);
+                        font, Brushes.Black, new Point(645, m_t), leftFormat);
 
                     k++;
                     m_t = m_t + 16;
@@ -353,7 +353,7 @@ namespace GALDETO.Stock.Print.Sale
                         // An A4 portrait page is about 827 by 1169 hundredths of an inch, so 1130
                         // sits near the bottom edge.
                         e.Graphics.DrawLine(Pens.Black, new Point(0, 1130), new Point(e.PageBounds.Width, 1130));
-                        e.Graphics.DrawString(CurrentPage.ToString() + "/" + pageCount.ToString(), headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, 1130 + 2), stringFormat1);
+                        e.Graphics.DrawString(CurrentPage.ToString() + "/" + pageCount.ToString(), headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, 1130 + 2), centerFormat);
                         rowCount = i + 1;
                         e.HasMorePages = true;
                         return;
@@ -361,7 +361,7 @@ namespace GALDETO.Stock.Print.Sale
                     else if (k > pageRowCount)
                     {
                         e.Graphics.DrawLine(Pens.Black, new Point(0, 1130), new Point(e.PageBounds.Width, 1130));
-                        e.Graphics.DrawString(CurrentPage.ToString() + "/" + pageCount.ToString(), headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, 1130 + 2), stringFormat1);
+                        e.Graphics.DrawString(CurrentPage.ToString() + "/" + pageCount.ToString(), headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, 1130 + 2), centerFormat);
                         rowCount = i + 1;
                         e.HasMorePages = true;
                         return;
@@ -374,14 +374,14 @@ namespace GALDETO.Stock.Print.Sale
                     }
                 }
 
-                e.Graphics.DrawString("合计 ", titleFont, Brushes.Black, new Point(450, m_t + 30), stringFormat1);
-                e.Graphics.DrawString(All_qty.ToString("0.000") + "千支", titleFont, Brushes.Black, new Point(w6, m_t + 30), stringFormat1);
-                e.Graphics.DrawString(Amount.ToString("0.00") + "元", titleFont, Brushes.Black, new Point(730, m_t + 30), stringFormat1);
+                e.Graphics.DrawString("合计 ", titleFont, Brushes.Black, new Point(450, m_t + 30), centerFormat);
+                e.Graphics.DrawString(All_qty.ToString("0.000") + "千支", titleFont, Brushes.Black, new Point(w6, m_t + 30), centerFormat);
+                e.Graphics.DrawString(Amount.ToString("0.00") + "元", titleFont, Brushes.Black, new Point(730, m_t + 30), centerFormat);
                 e.Graphics.DrawLine(Pens.Black, new Point(25, m_t + 45), new Point(e.PageBounds.Width - 40, m_t + 45));
-                e.Graphics.DrawString("备注： " + label_remark.Text, font, Brushes.Black, new Point(170, m_t + 60), stringFormat1);
+                e.Graphics.DrawString("备注： " + label_remark.Text, font, Brushes.Black, new Point(170, m_t + 60), centerFormat);
 
                 e.Graphics.DrawLine(Pens.Black, new Point(0, 1130), new Point(e.PageBounds.Width, 1130));
-                e.Graphics.DrawString(CurrentPage.ToString() + "/" + pageCount.ToString(), headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, 1130 + 2), stringFormat1);
+                e.Graphics.DrawString(CurrentPage.ToString() + "/" + pageCount.ToString(), headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, 1130 + 2), centerFormat);
 
                 // Reset here so that printing from the preview, or opening another preview, starts
                 // again from page one with zero totals.

@@ -44,21 +44,21 @@ namespace GALDETO.Purchase.StkPurchase.Purchase.Request
                 int percent = (int)((double)current / total * 100);
                 sfBackGround.ReportProgress(percent);
 
-                string str1 = itemsource[i].SubItems[1].Text;
-                string str2 = itemsource[i].SubItems[2].Text;
-                string str3 = itemsource[i].SubItems[3].Text;
-                string str4 = itemsource[i].SubItems[4].Text;
-                string str5 = itemsource[i].SubItems[5].Text;
-                string str6 = itemsource[i].SubItems[6].Text;
-                string str7 = itemsource[i].SubItems[ 8].Text;
+                string pdc0 = itemsource[i].SubItems[1].Text;
+                string pdc1 = itemsource[i].SubItems[2].Text;
+                string pdc2 = itemsource[i].SubItems[3].Text;
+                string pdc3 = itemsource[i].SubItems[4].Text;
+                string pdc4 = itemsource[i].SubItems[5].Text;
+                string finNo = itemsource[i].SubItems[6].Text;
+                string safeQtyText = itemsource[i].SubItems[ 8].Text;
 
                 // A non-numeric column-8 text throws here, ending the loop; the exception arrives
                 // as e.Error in RunWorkerCompleted.
-                decimal decServe = decimal.Parse(str7);
+                decimal safeQty = decimal.Parse(safeQtyText);
                 
                 // Because && short-circuits, once any update returns false the later items are
                 // never passed to Update_Pdc_SafeQty, and score stays false.
-                score = score && Pdc_Info.Update_Pdc_SafeQty(str1, str2, str3, str4, str5, str6, decServe);
+                score = score && Pdc_Info.Update_Pdc_SafeQty(pdc0, pdc1, pdc2, pdc3, pdc4, finNo, safeQty);
             }
         }
 
