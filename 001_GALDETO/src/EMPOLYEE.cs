@@ -98,7 +98,7 @@ namespace GALDETO
                 // The departure date is read back from the hidden third subitem written with
                 // Stpdt.ToString() in Employee_Load. DateTime.Parse only succeeds while both steps
                 // use the same culture format.
-                this.label_off.Text = "离职［" + DateTime.Parse(this.listView_OFF.Items[selectItem].SubItems[2].Text.ToString()).ToShortDateString() + "］";
+                this.label_off.Text = "离职［" + DateTime.Parse(this.listView_OFF.Items[selectItem].SubItems[2].Text).ToShortDateString() + "］";
             }
         }
 

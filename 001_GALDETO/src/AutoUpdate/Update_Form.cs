@@ -29,7 +29,7 @@ namespace GALDETO.AutoUpdate
             lbnew.Hide();
             labelnew.Hide();
             bw_UpdateChecker.RunWorkerAsync();
-            lbcurrent.Text = System.Windows.Forms.Application.ProductVersion.ToString();
+            lbcurrent.Text = System.Windows.Forms.Application.ProductVersion;
         }
         #endregion
 
@@ -45,7 +45,7 @@ namespace GALDETO.AutoUpdate
         {
             string urlVersion = MainForm.urlAddress + "garvoro/version.txt";
             string newVersion = new WebClient().DownloadString(urlVersion);
-            string currentVersion = System.Windows.Forms.Application.ProductVersion.ToString();
+            string currentVersion = System.Windows.Forms.Application.ProductVersion;
             Version newer = new Version(newVersion.Trim());
             Version current = new Version(currentVersion);
             this.Invoke(new Action(() =>

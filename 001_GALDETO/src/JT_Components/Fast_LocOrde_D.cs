@@ -116,7 +116,7 @@ namespace GALDETO.JT_Components
             ora.AddParameters(":m_cst_order_no", lom.Cst_Order_No);
             ora.AddParameters(":m_cst_no", lom.cst_mast.Cst_No);
             ora.AddParameters(":m_destination", lom.Destination);
-            ora.AddParameters(":m_edit_emp", ((Components.Public.EditUser_Base<Loc_Orde_M>)lom).Edit_Emp);
+            ora.AddParameters(":m_edit_emp", lom.Edit_Emp);
             ora.AddParameters(":m_deli_method", lom.Deli_Method);
             ora.AddParameters(":m_remark", lom.Remark);
             ora.AddParameters(":m_pay_ways", lom.Pay_Ways);

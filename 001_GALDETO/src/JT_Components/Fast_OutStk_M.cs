@@ -203,8 +203,7 @@ namespace GALDETO.JT_Components
             
             for (int i = 0; i <= list_sqd.Count - 1; i++)
             {
-                object[] cprd = (object[])list_sqd[i];
-               string[] prd = (string[])cprd;
+                string[] prd = (string[])list_sqd[i];
 
                 _sql2 += "update stk_req_d set prepare_qty = prepare_qty + " + Num(prd[7]) + ",status = case when req_qty <= prepare_qty +" + Num(prd[7]) + " then 'Y' else 'S' end where req_no = '" + Lit(osm.Req_No) + "' and   pdc_0 = '" + Lit(prd[0]) + "' and   pdc_1 = '" + Lit(prd[1]) + "' and   pdc_2 = '" + Lit(prd[2]) + "' and   pdc_3 = '" + Lit(prd[3]) + "' and   pdc_4 = '" + Lit(prd[4]) + "' and   fin_no  = '" + Lit(prd[5]) +"';";
 

@@ -72,7 +72,7 @@ namespace GALDETO.JT_Components
             }
             if (pl != null)
             {
-                if (pl.Substring(0, 3).ToString() == "and") pl = "where " + pl.Remove(0, 3);
+                if (pl.Substring(0, 3) == "and") pl = "where " + pl.Remove(0, 3);
             }
             return pl;
         }

@@ -106,10 +106,9 @@ namespace GALDETO.JT_Components
 
             for (int q = 0; q <= list_sqd.Count - 1; q++)
             {
-                object[] obj = (object[])list_sqd[q];
                 // The cast succeeds only if the entry really is a string[]. Otherwise it throws
                 // before any SQL is sent.
-                string[] str = (string[])obj;
+                string[] str = (string[])list_sqd[q];
 
                 decimal qty = decimal.Parse(str[7]);
                 decimal cost = decimal.Parse(str[8]);

@@ -78,7 +78,7 @@ namespace GALDETO.JT_VIEWS
                 // When pdc_0 is empty the clause starts with "and", which is replaced by "where".
                 // For example, with only fin_no, "and fin_no = :fin_no " becomes "where  fin_no =
                 // :fin_no ". With no filters sql stays null and the whole view is counted.
-                if (sql.Substring(0, 3).ToString() == "and")
+                if (sql.Substring(0, 3) == "and")
                     sql = "where " + sql.Remove(0, 3);
             }
 
@@ -133,7 +133,7 @@ namespace GALDETO.JT_VIEWS
             if (sql != null)
             {
                 // Same fix-up as in the count. With no filters the full view is listed.
-                if (sql.Substring(0, 3).ToString() == "and")
+                if (sql.Substring(0, 3) == "and")
                     sql = "where " + sql.Remove(0, 3);
             }
 

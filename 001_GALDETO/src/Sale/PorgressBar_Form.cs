@@ -204,7 +204,7 @@ namespace GALDETO.Sale
                 }
                 if (s != null)
                 {
-                    MessageBox.Show("请注意，这些客户产品代码不存在！！！" + s.ToString(), "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("请注意，这些客户产品代码不存在！！！" + s, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
 

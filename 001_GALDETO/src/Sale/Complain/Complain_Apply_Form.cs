@@ -91,9 +91,9 @@ namespace GALDETO.Sale.Complain
 			get
 			{
 				int result = -1;
-				if (((ListView)myListView1).SelectedItems.Count > 0)
+				if (myListView1.SelectedItems.Count > 0)
 				{
-					result = ((ListView)myListView1).SelectedItems[0].Index;
+					result = myListView1.SelectedItems[0].Index;
 				}
 				return result;
 			}
@@ -148,7 +148,7 @@ namespace GALDETO.Sale.Complain
 						lvItem.SubItems.Add(list[i].Price.ToString("0.00"));
 						lvItem.SubItems.Add("0.000");
 						lvItem.SubItems.Add("0.000");
-						((ListView)myListView1).Items.Add(lvItem);
+						myListView1.Items.Add(lvItem);
 					}
 				}
 			}
@@ -156,7 +156,7 @@ namespace GALDETO.Sale.Complain
 
 		private void clean()
 		{
-			((ListView)myListView1).Items.Clear();
+			myListView1.Items.Clear();
 			label_cstname.Text = null;
 			label_saleman.Text = null;
 			label_model.Text = null;
@@ -174,12 +174,12 @@ namespace GALDETO.Sale.Complain
 				{
 					// Columns 1 to 6 hold the product key in the order they are added when the
 					// list is filled.
-					Pdc_Info pdc_Info = Pdc_Info.SelectByPdc123456(((ListView)myListView1).Items[Index].SubItems[1].Text, ((ListView)myListView1).Items[Index].SubItems[2].Text, ((ListView)myListView1).Items[Index].SubItems[3].Text, ((ListView)myListView1).Items[Index].SubItems[4].Text, ((ListView)myListView1).Items[Index].SubItems[5].Text, ((ListView)myListView1).Items[Index].SubItems[6].Text);
+					Pdc_Info pdc_Info = Pdc_Info.SelectByPdc123456(myListView1.Items[Index].SubItems[1].Text, myListView1.Items[Index].SubItems[2].Text, myListView1.Items[Index].SubItems[3].Text, myListView1.Items[Index].SubItems[4].Text, myListView1.Items[Index].SubItems[5].Text, myListView1.Items[Index].SubItems[6].Text);
 					label_kindclass.Text = pdc_Info.wir_kind.Kind_Name + "  " + pdc_Info.pdc_kind.Pdc_Name_C + " " + pdc_Info.fin_mast.Fin_Name_C + "  Class:" + pdc_Info.wir_kind.Kind_Grade;
 					label_model.Text = pdc_Info.pdc_size.Pdc_Size;
 					// The cap comes from the selected row's column 8. MouseUp and Leave read it,
 					// so a row with nothing left to return cannot be edited.
-					req_qty = decimal.Parse(((ListView)myListView1).Items[Index].SubItems[8].Text);
+					req_qty = decimal.Parse(myListView1.Items[Index].SubItems[8].Text);
 				}
 			}
 			catch (Exception e2)
@@ -190,22 +190,22 @@ namespace GALDETO.Sale.Complain
 
 		private void myListView1_MouseUp(object sender, MouseEventArgs e)
 		{
-			lvItem = ((ListView)myListView1).GetItemAt(e.X, e.Y);
+			lvItem = myListView1.GetItemAt(e.X, e.Y);
 			if (lvItem != null && req_qty > decimal.Zero)
 			{
 				Rectangle bounds = lvItem.Bounds;
-				int width = ((Control)myListView1).Width;
+				int width = myListView1.Width;
 				// The hit test counts from the list's right edge, so it only matches column 10
 				// while columns 10 and 11 stay last. With width 831, column 10 at 90 and column 11
 				// at 88, a click counts for x between 653 and 743.
-				if (e.X > width - ((ListView)myListView1).Columns[10].Width - ((ListView)myListView1).Columns[11].Width && e.X < width - ((ListView)myListView1).Columns[11].Width)
+				if (e.X > width - myListView1.Columns[10].Width - myListView1.Columns[11].Width && e.X < width - myListView1.Columns[11].Width)
 				{
-					bounds.Y += ((Control)myListView1).Top;
+					bounds.Y += myListView1.Top;
 					// The editor sits in panel1 beside the list, so the row bounds are moved into
 					// panel coordinates before it is laid over column 10.
-					bounds.X += ((Control)myListView1).Right - ((ListView)myListView1).Columns[10].Width - ((ListView)myListView1).Columns[11].Width;
-					bounds.Width = ((ListView)myListView1).Columns[10].Width;
-					textBox_preqty.Text = ((ListView)myListView1).Items[Index].SubItems[10].Text;
+					bounds.X += myListView1.Right - myListView1.Columns[10].Width - myListView1.Columns[11].Width;
+					bounds.Width = myListView1.Columns[10].Width;
+					textBox_preqty.Text = myListView1.Items[Index].SubItems[10].Text;
 					textBox_preqty.Bounds = bounds;
 					textBox_preqty.BringToFront();
 					textBox_preqty.Visible = true;
@@ -227,8 +227,8 @@ namespace GALDETO.Sale.Complain
 					if (decimal.Parse(textBox_preqty.Text) > req_qty)
 					{
 						MessageBox.Show("最多可退货 " + req_qty.ToString(), "警告", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-						((ListView)myListView1).Items[Index].SubItems[10].Text = req_qty.ToString();
-						((ListView)myListView1).Items[Index].SubItems[11].Text = (decimal.Parse(((ListView)myListView1).Items[Index].SubItems[9].Text) * req_qty).ToString("0.00");
+						myListView1.Items[Index].SubItems[10].Text = req_qty.ToString();
+						myListView1.Items[Index].SubItems[11].Text = (decimal.Parse(myListView1.Items[Index].SubItems[9].Text) * req_qty).ToString("0.00");
 						// Hiding the focused box can raise Leave again; with qq false that nested
 						// call does nothing, so the cell is not overwritten a second time.
 						qq = false;
@@ -238,8 +238,8 @@ namespace GALDETO.Sale.Complain
 					}
 					else
 					{
-						((ListView)myListView1).Items[Index].SubItems[10].Text = textBox_preqty.Text;
-						((ListView)myListView1).Items[Index].SubItems[11].Text = (decimal.Parse(((ListView)myListView1).Items[Index].SubItems[9].Text) * decimal.Parse(textBox_preqty.Text)).ToString("0.00");
+						myListView1.Items[Index].SubItems[10].Text = textBox_preqty.Text;
+						myListView1.Items[Index].SubItems[11].Text = (decimal.Parse(myListView1.Items[Index].SubItems[9].Text) * decimal.Parse(textBox_preqty.Text)).ToString("0.00");
 						textBox_preqty.Visible = false;
 						button1.Enabled = true;
 					}
@@ -298,13 +298,13 @@ namespace GALDETO.Sale.Complain
 					// Scort starts as the header insert result. The && below skips later detail
 					// inserts once any insert has failed.
 					Scort = Req_Cret_M.Insert_Rool(ora, req_Cret_M);
-					for (int i = 0; i <= ((ListView)myListView1).Items.Count - 1; i++)
+					for (int i = 0; i <= myListView1.Items.Count - 1; i++)
 					{
 						// Only rows with a planned quantity above zero become detail records.
-						if (decimal.Parse(((ListView)myListView1).Items[i].SubItems[10].Text) > decimal.Zero)
+						if (decimal.Parse(myListView1.Items[i].SubItems[10].Text) > decimal.Zero)
 						{
 							Req_Cret_D req_Cret_D = new Req_Cret_D();
-							Pdc_Info pdc_Info = Pdc_Info.SelectByPdc123456(((ListView)myListView1).Items[i].SubItems[1].Text, ((ListView)myListView1).Items[i].SubItems[2].Text, ((ListView)myListView1).Items[i].SubItems[3].Text, ((ListView)myListView1).Items[i].SubItems[4].Text, ((ListView)myListView1).Items[i].SubItems[5].Text, ((ListView)myListView1).Items[i].SubItems[6].Text);
+							Pdc_Info pdc_Info = Pdc_Info.SelectByPdc123456(myListView1.Items[i].SubItems[1].Text, myListView1.Items[i].SubItems[2].Text, myListView1.Items[i].SubItems[3].Text, myListView1.Items[i].SubItems[4].Text, myListView1.Items[i].SubItems[5].Text, myListView1.Items[i].SubItems[6].Text);
 							// Price and cost are read again from the delivery line, not from the
 							// list cells.
 							Out_Stk_D out_Stk_D = Out_Stk_D.SelectByDlvNo_PdcInfo(out_stk_m.Dlv_No, pdc_Info);
@@ -314,10 +314,10 @@ namespace GALDETO.Sale.Complain
 							req_Cret_D.pdc_size = pdc_Info.pdc_size;
 							req_Cret_D.fin_mast = pdc_Info.fin_mast;
 							req_Cret_D.Price = out_Stk_D.Price;
-							req_Cret_D.Amount = decimal.Parse(((ListView)myListView1).Items[i].SubItems[10].Text) * out_Stk_D.Price;
+							req_Cret_D.Amount = decimal.Parse(myListView1.Items[i].SubItems[10].Text) * out_Stk_D.Price;
 							req_Cret_D.Cost = out_Stk_D.Cost;
-							req_Cret_D.Cost_Amt = decimal.Parse(((ListView)myListView1).Items[i].SubItems[10].Text) * out_Stk_D.Cost;
-							req_Cret_D.Req_Qty = decimal.Parse(((ListView)myListView1).Items[i].SubItems[10].Text);
+							req_Cret_D.Cost_Amt = decimal.Parse(myListView1.Items[i].SubItems[10].Text) * out_Stk_D.Cost;
+							req_Cret_D.Req_Qty = decimal.Parse(myListView1.Items[i].SubItems[10].Text);
 							Scort = (Scort && Req_Cret_D.Insert_Rool(ora, req_Cret_D));
 						}
 					}

@@ -393,7 +393,7 @@ namespace GALDETO.Stock.Inventory
 
             for (int i = 0; i <= myListView.Columns.Count - 1; i++)
             {
-                excelApp.Cells[5, i + 1] = myListView.Columns[i].Text.ToString();//列名
+                excelApp.Cells[5, i + 1] = myListView.Columns[i].Text;//列名
                 excelApp.get_Range(excelApp.Cells[5, i + 1], excelApp.Cells[5, i + 1]).HorizontalAlignment = (int)Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
                 // Zero-based columns 10 and 11 are the last purchase and last sale dates, so they
                 // are widened to fit a date.

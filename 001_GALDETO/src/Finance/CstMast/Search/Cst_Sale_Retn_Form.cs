@@ -437,7 +437,7 @@ namespace GALDETO.Finance.CstMast.Search
 
                         judge = 0;
                         add += 15;
-                        if (j == list.Count() - 1)
+                        if (j == list.Count - 1)
                         {
                             e.Graphics.DrawString("小计", titleFont, Brushes.Black, new Point(460, add + 15), strFmt_toplineleft);
                             e.Graphics.DrawString(Amount.ToString(), titleFont, Brushes.Black, new Point(w4, add + 15), strFmt_toplineleft);

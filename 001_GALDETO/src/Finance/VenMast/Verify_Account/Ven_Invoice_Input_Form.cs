@@ -439,7 +439,7 @@ namespace GALDETO.Finance.VenMast.Verify_Account
             {
                 if (this.listView1.Items[index].SubItems[1].Text == "*" && (this.listView1.Items[index].SubItems[5].Text == "" || this.listView1.Items[index].SubItems[5].Text == "*"))
                 {
-                    if (this.listView1.Items[index].SubItems[0].Text.Substring(0, 1).ToString() == "*")
+                    if (this.listView1.Items[index].SubItems[0].Text.Substring(0, 1) == "*")
                     {
                         this.listView1.Items[index].SubItems[0].Text = (index + 1).ToString();
                         this.sum_amount = this.sum_amount - decimal.Parse(this.listView1.Items[index].SubItems[4].Text);
