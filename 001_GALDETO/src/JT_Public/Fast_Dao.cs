@@ -20,10 +20,8 @@ namespace GALDETO.JT_Public
         public static void ExecuteCommonTask(ListView listView)
         {
             // 弹出保存框
-            SaveFileDialog SaveDiaglog = new SaveFileDialog();
-
             // 小写的dlg 描述【设置】(Excel)
-            SaveFileDialog dlg = SaveDiaglog;
+            SaveFileDialog dlg = new SaveFileDialog();
             dlg.Filter = "Excel 文件|*.csv";
             dlg.Title = "导出 ListView 数据";
 

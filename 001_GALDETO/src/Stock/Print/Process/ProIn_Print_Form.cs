@@ -246,8 +246,8 @@ namespace GALDETO.Stock.Print.Process {
                 e.Graphics.DrawLine(Pens.Black,new Point(leftMargin,85),new Point(e.PageBounds.Width,85));
                 // Header rows sit 20 units apart below y 90: supplier at 110, delivery number at
                 // 130, receipt number at 150, job number at 170.
-                int hy=0;   hy=85+5;
-                int hx=20;  hx=20;
+                int hy=85+5;
+                int hx=20;
                 e.Graphics.DrawString("厂商名称：",lieFont,Brushes.Black,new Point(w1,hy+hx),format1);
                 e.Graphics.DrawString(pm.ven_mast.Ven_Name,font,Brushes.Black,new Point(w2,hy+hx),format1);
                 e.Graphics.DrawString("打印日期：",lieFont,Brushes.Black,new Point(w5,hy+hx),format1);
@@ -303,7 +303,7 @@ namespace GALDETO.Stock.Print.Process {
                     if((i==0)
                        ||((list[i].wir_kind.Kind_No!=list[(i-1)].wir_kind.Kind_No)||(list[i].pdc_kind.Pdc_1!=list[(i-1)].pdc_kind.Pdc_1))
                        ||((list[i].fin_mast.Fin_No!=list[(i-1)].fin_mast.Fin_No))) {
-                        e.Graphics.DrawString(list[i].wir_kind.Kind_Name,font,Brushes.Black,new Point((leftMargin+l_p*0),posy),format1);
+                        e.Graphics.DrawString(list[i].wir_kind.Kind_Name,font,Brushes.Black,new Point(leftMargin,posy),format1);
                         e.Graphics.DrawString(list[i].pdc_kind.Pdc_Name_C,font,Brushes.Black,new Point(w2,posy),format1);
                         e.Graphics.DrawString(list[i].fin_mast.Fin_Name_C,font,Brushes.Black,new Point(295,posy),format1);
                         e.Graphics.DrawString(list[i].wir_kind.Kind_Grade,font,Brushes.Black,new Point(380,posy),format1);
