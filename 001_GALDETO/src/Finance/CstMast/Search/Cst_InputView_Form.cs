@@ -231,7 +231,7 @@ namespace GALDETO.Finance.CstMast.Search
                 Branch_DlvAddr dlv = MainForm.branch_dlv;  //客户名称及地址
                 //===========================================================================================
                 e.Graphics.DrawString("发票入帐清单", headerFont, Brushes.Black,
-                        new Point(e.PageBounds.Width / 2, 20), strFormat);
+                        new Point(e.PageBounds.Width / 2, topMargin), strFormat);
 
                 //客户名称等
                 Int32 p = 90;       //位置高度

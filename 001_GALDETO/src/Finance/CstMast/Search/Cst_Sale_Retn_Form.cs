@@ -367,8 +367,8 @@ namespace GALDETO.Finance.CstMast.Search
 
                 Branch_DlvAddr branch_dlv = MainForm.branch_dlv;
 
-                e.Graphics.DrawString("发票对照单", headerFont, Brushes.Black, new Point(w2, 20), strFmt);
-                e.Graphics.DrawString("客户名称：" + cst_mast.Cst_Abbr, headerFont, Brushes.Black, new Point(w3, 20), strFmt_toplineleft);
+                e.Graphics.DrawString("发票对照单", headerFont, Brushes.Black, new Point(w2, topMargin), strFmt);
+                e.Graphics.DrawString("客户名称：" + cst_mast.Cst_Abbr, headerFont, Brushes.Black, new Point(w3, topMargin), strFmt_toplineleft);
                 e.Graphics.DrawLine(Pens.Black, new Point(w3, 45), new Point(w6, 45));
                 int m_top = 90;
                 int m_height = 20;

@@ -258,7 +258,7 @@ namespace GALDETO.Stock.Print.Sale
                 e.Graphics.DrawString(branch_dlv.branch.Copnm + "销售退货清单",
                     headerFont, Brushes.Black, new Point(e.PageBounds.Width / 2, topMargin), centerFormat);
                 e.Graphics.DrawString("地址：" + branch_dlv.CopAddr + " 电话：" + branch_dlv.Coptel + " 传真：" + branch_dlv.CopFax + "  邮编：" + branch_dlv.CopZip,
-                    type_font, Brushes.Black, new Point(20, 65), leftFormat);
+                    type_font, Brushes.Black, new Point(leftMargin, 65), leftFormat);
                 e.Graphics.DrawLine(Pens.Black, new Point(leftMargin, 85), new Point(e.PageBounds.Width, 85));
 
                 int t = 85 + 5;
