@@ -45,11 +45,11 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static Fast_Asmplan_C SelectByPlanId(string prono,string _req_no)
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select plan_id,qty,req_no,req_date,remark from asm_plan_c where plan_id = :pro_no and req_no = :req_no";
-            b3.AddParameters(":pro_no", prono);
-            b3.AddParameters(":req_no", _req_no);
-            return DataEntityBase<Fast_Asmplan_C>.CreateInstance(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select plan_id,qty,req_no,req_date,remark from asm_plan_c where plan_id = :pro_no and req_no = :req_no";
+            ora.AddParameters(":pro_no", prono);
+            ora.AddParameters(":req_no", _req_no);
+            return DataEntityBase<Fast_Asmplan_C>.CreateInstance(ora.ExecuteDataTable());
         }
 
     }

@@ -49,10 +49,10 @@ namespace GALDETO.JT_Components
 
         public static List<Fast_Asmplan_D> SelectBy_PlanId(string prono)
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select plan_id,kind_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,pro_qty,qty,dlvd_qty,stockup_qty,dlvd_mark,remark,cost from asm_plan_d where plan_id = :pro_no order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
-            b3.AddParameters(":pro_no", prono);
-            return DataEntityBase<Fast_Asmplan_D>.CreateInstances(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select plan_id,kind_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,pro_qty,qty,dlvd_qty,stockup_qty,dlvd_mark,remark,cost from asm_plan_d where plan_id = :pro_no order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
+            ora.AddParameters(":pro_no", prono);
+            return DataEntityBase<Fast_Asmplan_D>.CreateInstances(ora.ExecuteDataTable());
         }
 
         /// <summary>

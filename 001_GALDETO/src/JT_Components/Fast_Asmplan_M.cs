@@ -56,21 +56,21 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static bool Update_Audit(Fast_Asmplan_M _fpm)
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"update asm_plan_m set approve_emp = :approve_emp,confirm_mark = :confirm_mark,edit_emp = :edit_emp, edit_date = kimdate where plan_id = :plan_id";
-            b3.AddParameters(":plan_id", _fpm.Plan_Id);
-            b3.AddParameters(":approve_emp", _fpm.Approve_Emp);
-            b3.AddParameters(":confirm_mark", _fpm.Confirm_Mark);
-            b3.AddParameters(":edit_emp", _fpm.Edit_Emp);
-            return b3.ExecuteNonQuery() == 1;
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"update asm_plan_m set approve_emp = :approve_emp,confirm_mark = :confirm_mark,edit_emp = :edit_emp, edit_date = kimdate where plan_id = :plan_id";
+            ora.AddParameters(":plan_id", _fpm.Plan_Id);
+            ora.AddParameters(":approve_emp", _fpm.Approve_Emp);
+            ora.AddParameters(":confirm_mark", _fpm.Confirm_Mark);
+            ora.AddParameters(":edit_emp", _fpm.Edit_Emp);
+            return ora.ExecuteNonQuery() == 1;
         }
 
         public static Fast_Asmplan_M SelectByPlanId(string prono)
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select plan_id,barcode,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,pdc_name,qty,confirm_mark,plan_emp,plan_date,remark,edit_emp,edit_date,approve_emp,in_qty,out_qty,dlvd_qty from asm_plan_m where plan_id = :pro_no ";
-            b3.AddParameters(":pro_no", prono);
-            return DataEntityBase<Fast_Asmplan_M>.CreateInstance(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select plan_id,barcode,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,pdc_name,qty,confirm_mark,plan_emp,plan_date,remark,edit_emp,edit_date,approve_emp,in_qty,out_qty,dlvd_qty from asm_plan_m where plan_id = :pro_no ";
+            ora.AddParameters(":pro_no", prono);
+            return DataEntityBase<Fast_Asmplan_M>.CreateInstance(ora.ExecuteDataTable());
         }
 
         /// <summary>
@@ -78,9 +78,9 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static List<Fast_Asmplan_M> SelectByAll()
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select plan_id,barcode,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,pdc_name,qty,confirm_mark,plan_emp,plan_date,remark,edit_emp,edit_date,approve_emp,in_qty,out_qty,dlvd_qty from asm_plan_m order by plan_id";
-            return DataEntityBase<Fast_Asmplan_M>.CreateInstances(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select plan_id,barcode,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,pdc_name,qty,confirm_mark,plan_emp,plan_date,remark,edit_emp,edit_date,approve_emp,in_qty,out_qty,dlvd_qty from asm_plan_m order by plan_id";
+            return DataEntityBase<Fast_Asmplan_M>.CreateInstances(ora.ExecuteDataTable());
         }
 
         /// <summary>
@@ -88,10 +88,10 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static List<Fast_Asmplan_M> SelectByStatus(string _status)
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select plan_id,barcode,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,pdc_name,qty,confirm_mark,plan_emp,plan_date,remark,edit_emp,edit_date,approve_emp,in_qty,out_qty,dlvd_qty from asm_plan_m where confirm_mark = :status order by plan_id";
-            b3.AddParameters(":status", _status);
-            return DataEntityBase<Fast_Asmplan_M>.CreateInstances(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select plan_id,barcode,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,pdc_name,qty,confirm_mark,plan_emp,plan_date,remark,edit_emp,edit_date,approve_emp,in_qty,out_qty,dlvd_qty from asm_plan_m where confirm_mark = :status order by plan_id";
+            ora.AddParameters(":status", _status);
+            return DataEntityBase<Fast_Asmplan_M>.CreateInstances(ora.ExecuteDataTable());
         }
 
         /// <summary>
@@ -100,11 +100,11 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static List<Fast_Asmplan_M> SelectByDate(DateTime d1, DateTime d2)
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select plan_id,barcode,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,pdc_name,qty,confirm_mark,plan_emp,plan_date,remark,edit_emp,edit_date,approve_emp,in_qty,out_qty,dlvd_qty from asm_plan_m where plan_date between :d1 and :d2 order by plan_id";
-            b3.AddParameters(":d1", d1);
-            b3.AddParameters(":d2", d2);
-            return DataEntityBase<Fast_Asmplan_M>.CreateInstances(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select plan_id,barcode,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,pdc_name,qty,confirm_mark,plan_emp,plan_date,remark,edit_emp,edit_date,approve_emp,in_qty,out_qty,dlvd_qty from asm_plan_m where plan_date between :d1 and :d2 order by plan_id";
+            ora.AddParameters(":d1", d1);
+            ora.AddParameters(":d2", d2);
+            return DataEntityBase<Fast_Asmplan_M>.CreateInstances(ora.ExecuteDataTable());
         }
 
         /// <summary>
@@ -115,9 +115,9 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static List<Fast_Asmplan_M> SelectByUse_Out()
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select distinct m.plan_id from asm_plan_d d,asm_plan_m m where d.dlvd_mark = 'N' and m.confirm_mark = 'Y' and d.qty - d.dlvd_qty - d.stockup_qty > 0 and m.plan_id = d.plan_id order by plan_id desc";
-            return DataEntityBase<Fast_Asmplan_M>.CreateInstances(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select distinct m.plan_id from asm_plan_d d,asm_plan_m m where d.dlvd_mark = 'N' and m.confirm_mark = 'Y' and d.qty - d.dlvd_qty - d.stockup_qty > 0 and m.plan_id = d.plan_id order by plan_id desc";
+            return DataEntityBase<Fast_Asmplan_M>.CreateInstances(ora.ExecuteDataTable());
         }
     }
 }

@@ -50,17 +50,17 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static bool Update(string Cst_No,string prdno,string _wrap,string _qc_method,string _remark)
         {
-            IDataProvider b3 = CreateOracleProvider();
+            IDataProvider ora = CreateOracleProvider();
             string b = "begin ";
             b = b + "update cst_part set wrap_mark = :wrap_mark, qc_method = :qc_method,remark = :remark where cst_no = :cst_no and part_no = :part_no; ";
             b = b + " end;";
-            b3.Sql = b;
-            b3.AddParameters(":wrap_mark", _wrap);
-            b3.AddParameters(":qc_method", _qc_method);
-            b3.AddParameters(":remark", _remark);
-            b3.AddParameters(":cst_no", Cst_No);
-            b3.AddParameters(":part_no", prdno);
-            return b3.ExecuteNonQuery() == 1;
+            ora.Sql = b;
+            ora.AddParameters(":wrap_mark", _wrap);
+            ora.AddParameters(":qc_method", _qc_method);
+            ora.AddParameters(":remark", _remark);
+            ora.AddParameters(":cst_no", Cst_No);
+            ora.AddParameters(":part_no", prdno);
+            return ora.ExecuteNonQuery() == 1;
         }
 
         /// <summary>
@@ -69,22 +69,22 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static bool Insert(Fast_CstPart cp)
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"insert into cst_part(cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_no,part_name,wrap_mark,qc_method,remark,edit_date,edit_emp) values(:cst_no,:pdc_0,:pdc_1,:pdc_2,:pdc_3,:pdc_4,:fin_no,:part_no,:part_name,:wrap_mark,:qc_method,:remark,kimdate,:edit_emp)";
-            b3.AddParameters(":cst_no", cp.Cst_No);
-            b3.AddParameters(":pdc_0", cp.Pdc_0);
-            b3.AddParameters(":pdc_1", cp.Pdc_1);
-            b3.AddParameters(":pdc_2", cp.Pdc_2);
-            b3.AddParameters(":pdc_3", cp.Pdc_3);
-            b3.AddParameters(":pdc_4", cp.Pdc_4);
-            b3.AddParameters(":fin_no", cp.Fin_No);
-            b3.AddParameters(":edit_emp", cp.Edit_Emp);
-            b3.AddParameters(":part_name", cp.Part_Name);
-            b3.AddParameters(":part_no", cp.Part_No);
-            b3.AddParameters(":wrap_mark", cp.Wrap_Mark);
-            b3.AddParameters(":qc_method", cp.Qc_Method);
-            b3.AddParameters(":remark", cp.Remark);
-            return b3.ExecuteNonQuery() == 1;
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"insert into cst_part(cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_no,part_name,wrap_mark,qc_method,remark,edit_date,edit_emp) values(:cst_no,:pdc_0,:pdc_1,:pdc_2,:pdc_3,:pdc_4,:fin_no,:part_no,:part_name,:wrap_mark,:qc_method,:remark,kimdate,:edit_emp)";
+            ora.AddParameters(":cst_no", cp.Cst_No);
+            ora.AddParameters(":pdc_0", cp.Pdc_0);
+            ora.AddParameters(":pdc_1", cp.Pdc_1);
+            ora.AddParameters(":pdc_2", cp.Pdc_2);
+            ora.AddParameters(":pdc_3", cp.Pdc_3);
+            ora.AddParameters(":pdc_4", cp.Pdc_4);
+            ora.AddParameters(":fin_no", cp.Fin_No);
+            ora.AddParameters(":edit_emp", cp.Edit_Emp);
+            ora.AddParameters(":part_name", cp.Part_Name);
+            ora.AddParameters(":part_no", cp.Part_No);
+            ora.AddParameters(":wrap_mark", cp.Wrap_Mark);
+            ora.AddParameters(":qc_method", cp.Qc_Method);
+            ora.AddParameters(":remark", cp.Remark);
+            return ora.ExecuteNonQuery() == 1;
         }
         /// <summary>
         /// All rows go in one anonymous block. Sub-item 0 is not used, 1 is part_no, 2-7 are
@@ -113,11 +113,11 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static List<Fast_CstPart> SelectByCstNo_PartNo_All(string cstno,string partno)
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select cst_no,part_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_name,wrap_mark,qc_method,remark from cst_part where cst_no = :cst_no and part_no like '%' || :part_no || '%'";
-            b3.AddParameters(":cst_no", cstno);
-            b3.AddParameters(":part_no", partno);
-            return DataEntityBase<Fast_CstPart>.CreateInstances(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select cst_no,part_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_name,wrap_mark,qc_method,remark from cst_part where cst_no = :cst_no and part_no like '%' || :part_no || '%'";
+            ora.AddParameters(":cst_no", cstno);
+            ora.AddParameters(":part_no", partno);
+            return DataEntityBase<Fast_CstPart>.CreateInstances(ora.ExecuteDataTable());
         }
 
         /// <summary>
@@ -125,19 +125,19 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static Fast_CstPart SelectByCstNo_PartNo(string cstno, string partno)
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select cst_no,part_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_name,wrap_mark,qc_method,remark from cst_part where cst_no = :cst_no and part_no like '%' || :part_no || '%'";
-            b3.AddParameters(":cst_no", cstno);
-            b3.AddParameters(":part_no", partno);
-            return DataEntityBase<Fast_CstPart>.CreateInstance(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select cst_no,part_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_name,wrap_mark,qc_method,remark from cst_part where cst_no = :cst_no and part_no like '%' || :part_no || '%'";
+            ora.AddParameters(":cst_no", cstno);
+            ora.AddParameters(":part_no", partno);
+            return DataEntityBase<Fast_CstPart>.CreateInstance(ora.ExecuteDataTable());
         }
 
         public static List<Fast_CstPart> SelectByCstNo(string cst_no)
         {
-            IDataProvider b3 = CreateOracleProvider();           
-            b3.Sql = @"select cst_no,part_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_name,wrap_mark,qc_method,remark from cst_part where cst_no = :cst_no order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
-            b3.AddParameters(":cst_no", cst_no);
-            return DataEntityBase<Fast_CstPart>.CreateInstances(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();           
+            ora.Sql = @"select cst_no,part_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_name,wrap_mark,qc_method,remark from cst_part where cst_no = :cst_no order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
+            ora.AddParameters(":cst_no", cst_no);
+            return DataEntityBase<Fast_CstPart>.CreateInstances(ora.ExecuteDataTable());
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace GALDETO.JT_Components
         /// text stays separated.
         /// </summary>
         private static string sun_sql(
-            IDataProvider b3,
+            IDataProvider ora,
             string  pdc_0,
             string  pdc_1,
             string  pdc_2,
@@ -162,32 +162,32 @@ namespace GALDETO.JT_Components
             if (pdc_0 != "")
             {
                 b =  " and pdc_0 = :pdc_0 ";
-                b3.AddParameters(":pdc_0", pdc_0);
+                ora.AddParameters(":pdc_0", pdc_0);
             }
             if (pdc_1 != "")
             {
                 b = b + "and pdc_1 = :pdc_1 ";
-                b3.AddParameters(":pdc_1", pdc_1);
+                ora.AddParameters(":pdc_1", pdc_1);
             }
             if (pdc_2 != "")
             {
                 b = b + "and pdc_2  like '%' || :pdc_2 || '%' ";
-                b3.AddParameters(":pdc_2", pdc_2);
+                ora.AddParameters(":pdc_2", pdc_2);
             }
             if (pdc_3 != "")
             {
                 b = b + "and pdc_3 = :pdc_3 ";
-                b3.AddParameters(":pdc_3", pdc_3);
+                ora.AddParameters(":pdc_3", pdc_3);
             }
             if (pdc_4 != "")
             {
                 b = b + "and pdc_4 = :pdc_4 ";
-                b3.AddParameters(":pdc_4", pdc_4);
+                ora.AddParameters(":pdc_4", pdc_4);
             }
             if (fin_no != "")
             {
                 b = b + "and fin_no = :fin_no ";
-                b3.AddParameters(":fin_no", fin_no);
+                ora.AddParameters(":fin_no", fin_no);
             }
             return b;
         }
@@ -205,19 +205,19 @@ namespace GALDETO.JT_Components
             // With no customer, the query returns the parts of every customer whose sales_emp is
             // user_no and adds cst_abbr from the join. Otherwise it returns one customer's parts
             // only.
-            IDataProvider b3 = CreateOracleProvider();
+            IDataProvider ora = CreateOracleProvider();
             if (cm == null)
             {
                 // The filter text is built, and its parameters added, before :user_no is added.
-                b3.Sql = @"select p.cst_no,c.cst_abbr,part_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_name,wrap_mark,qc_method,p.remark from cst_part p,cst_mast c where c.sales_emp = :user_no and p.cst_no = c.cst_no " + sun_sql(b3, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, finno) +  "order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
-                b3.AddParameters(":user_no", user_no);
+                ora.Sql = @"select p.cst_no,c.cst_abbr,part_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_name,wrap_mark,qc_method,p.remark from cst_part p,cst_mast c where c.sales_emp = :user_no and p.cst_no = c.cst_no " + sun_sql(ora, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, finno) +  "order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
+                ora.AddParameters(":user_no", user_no);
             }
             else
             {
-                b3.Sql = @"select cst_no,part_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_name,wrap_mark,qc_method,remark from cst_part where cst_no = :cst_no " + sun_sql(b3, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, finno) +  "order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
-                b3.AddParameters(":cst_no", cm.Cst_No);
+                ora.Sql = @"select cst_no,part_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_name,wrap_mark,qc_method,remark from cst_part where cst_no = :cst_no " + sun_sql(ora, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, finno) +  "order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
+                ora.AddParameters(":cst_no", cm.Cst_No);
             }                                    
-            return DataEntityBase<Fast_CstPart>.CreateInstances(b3.ExecuteDataTable());
+            return DataEntityBase<Fast_CstPart>.CreateInstances(ora.ExecuteDataTable());
         }
 
         /// <summary>
@@ -225,10 +225,10 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static List<Fast_CstPart> SelectByUserNo(string user_no)
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select p.cst_no,c.cst_abbr,part_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_name,wrap_mark,qc_method,p.remark from cst_part p,cst_mast c where sales_emp = :user_no and p.cst_no = c.cst_no order by cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no"; 
-            b3.AddParameters(":user_no", user_no);
-            return DataEntityBase<Fast_CstPart>.CreateInstances(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select p.cst_no,c.cst_abbr,part_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_name,wrap_mark,qc_method,p.remark from cst_part p,cst_mast c where sales_emp = :user_no and p.cst_no = c.cst_no order by cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no"; 
+            ora.AddParameters(":user_no", user_no);
+            return DataEntityBase<Fast_CstPart>.CreateInstances(ora.ExecuteDataTable());
         }
 
         /// <summary>
@@ -236,31 +236,31 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static List<Fast_CstPart> SelectByNTFC()
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_no,part_name,wrap_mark,qc_method,remark from cst_part where cst_no = 'NTFC' order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
-            return DataEntityBase<Fast_CstPart>.CreateInstances(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_no,part_name,wrap_mark,qc_method,remark from cst_part where cst_no = 'NTFC' order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
+            return DataEntityBase<Fast_CstPart>.CreateInstances(ora.ExecuteDataTable());
         }
 
         public static List<Fast_CstPart> SelectBySYFC()
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_no,part_name,wrap_mark,qc_method,remark from cst_part where cst_no = 'SYFC' order by cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
-            return DataEntityBase<Fast_CstPart>.CreateInstances(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_no,part_name,wrap_mark,qc_method,remark from cst_part where cst_no = 'SYFC' order by cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
+            return DataEntityBase<Fast_CstPart>.CreateInstances(ora.ExecuteDataTable());
         }
 
         public static List<Fast_CstPart> SelectByBJFC()
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_no,part_name,wrap_mark,qc_method,remark from cst_part where cst_no = 'BJFC' order by cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
-            return DataEntityBase<Fast_CstPart>.CreateInstances(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_no,part_name,wrap_mark,qc_method,remark from cst_part where cst_no = 'BJFC' order by cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
+            return DataEntityBase<Fast_CstPart>.CreateInstances(ora.ExecuteDataTable());
         }
 
         public static List<Fast_CstPart> SelectByCstNo_Tmp(string cst_no)
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_no,part_name,wrap_mark,qc_method,remark from cst_part_tmp where cst_no = :cst_no order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
-            b3.AddParameters(":cst_no", cst_no);
-            return DataEntityBase<Fast_CstPart>.CreateInstances(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_no,part_name,wrap_mark,qc_method,remark from cst_part_tmp where cst_no = :cst_no order by pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no";
+            ora.AddParameters(":cst_no", cst_no);
+            return DataEntityBase<Fast_CstPart>.CreateInstances(ora.ExecuteDataTable());
         }
 
         /// <summary>
@@ -269,9 +269,9 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static List<Fast_CstPart> SelectByCstNo_Tmp_No()
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_no,part_name,wrap_mark,qc_method,remark from cst_part_tmp PARTITION(CST_PART_NTFC) ";
-            return DataEntityBase<Fast_CstPart>.CreateInstances(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select cst_no,pdc_0,pdc_1,pdc_2,pdc_3,pdc_4,fin_no,part_no,part_name,wrap_mark,qc_method,remark from cst_part_tmp PARTITION(CST_PART_NTFC) ";
+            return DataEntityBase<Fast_CstPart>.CreateInstances(ora.ExecuteDataTable());
         }
     }
 }

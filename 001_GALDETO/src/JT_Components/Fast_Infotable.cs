@@ -63,10 +63,10 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static bool Update(string receive_emp )
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"update infotable set confirm_mark = '1',receive_date = kimdate where receive_emp = :receive_emp and confirm_mark = '0' ";
-            b3.AddParameters(":receive_emp", receive_emp);
-            return b3.ExecuteNonQuery() == 1;
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"update infotable set confirm_mark = '1',receive_date = kimdate where receive_emp = :receive_emp and confirm_mark = '0' ";
+            ora.AddParameters(":receive_emp", receive_emp);
+            return ora.ExecuteNonQuery() == 1;
         }
 
         /// <summary>
@@ -75,11 +75,11 @@ namespace GALDETO.JT_Components
         /// </summary>
         public static List<Fast_Infotable> SelectByReceiveStatus(string emp,string status)
         {
-            IDataProvider b3 = CreateOracleProvider();
-            b3.Sql = @"select sheet_no,sheet_kind,send_date,send_emp,receive_emp,content,receive_date,confirm_mark from infotable where receive_emp = :receive_emp and   confirm_mark = :status";
-            b3.AddParameters(":receive_emp", emp);
-            b3.AddParameters(":status", status);
-            return DataEntityBase<Fast_Infotable>.CreateInstances(b3.ExecuteDataTable());
+            IDataProvider ora = CreateOracleProvider();
+            ora.Sql = @"select sheet_no,sheet_kind,send_date,send_emp,receive_emp,content,receive_date,confirm_mark from infotable where receive_emp = :receive_emp and   confirm_mark = :status";
+            ora.AddParameters(":receive_emp", emp);
+            ora.AddParameters(":status", status);
+            return DataEntityBase<Fast_Infotable>.CreateInstances(ora.ExecuteDataTable());
         }
     }
 }

@@ -139,7 +139,7 @@ namespace GALDETO.JT_Components
                 decimal sFenshu = decimal.Parse(list[i].SubItems[13].Text);
                 // cost is column 13 divided by the order quantity; for example, 500 and 20 give
                 // 25.
-                decimal s199 = sFenshu / sOrder;
+                decimal unitCost = sFenshu / sOrder;
 
                 string n = i.ToString();
                 ora.AddParameters(":d_kind_no_" + n, (decimal)(i + 1));
@@ -156,7 +156,7 @@ namespace GALDETO.JT_Components
                 ora.AddParameters(":d_sale_cost_" + n, decimal.Parse(list[i].SubItems[12].Text));
                 ora.AddParameters(":d_remarks_" + n, list[i].SubItems[10].Text);
                 ora.AddParameters(":d_dlv_date_" + n, list[i].SubItems[15].Text);
-                ora.AddParameters(":d_cost_" + n, s199);
+                ora.AddParameters(":d_cost_" + n, unitCost);
             }
 
             return ora.ExecuteSQLString();
