@@ -174,8 +174,8 @@ namespace DataProvider.OracleProvider
 
         public void ExecuteReader(ReadData dr)
         {
-            // The shared connection is closed afterwards, so the callback must finish reading before
-            // it returns.
+            // The shared connection is closed afterwards, so the callback must finish reading
+            // before it returns.
             try
             {
                 conn.Open();

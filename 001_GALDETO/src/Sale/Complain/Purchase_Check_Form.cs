@@ -82,8 +82,8 @@ namespace GALDETO.Sale.Complain {
             this.comboBox_reqno.Text = null;
         }
         /// <summary>
-        /// Loads the chosen request and its returned lines. The combo's SelectedValue is the Req_No,
-        /// because ValueMember is Req_No; its Text may still show the previous pick here.
+        /// Loads the chosen request and its returned lines. The combo's SelectedValue is the
+        /// Req_No, because ValueMember is Req_No; its Text may still show the previous pick here.
         /// </summary>
         private void comboBox_reqno_SelectionChangeCommitted(object sender, EventArgs e) {
             this.req_cret_m = Req_Cret_M.SelectByReqNo(Convert.ToString(this.comboBox_reqno.SelectedValue));
