@@ -92,7 +92,7 @@ namespace GALDETO
                     branch.Db_Tns = textBox_tns.Text;
                     branch.Db_Link = textBox_link.Text;
                     branch.Db_UsrID = textBox_userid.Text;
-                    branch.Branch_No = textBox_userid.Text;
+                    branch.Branch_No = MainForm.branch.Branch_No;
                     branch.Trade_Fax = textBox_tradefax.Text;
                     branch.Sale_Fax = textBox_salefax.Text;
                     branch.Stk_Fax = textBox_stkfax.Text;
@@ -127,7 +127,7 @@ namespace GALDETO
                     branch1.Db_Tns = textBox_tns.Text;
                     branch1.Db_Link = textBox_link.Text;
                     branch1.Db_UsrID = textBox_userid.Text;
-                    branch1.Branch_No = textBox_userid.Text;
+                    branch1.Branch_No = MainForm.branch.Branch_No;
                     branch1.Trade_Fax = textBox_tradefax.Text;
                     branch1.Sale_Fax = textBox_salefax.Text;
                     branch1.Stk_Fax = textBox_stkfax.Text;
@@ -296,7 +296,6 @@ namespace GALDETO
             textBox_tns.Text = branch.Db_Tns;
             textBox_link.Text = branch.Db_Link;
             textBox_userid.Text = branch.Db_UsrID;
-            textBox_userid.Text = branch.Branch_No;
             textBox_tradefax.Text = branch.Trade_Fax;
             textBox_salefax.Text = branch.Sale_Fax;
             textBox_stkfax.Text = branch.Stk_Fax;

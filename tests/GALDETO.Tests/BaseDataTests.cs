@@ -55,16 +55,20 @@ namespace GALDETO.Tests
         [Fact]
         public void Company_data_is_shown_and_saved()
         {
+            Db.Exec("update branch set db_usrid = 'GAL'");
             Form form = Open("公司资料ToolStripMenuItem_Click", "SYSTEM");
             Assert.Equal("上海示例五金有限公司", Ui.Get<TextBox>(form, "textBox_copnm").Text);
+            Assert.Equal("GAL", Ui.Get<TextBox>(form, "textBox_userid").Text);
 
             Type(form, "textBox_tel", "021-12345678");
+            Type(form, "textBox_userid", "GALDB");
             Ui.Get<CheckBox>(form, "checkBox_purhcase").Checked = true;
             Ui.Call(form, "button1_Click");
 
             Assert.Equal(new[] { "公司资料修改成功！" }, Ui.Messages);
             Assert.Equal("021-12345678", Db.Scalar("select coptel from branch where branch_no = 'SHANGXSH'"));
             Assert.Equal("1", Db.Scalar("select purchase from branch where branch_no = 'SHANGXSH'"));
+            Assert.Equal("GALDB", Db.Scalar("select db_usrid from branch where branch_no = 'SHANGXSH'"));
             Assert.Equal("021-12345678", Ui.Get<TextBox>(form, "textBox_tel").Text);
         }
 
