@@ -169,11 +169,10 @@ namespace GALDETO.Tests
             Assert.Equal(0L, Db.Scalar("select count(*) from user_job where empno = '00002'"));
             Assert.Null(Users.LoginOn("LISI", "1234"));
 
-            // The form never fills its list of stopped users (README); the test puts the user there.
-            ListView stopped = Ui.Get<ListView>(form, "listView_stopuser");
-            stopped.Items.Add(new ListViewItem(new[] { "LISI", "王五" }));
-            stopped.Items[0].Selected = true;
-            Application.DoEvents();
+            // Opened again, the screen lists the stopped user.
+            form.Close();
+            form = Open("toolStripMenuItem系统用户_Click", "USERS");
+            Pick(form, "listView_stopuser", "LISI");
             Ui.Call(form, "button_stop_Click");
             Assert.Equal("N", Db.Scalar("select stop from users where empno = '00002'"));
             Assert.Equal(new[] { "用户王五的系统登录密码重置为《1234》！", "员工停用成功！", "员工启用成功！" }, Ui.Messages);

@@ -120,6 +120,14 @@ namespace SHG_FORMS
                 li.SubItems.Add(users[i].Buyer);
                 listView_user.Items.Add(li);
             }
+            List<Components.Dictionary.Users> stopusers = Components.Dictionary.Users.SelectByAllUserOff();
+            for (int i = 0; i <= stopusers.Count - 1; i++)
+            {
+                ListViewItem li = new ListViewItem(stopusers[i].LOGINNAME);
+                li.SubItems.Add(stopusers[i].EMPNM);
+                li.SubItems.Add(stopusers[i].EMPNO);
+                listView_stopuser.Items.Add(li);
+            }
             DateTime time7 = DateTime.Now;
             DateTime time8 = DateTime.Now;
             List<Components.Dictionary.Sale_Dept> Sale_Dept = Components.Dictionary.Sale_Dept.SelectByAll();

@@ -116,6 +116,16 @@ namespace Components.Dictionary
         }
 
         /// <summary>
+        /// The users stopped, ordered by number.
+        /// </summary>
+        public static List<Users> SelectByAllUserOff()
+        {
+            IDataProvider ora = CreateOracleHQ();
+            ora.Sql = Columns + "where stop = 'Y' order by empno";
+            return CreateInstances(ora.ExecuteDataTable());
+        }
+
+        /// <summary>
         /// Inside the caller's transaction: a new user of user_insert.branch, with the initial
         /// password 1234.
         /// </summary>
