@@ -106,7 +106,9 @@ namespace GALDETO.Tests
             Ui.Call(form, "button_save_Click");
             Type(form, "textBox_tel", "0512-66666666");
             Ui.Call(form, "button_save_Click");
-            Assert.Equal(new[] { "客户资料新增成功！", "客户资料修改成功！" }, Ui.Messages);
+            Type(form, "textBox_code", "C001");
+            Ui.Call(form, "button_save_Click");
+            Assert.Equal(new[] { "客户资料新增成功！", "客户资料修改成功！", "客户代码已存在,请重新输入客户代码！" }, Ui.Messages);
             Assert.Equal("0512-66666666", Db.Scalar("select tel_no1 from cst_mast where cst_no = 'C002'"));
             Assert.Equal(215000m, Db.Scalar("select zip_code from cst_mast where cst_no = 'C002'"));
 
@@ -115,7 +117,7 @@ namespace GALDETO.Tests
             Assert.Equal("停用", Ui.Get<Button>(form, "button_stop").Text);
             Ui.Answers.Enqueue(DialogResult.Yes);
             Ui.Call(form, "button_stop_Click");
-            Assert.Equal("确认停用该客户吗？", Ui.Messages[2]);
+            Assert.Equal("确认停用该客户吗？", Ui.Messages[3]);
             Assert.Equal("Y", Db.Scalar("select stop from cst_mast where cst_no = 'C002'"));
 
             Db.Exec("update cst_mast set rcv_term = 'M25' where cst_no = 'C002'");
@@ -126,7 +128,7 @@ namespace GALDETO.Tests
 
             Choose(form, "comboBox_sale1", "00002", null);
             Ui.Call(form, "button_move_Click");
-            Assert.Equal("客户资料转移成功！", Ui.Messages[4]);
+            Assert.Equal("客户资料转移成功！", Ui.Messages[5]);
             Assert.Equal("00002", Db.Scalar("select sales_emp from cst_mast where cst_no = 'C002'"));
         }
 

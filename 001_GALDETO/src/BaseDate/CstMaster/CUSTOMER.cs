@@ -314,7 +314,7 @@ namespace GALDETO.BaseDate.CstMaster
                 string contact_mob = textBox_conmob1.Text;
                 string bei = textBox_bei.Text;
                 // The record found for the typed code decides the path: not found means insert,
-                // found means update of the customer loaded in cst_mast.
+                // found means update of the customer loaded in cst_mast if it has that code.
                 Cst_Mast cstm = Cst_Mast.SelectByCstNo(Cst_No);
                 // The zip is required because both branches run int.Parse on it. Non-digit input
                 // throws and reaches the catch below.
@@ -360,7 +360,7 @@ namespace GALDETO.BaseDate.CstMaster
                 }
                 else //存在cst_mast,表示为修改
                 {
-                    if (cst_mast == null)//若客户代码存在（非修改代码，又为空），提示客户代码已存在
+                    if (cst_mast == null || cst_mast.Cst_No != Cst_No)//若客户代码存在（非修改代码，又为空），提示客户代码已存在
                     {
                         MessageBox.Show("客户代码已存在,请重新输入客户代码！", "客户资料", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         textBox_code.Focus();
