@@ -264,6 +264,16 @@ namespace GALDETO.Tests
             Ui.Call(form, "myListView1_DoubleClick");
             Assert.Equal(new[] { "跳转出库发货页面,是否继续 ?" }, Ui.Messages);
             Assert.Equal("R00001", handed);
+
+            // By product: the list shown again after a double-click is still that product's.
+            Db.Exec("insert into stk_req_d (req_no, pdc_0, pdc_1, pdc_2, pdc_3, pdc_4, fin_no, req_qty, price, cost, status) values ('R00001', 'A', 'B', 'M10', '20', '125', 'Z', 10, 12, 8, 'P')");
+            Ui.Get<RadioButton>(form, "radioButton_pdc").Checked = true;
+            Type(form, "textBox_pdc_2", "M8");
+            Ui.Call(form, "crystalButton1_Click");
+            list.SelectedIndices.Add(0);
+            Ui.Answers.Enqueue(DialogResult.No);
+            Ui.Call(form, "myListView1_DoubleClick");
+            Assert.Equal(1, list.VirtualListSize);
         }
 
         // ---------------------------------------------------------------- 客户询价

@@ -114,9 +114,6 @@ namespace GALDETO.Sale
                         MessageBox.Show("此产品不存在备货单");
                         return;
                     }
-                    // The product fields are cleared after a successful search.
-                    foreach (var q in panel_pdc.Controls)
-                        if (q is TextBox) (q as TextBox).Text = null;
                     display(New_locd_list);
                 }
             }
