@@ -58,15 +58,15 @@ namespace GALDETO.JT_Components
         }
 
         /// <summary>
-        /// Marks every unread ('0') message for the receiver as read ('1'). The result is true only
-        /// when exactly one row changed.
+        /// Marks every unread ('0') message for the receiver as read ('1'). The result is true once
+        /// the update has run, however many messages it marked.
         /// </summary>
         public static bool Update(string receive_emp )
         {
             IDataProvider ora = CreateOracleProvider();
             ora.Sql = @"update infotable set confirm_mark = '1',receive_date = kimdate where receive_emp = :receive_emp and confirm_mark = '0' ";
             ora.AddParameters(":receive_emp", receive_emp);
-            return ora.ExecuteNonQuery() == 1;
+            return ora.ExecuteNonQuery() >= 0;
         }
 
         /// <summary>
