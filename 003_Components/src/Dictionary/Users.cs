@@ -110,9 +110,7 @@ namespace Components.Dictionary
         /// </summary>
         public static List<Users> SelectByAllUserOn()
         {
-            IDataProvider ora = CreateOracleHQ();
-            ora.Sql = Columns + "where stop = 'N' order by empno";
-            return CreateInstances(ora.ExecuteDataTable());
+            return SelectByStop("N");
         }
 
         /// <summary>
@@ -120,8 +118,14 @@ namespace Components.Dictionary
         /// </summary>
         public static List<Users> SelectByAllUserOff()
         {
+            return SelectByStop("Y");
+        }
+
+        private static List<Users> SelectByStop(string stop)
+        {
             IDataProvider ora = CreateOracleHQ();
-            ora.Sql = Columns + "where stop = 'Y' order by empno";
+            ora.Sql = Columns + "where stop = :stop order by empno";
+            ora.AddParameters(":stop", stop);
             return CreateInstances(ora.ExecuteDataTable());
         }
 
